@@ -73,7 +73,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint val = obj.CampID;
         // Numeric fields are written every time, including 0, so the reader always receives
         // CampID. Header byte for field 1 as varint: (1 << 3) | 0 = 8.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         string val2 = obj.SummonerName;
         // A null string is omitted. An empty string is still written as field 2 with length 0.
@@ -199,10 +199,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_ARENA_REPORT.TReportField)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_REPORT.TReportField), obj.GetType());
         uint val = obj.ID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         uint val2 = obj.Value;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -244,7 +244,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_ARENA_REPORT.TSM_REPORT_CAMP_UPDATE)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_REPORT.TSM_REPORT_CAMP_UPDATE), obj.GetType());
         uint val = obj.CampID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> val2 = obj.Fields;
         if (val2 != null)
@@ -388,7 +388,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
         uint val2 = obj.SceneIndex;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

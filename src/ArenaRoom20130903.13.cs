@@ -15,15 +15,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         field = obj.szResult;
         // Scalars are written even when false or zero, so every field is always on the wire. A
         // false result still costs two bytes: 0x08 then 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(field, writer);
         field2 = obj.szGID;
         // Example: szGID = 300 gives header byte 0x10 ((2 << 3) | varint), then the varint bytes
         // 0xAC 0x02.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field2, writer);
         field3 = obj.szSize;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field3, writer);
         // This must stay last. Unknown fields kept from an earlier read are re-emitted after the
         // known ones, so a read-then-write round trip doesn't drop them.
@@ -95,13 +95,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         field = obj.szTime;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
         field2 = obj.szZuanshi;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field2, writer);
         field3 = obj.szConsumeType;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field3, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -168,7 +168,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// </summary>
     private static void Write(PROTO_BUFF.EBuffType obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
             case PROTO_BUFF.EBuffType.EBUFFTYPE_ADD: ProtoWriter.WriteInt32((int)PROTO_BUFF.EBuffType.EBUFFTYPE_ADD, writer); break;
@@ -198,7 +198,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_BUFF.SVR_CMD obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
             case PROTO_BUFF.SVR_CMD.SVR_CMD_NOTIFY: ProtoWriter.WriteInt32((int)PROTO_BUFF.SVR_CMD.SVR_CMD_NOTIFY, writer); break;
@@ -236,13 +236,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         uint field2;
         uint field3;
         field = obj.Type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
         field2 = obj.Multiple;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field2, writer);
         field3 = obj.Times;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field3, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -288,10 +288,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         string field3;
         string field4;
         field = obj.Type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
         field2 = obj.Multiple;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field2, writer);
         // A null BeginTime or EndTime omits its field entirely. An empty string is still written,
         // as header plus a zero length byte.
@@ -355,7 +355,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (obj.GetType() != typeof(PROTO_BUFF.TSM_HIDE_BUFF1)) ThrowUnexpectedSubtype(typeof(PROTO_BUFF.TSM_HIDE_BUFF1), obj.GetType());
         uint field;
         field = obj.Type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -384,7 +384,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (obj.GetType() != typeof(PROTO_BUFF.TSM_HIDE_BUFF2)) ThrowUnexpectedSubtype(typeof(PROTO_BUFF.TSM_HIDE_BUFF2), obj.GetType());
         uint field;
         field = obj.Type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

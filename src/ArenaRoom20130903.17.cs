@@ -17,7 +17,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         var tmp0 = obj.Type;
         // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. A Type of 0 is still written
         // as 0x08 0x00, so the field is never missing.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp0, writer);
 
         {
@@ -40,7 +40,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         }
 
         var tmp2 = obj.Vip;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp2, writer);
 
         {
@@ -197,7 +197,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// ThrowEnumException.
     /// </summary>
     private static void Write(PROTO_CLIENT_CHALLENGE.CLT_CMD obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.CLT_CHALLENGE:
                 ProtoWriter.WriteInt32((int)1, writer);
@@ -269,7 +269,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// different members, so the meaning depends on which Read is called.
     /// </summary>
     private static void Write(PROTO_CLIENT_CHALLENGE.SVR_CMD obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_QUERY_PLAYER:
                 ProtoWriter.WriteInt32((int)1, writer);
@@ -347,11 +347,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ThrowUnexpectedSubtype(typeof(PROTO_CLIENT_CHALLENGE.TAward), obj.GetType());
 
         var tmp0 = obj.BeginIndx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp0, writer);
 
         var tmp1 = obj.EndIndx;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp1, writer);
 
         {
@@ -447,13 +447,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ThrowUnexpectedSubtype(typeof(PROTO_CLIENT_CHALLENGE.TAwardItem), obj.GetType());
 
         var tmp0 = obj.Id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp0, writer);
 
         // Worked example: a Count of 300 encodes as header 0x10 followed by varint bytes 0xAC
         // 0x02.
         var tmp1 = obj.Count;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp1, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -508,7 +508,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ThrowUnexpectedSubtype(typeof(PROTO_CLIENT_CHALLENGE.TChallengePlayer), obj.GetType());
 
         var tmp0 = obj.Index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp0, writer);
 
         {
@@ -528,11 +528,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         }
 
         var tmp2 = obj.DevelopLevel;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp2, writer);
 
         var tmp3 = obj.VipLevel;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp3, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -620,11 +620,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ThrowUnexpectedSubtype(typeof(PROTO_CLIENT_CHALLENGE.TCM_CHALLENGE), obj.GetType());
 
         var tmp0 = obj.Index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp0, writer);
 
         var tmp1 = obj.Free;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(tmp1, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -677,7 +677,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 
         // An IndexDiff of 4294967295 takes five varint bytes after header 0x08.
         var tmp0 = obj.IndexDiff;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmp0, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -41,10 +41,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_FIGHTPROP.TFightFlag), obj.GetType());
 		}
 		uint id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(id, dest);
 		bool value = obj.value;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value, dest);
 		// Unknown fields kept from an earlier read are appended after the known fields, so they
 		// round-trip, though not in their original position.
@@ -112,12 +112,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_FIGHTPROP.TFightProp), obj.GetType());
 		}
 		uint id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(id, dest);
 		// The value is a signed int32 written as a plain varint, not zigzag. So 300 takes 2 bytes,
 		// and any negative value takes the full 10 bytes.
 		int value = obj.value;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -394,7 +394,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_FIGHTPROP.TSM_VIEW_PROPCHANGE), obj.GetType());
 		}
 		uint objid = obj.objid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(objid, dest);
 		List<PROTO_ARENA_FIGHTPROP.TFightProp> list;
 		if ((list = obj.props) != null)
@@ -513,7 +513,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	/// </summary>
 	private static void Write(PROTO_ARENA_ITEM.SVR_CMD obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		case PROTO_ARENA_ITEM.SVR_CMD.SM_ITEM_LIST:
@@ -571,13 +571,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		}
 		// Position, StdItemId and Count are always written, even when they are 0.
 		uint position = obj.Position;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(position, dest);
 		uint stdItemId = obj.StdItemId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(stdItemId, dest);
 		uint count = obj.Count;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(count, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}

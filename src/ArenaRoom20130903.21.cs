@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// types that the matching Read expects, so both halves must change together or old and new peers
 /// will misread each other.
 /// </summary>
-public sealed class ArenaRoom20130903 : TypeModel
+public sealed partial class ArenaRoom20130903 : TypeModel
 {
 	/// <summary>
 	/// Merges fields from source into obj, or into a new instance when obj is null. Fields may

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// value and each matching Read parses one. Field numbers and enum wire values here are the wire
 /// contract with the peer, so changing any of them breaks compatibility with data already written.
 /// </summary>
-public sealed class ArenaRoom20130903 : TypeModel
+public sealed partial class ArenaRoom20130903 : TypeModel
 {
 	// Deserialize type: PROTO_CORPS_LEAGUE.CORPS_CLT_CMD
 	private static PROTO_CORPS_LEAGUE.CORPS_CLT_CMD Read(PROTO_CORPS_LEAGUE.CORPS_CLT_CMD value, ProtoReader reader)

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
-using xd;
 
 #pragma warning disable 6035
 

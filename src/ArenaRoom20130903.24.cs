@@ -63,7 +63,7 @@ default:
         if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_GIFT)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_GIFT), ((object)obj).GetType()); }
         // The header is (field << 3) | wire type. Field 1 as a varint gives byte 0x08, and a state
         // of 300 follows as 0xAC 0x02.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.state, writer);
         // Extension data captured on read is written after the known fields, so unknown fields
         // survive a read-then-write round trip.
@@ -92,11 +92,11 @@ default:
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW obj, ProtoWriter writer) {
         if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW), ((object)obj).GetType()); }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.rank, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.stage, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.gift_state, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -348,11 +348,11 @@ default:
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG obj, ProtoWriter writer) {
         if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG), ((object)obj).GetType()); }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.circle, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.number_limit, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.corps_rank_limit, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

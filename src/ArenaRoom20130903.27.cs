@@ -12,7 +12,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	private static void Write(CUSTOMTEAM_MODE value, ProtoWriter dest)
 	{
 		// For field 1 with varint encoding the header is the single byte 8, from (1 << 3) | 0.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (value == CUSTOMTEAM_MODE.CM_PVP_SURVIVAL)
 		{
 			ProtoWriter.WriteInt32(0, dest);
@@ -134,7 +134,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	/// </summary>
 	private static void Write(CUSTOMTEAM_SVR_CMD value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (value == CUSTOMTEAM_SVR_CMD.SC_CREATE_CUSTOMTEAM)
 		{
 			ProtoWriter.WriteInt32(1, dest);
@@ -280,10 +280,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		// The uint fields are written even when they are zero. Each one costs a header byte plus
 		// at least one varint byte; a value under 128 takes one byte and 300 takes two.
 		uint pi_Captain = value.Captain;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_Captain, dest);
 		uint pi_MilitaryRank = value.MilitaryRank;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_MilitaryRank, dest);
 		string pi_PlayerName = value.PlayerName;
 		if (pi_PlayerName != null)
@@ -292,20 +292,20 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			ProtoWriter.WriteString(pi_PlayerName, dest);
 		}
 		uint pi_Vip = value.Vip;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_Vip, dest);
 		uint pi_developlevel = value.developlevel;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_developlevel, dest);
 		uint pi_Tank = value.Tank;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_Tank, dest);
 		uint pi_Ready = value.Ready;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_Ready, dest);
 		uint pi_Pos = value.Pos;
 		// The header for field 9 as a varint is 72, from (9 << 3) | 0.
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_Pos, dest);
 		// Unknown fields captured by an earlier Read are written back last. Fields from a peer
 		// that uses newer field numbers therefore survive a read and rewrite.
@@ -560,7 +560,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		}
 		// maxNum passes through without a range check, so any uint round-trips unchanged.
 		uint pi_maxNum = value.maxNum;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_maxNum, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -613,7 +613,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		// mode travels as a raw uint rather than as CUSTOMTEAM_MODE. It bypasses the enum mapping
 		// above, so values outside 0 to 3 are not rejected here.
 		uint pi_mode = value.mode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_mode, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -785,10 +785,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(TCM_CREATE_CUSTOMTEAM), value.GetType());
 		}
 		uint pi_mode = value.mode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_mode, dest);
 		uint pi_maxNum = value.maxNum;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(pi_maxNum, dest);
 		string pi_Tank = value.Tank;
 		// Only Tank is optional. The two uint fields always appear, even when they are zero.

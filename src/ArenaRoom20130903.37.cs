@@ -8,7 +8,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         uint totalCount = ((PROTO_OFFLINEMSG.TSM_MSGLIST)(obj)).TotalCount;
         // Field 1 with wire type Varint gives the header byte (1 << 3) | 0 = 0x08. TotalCount is
         // written even when zero, so the field is always present on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A varint grows with the value: 5 takes one byte, 300 takes two (0xAC 0x02), and
         // uint.MaxValue takes five.
         ProtoBuf.ProtoWriter.WriteUInt32(totalCount, dest);
@@ -164,7 +164,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         }
         uint position = ((PROTO_OFFLINEMSG.TSM_REMOVEITEM)(obj)).position;
         // Position is always written, including zero. Field 2 Varint gives the header byte 0x10.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(position, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
     }
@@ -217,7 +217,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE), (((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).GetType()));
         }
         uint rank = ((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).rank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(rank, dest);
         System.Collections.Generic.List<PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE> items = ((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).items;
         if ((items) != null) {
@@ -296,10 +296,10 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE), (((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).GetType()));
         }
         uint id = ((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         uint number = ((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).number;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(number, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
     }
@@ -347,7 +347,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// exchanged. Any other member value throws.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.PROTO_RANK_BATTLE_POINT_CLT_CMD obj, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch ((obj)) {
             case PROTO_RANK_BATTLE_POINT.PROTO_RANK_BATTLE_POINT_CLT_CMD.PTO_GET_RANK: {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -416,7 +416,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// rather than writing an undefined number.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.PROTO_RANK_BATTLE_POINT_SVR_CMD obj, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch ((obj)) {
             case PROTO_RANK_BATTLE_POINT.PROTO_RANK_BATTLE_POINT_SVR_CMD.PTO_GET_RANK_RES: {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -472,7 +472,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE), (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)(obj)).GetType()));
         }
         uint level = ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)(obj)).level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
     }
@@ -515,7 +515,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT), (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)(obj)).GetType()));
         }
         uint level = ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)(obj)).level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
     }
@@ -556,7 +556,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF), (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)(obj)).GetType()));
         }
         uint level = ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)(obj)).level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
     }
@@ -599,7 +599,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         }
         uint index = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).index;
         // Index 1 is encoded as the two bytes 0x08 0x01. Index 0 is still written as 0x08 0x00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(index, dest);
         string name = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).name;
         if ((name) != null) {
@@ -607,7 +607,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString((name), dest);
         }
         uint point = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).point;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(point, dest);
         string id = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).id;
         if ((id) != null) {

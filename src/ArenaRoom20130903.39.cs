@@ -4,6 +4,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using PROTO_RANKING;
 using PROTO_RESOURCE_PLUNDER;
+using CLT_CMD = PROTO_RESOURCE_PLUNDER.CLT_CMD;
+using SVR_CMD = PROTO_RESOURCE_PLUNDER.SVR_CMD;
 
     public sealed partial class ArenaRoom20130903 : TypeModel
     {

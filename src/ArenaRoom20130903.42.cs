@@ -104,7 +104,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKCOUNT), instance.GetType());
 		// Numeric fields are always written, even when zero, so the reader always sees field 1.
 		// For example, 0 costs a header byte plus 1 byte, and 300 encodes as 2 varint bytes.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.value,
 			writer: writer);
@@ -133,7 +133,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	{
 		if (instance.GetType() != typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKOKCOUNT))
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKOKCOUNT), instance.GetType());
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.value,
 			writer: writer);
@@ -170,7 +170,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		}
 		// Field numbers are emitted in ascending order. The reader accepts them in any order, but
 		// keeping this order keeps the output bytes stable.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.one_max_damage,
 			writer: writer);
@@ -202,7 +202,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	{
 		if (instance.GetType() != typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_DIECOUNT))
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_DIECOUNT), instance.GetType());
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.value,
 			writer: writer);
@@ -229,7 +229,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	{
 		if (instance.GetType() != typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_EXP))
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_EXP), instance.GetType());
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.Exp,
 			writer: writer);
@@ -256,7 +256,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	{
 		if (instance.GetType() != typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_FUEL))
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_FUEL), instance.GetType());
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.Fuel,
 			writer: writer);
@@ -285,13 +285,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_KILLCOUNT), instance.GetType());
 		// Both counters are written unconditionally as fields 1 and 2. Zero values still appear on
 		// the wire.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.sum_kill,
 			writer: writer);
 		// Field 2 is read independently of field 1, so a sender that omits it leaves the reader's
 		// previous value in place.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.one_maxkill,
 			writer: writer);
@@ -354,12 +354,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	{
 		if (instance.GetType() != typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_LEVEL))
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_LEVEL), instance.GetType());
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.Level,
 			writer: writer);
 		// upgrade_exp is field 2 and is always written, even when zero.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.upgrade_exp,
 			writer: writer);
@@ -404,7 +404,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	{
 		if (instance.GetType() != typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_MEDAL))
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_MEDAL), instance.GetType());
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.Medal,
 			writer: writer);
@@ -433,7 +433,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			ThrowUnexpectedSubtype(typeof(PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS), instance.GetType());
 		// Meritorious is always written as varint field 1, followed by any preserved extension
 		// data.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer: writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer: writer);
 		ProtoWriter.WriteUInt32(
 			instance.Meritorious,
 			writer: writer);

@@ -11,10 +11,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         // Both numeric fields are always written, even when zero, so a zero price or id is sent
         // explicitly rather than omitted.
         uint num = obj.stdTankID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         uint num2 = obj.Price;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         // Unknown fields captured when this object was read are written back after the known ones.
         // This lets a record pass through this client without losing fields it does not
@@ -61,15 +61,15 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltHotSell)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltHotSell), ((object)obj).GetType());
         uint num = obj.StdId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         uint num2 = obj.Status;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         // The flag is written as a varint under field 3. False is sent as 0 and not skipped, so
         // readers always see the field.
         bool flag = obj.EffectDevelop;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -108,20 +108,20 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltIntensifyCoolDown)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyCoolDown), ((object)obj).GetType());
         uint num = obj.Type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         // ExpirationTime is an unsigned 32-bit varint. Values above 2^31 take five bytes on the
         // wire, while a value of 0 takes one.
         uint num2 = obj.ExpirationTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.Gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
         // Field 4 follows Gold in numbering here, whereas TCltSlotPrice numbers Slive before Gold.
         // The field numbers, not the member names, decide which value lands where.
         uint num4 = obj.Slive;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -165,15 +165,15 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltIntensifyInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyInfo), ((object)obj).GetType());
         uint num = obj.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         // level1 and level2 go to fields 2 and 3 in that order. Swapping them here without
         // swapping them in Read would exchange the two levels on every round trip.
         uint num2 = obj.level1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.level2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -220,7 +220,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
         uint num = obj.Star;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -256,13 +256,13 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltOrnamentInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltOrnamentInfo), ((object)obj).GetType());
         uint num = obj.Type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         uint num2 = obj.ID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.ExpirationTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -301,29 +301,29 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltPartsInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltPartsInfo), ((object)obj).GetType());
         uint num = obj.ID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         // Open and PutOn are independent booleans under fields 2 and 3. Nothing here enforces any
         // relation between them.
         bool flag = obj.Open;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         bool flag2 = obj.PutOn;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
         // Fields 4 to 7 are all plain uint varints. A level of 0 or a rate of 0 is written as a
         // single zero byte, not left out.
         uint num2 = obj.Level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.LevelUpPrice;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
         uint num4 = obj.LevelUpRate;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
         uint num5 = obj.LevelUpFeats;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -384,13 +384,13 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         // Index comes first as field 1, and each slot price is a separate record. Duplicates of
         // the same index are not detected here.
         uint num = obj.Index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         uint num2 = obj.Slive;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.Gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -440,28 +440,28 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         // Protobuf readers accept any order, but keeping ascending numbers keeps the output stable
         // for byte comparison.
         uint num = obj.StdID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         uint num2 = obj.Durable;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         uint num3 = obj.DurableExpense;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
         uint num4 = obj.ExpirationTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
         uint num5 = obj.Coating;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
         uint num6 = obj.Decals;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num6, writer);
         uint num7 = obj.IntensifyStar;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num7, writer);
         uint num8 = obj.PartsSlot;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num8, writer);
         // Parts is the only nested field in these records.
         System.Collections.Generic.List<global::PROTO_TANK.TCltPartsInfo> list = obj.Parts;
@@ -487,7 +487,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         // EvolutionLevel is field 11, written after the parts list so the field numbers stay in
         // ascending order on the wire.
         uint num9 = obj.EvolutionLevel;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num9, writer);
         // Extension data for the tank record is appended last, after the nested parts. Each part
         // appends its own extension data inside its sub-message instead.

@@ -199,7 +199,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             uint val = instance.Position;
             // The unsigned value is written even when it is zero, so the receiver always sees
             // field 1 explicitly, never an absent field.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
@@ -273,12 +273,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (type != typeof(global::PROTO_TANK.TCM_TANK_ADD)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_ADD), type);
         {
             uint val = instance.StdTankID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Silver;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -339,22 +339,22 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (type != typeof(global::PROTO_TANK.TCM_TANK_BUY_ORNAMENT)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_BUY_ORNAMENT), type);
         {
             uint val = instance.Type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.OrnamentId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.ExpirationTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Silver;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -490,17 +490,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (type != typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY), type);
         {
             uint val = instance.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Silver;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -572,12 +572,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (type != typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY_COOLDOWN_RESET)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY_COOLDOWN_RESET), type);
         {
             uint val = instance.TankType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Silver;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -638,17 +638,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (type != typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY_EXPENSE_ASK)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY_EXPENSE_ASK), type);
         {
             uint val = instance.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.itype;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -719,22 +719,22 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         if (type != typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY_ONEKEY)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_INTENSIFY_ONEKEY), type);
         {
             uint val = instance.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.itype;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Silver;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -825,12 +825,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         }
         {
             uint val = instance.PartsID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         {
             uint val = instance.Silver;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         // Extension data is written after all the known fields, so unknown fields captured on read

@@ -62,7 +62,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         // Count is written on every call, even when zero, so the reader always gets field 1
         // explicitly.
         uint uInt32 = instance.Count;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(uInt32, dest);
         // Unknown fields kept from an earlier Read are written back after the known ones,
         // preserving a round trip.
@@ -145,7 +145,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     }
     private static void Write(PROTO_TANK_JoinUp.JAS_CMD instance, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each member maps to a fixed wire number (1 to 6) instead of its numeric value, so
         // reordering or renumbering the enum does not change the bytes; any other value throws.
         if (instance == PROTO_TANK_JoinUp.JAS_CMD.CMD_JAS_PAY_NOTIFY)
@@ -464,7 +464,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     {
         // The field header is written before the value is checked, so a failed check stops the
         // write midway through.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Wire numbers 1 to 3 are fixed per member; any value outside these three throws instead
         // of being written.
         if (instance == PROTO_TANK_JoinUp.LINK_CODE.LINK_SUCCESS)
@@ -545,7 +545,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TANK_JoinUp.RegisterRet), instance.GetType());
         // code is always written, including 0, so a receiver always sees field 1.
         int code = instance.code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(code, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -661,7 +661,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// </summary>
     private static void Write(PROTO_TANK_JoinUp.SVR_CMD instance, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if (instance == PROTO_TANK_JoinUp.SVR_CMD.CMD_SVR_PAY_NOTIFY)
             ProtoWriter.WriteInt32(1, dest);
         else if (instance == PROTO_TANK_JoinUp.SVR_CMD.CMD_SVR_RECOVER_VIRTUAL)

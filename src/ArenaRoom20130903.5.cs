@@ -14,12 +14,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         // Scalars are written even when zero, so every message carries fields 1 and 2. The header
         // for field 1 as a varint is the single byte (1 << 3) | 0 = 0x08.
         uint val2 = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
         // value is signed and goes through WriteInt32, so a negative number is sign-extended to a
         // 10-byte varint. -1 costs 10 bytes where 1 costs one.
         int val1 = obj.value;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val1, writer);
         // Unknown fields captured on read are written back after the known ones. This lets a
         // message from a newer schema survive a round trip.
@@ -81,10 +81,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         if (obj.GetType() != typeof(PROTO_ARENA_LOGIC.TParts))
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TParts), obj.GetType());
         uint val2 = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
         uint val1 = obj.lv;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val1, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
@@ -135,10 +135,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         if (obj.GetType() != typeof(PROTO_ARENA_LOGIC.TRank))
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TRank), obj.GetType());
         uint val2 = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
         uint val1 = obj.rank;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val1, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
@@ -256,7 +256,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         if (obj.GetType() != typeof(PROTO_ARENA_LOGIC.TSM_ARENA_AIRRESUPPLY))
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TSM_ARENA_AIRRESUPPLY), obj.GetType());
         uint val4 = obj.camp;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val4, writer);
         // A null position is omitted entirely, and no field-2 header is written for it.
         PROTO_ARENA_LOGIC.TClt3DPosition val3 = obj.spos;
@@ -274,7 +274,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ProtoWriter.EndSubItem(st2, writer);
         }
         uint val1 = obj.flytime;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val1, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
@@ -355,10 +355,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         // Field numbers 1 to 19 are the wire contract and are written in ascending order.
         // Renumbering any of them breaks messages from the other side.
         uint val11 = obj.Index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val11, writer);
         uint val10 = obj.Camp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val10, writer);
         // A null Name omits field 3. An empty string is still written as a zero-length value, so
         // the two cases look different on the wire.
@@ -368,13 +368,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ProtoWriter.WriteString(val9, writer);
         }
         uint val8 = obj.Shape_ID;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val8, writer);
         uint val7 = obj.Coating_ID;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val7, writer);
         uint val6 = obj.Decals_ID;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val6, writer);
         PROTO_ARENA_LOGIC.TClt3DPosition val5 = obj.Position;
         if (val5 != null) {
@@ -397,28 +397,28 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             }
         }
         uint val2 = obj.Dead;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val2, writer);
         uint val1 = obj.hp;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val1, writer);
         // Flags are written unpacked, with one header per value. Flags {3, 7} become two field-12
         // entries: 0x60 0x03 0x60 0x07.
         List<uint> val = obj.flags;
         if (val != null) {
             foreach (uint val17 in val) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(val17, writer);
             }
         }
         uint val14 = obj.StdTankID;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val14, writer);
         uint val13 = obj.IntensifyStar;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val13, writer);
         uint val12 = obj.VipLevel;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val12, writer);
         // Field numbers from 16 up need a two-byte header. Field 16 as a string is (16 << 3) | 2 =
         // 130, encoded as 0x82 0x01.
@@ -446,7 +446,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         }
         // Varints grow with the value: SlotCount 300 takes two bytes, 0xAC 0x02.
         uint val22 = obj.SlotCount;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val22, writer);
         // Unknown fields go last, after every known field, so they follow field 19 on the wire.
         ProtoWriter.AppendExtensionData(obj,writer);

@@ -149,7 +149,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Reads varints until the packed block's length is used up. An empty block adds
             // nothing.
-            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
               lst.Add(reader.ReadUInt32());
             }
             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
@@ -245,10 +245,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     // The uint fields are written even when zero. For example, Index 0 costs two bytes: header
     // 0x08 (field 1 << 3 | varint 0), then 0x00. Index 300 costs three bytes: 0x08, 0xAC, 0x02.
     uint num = obj.Index;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
     uint num1 = obj.Camp;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
     string strVal = obj.Name;
     // A null Name is left out of the output entirely. The reader then keeps whatever Name the
@@ -269,13 +269,13 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     uint num2 = obj.ObjType;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
     uint num3 = obj.StdID;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
     uint num4 = obj.DelayShow;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
     // Extension data captured on read goes after the known fields, so unknown fields are
     // preserved.
@@ -373,10 +373,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     System.Type type = obj.GetType();
     if(type != typeof(global::PROTO_ARENA_LOGIC.TSM_ARENA_ATTACK)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_ARENA_ATTACK), type);
     uint num = obj.SourceInex;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
     uint num1 = obj.TargetInex;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
     global::PROTO_ARENA_LOGIC.TClt3DPosition subObj = obj.Position;
     if (subObj != null) {
@@ -391,10 +391,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
     global::ProtoBuf.ProtoWriter.WriteSingle(num2, writer);
     uint num3 = obj.stdItem;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
     uint num4 = obj.attackType;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
     global::System.Collections.Generic.List<global::PROTO_ARENA_LOGIC.TargetIndexs> lst = obj.indexs;
     // A null indexs list writes nothing, the same as an empty one. The reader cannot tell the two
@@ -513,16 +513,16 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     System.Type type = obj.GetType();
     if(type != typeof(global::PROTO_ARENA_LOGIC.TSM_ARENA_ATTACKDAMAGE)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_ARENA_ATTACKDAMAGE), type);
     uint num = obj.SourceIndex;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
     uint num1 = obj.TargetIndex;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
     uint num2 = obj.Damage;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
     uint num3 = obj.CriticalStrike;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
     global::System.Collections.Generic.List<global::PROTO_ARENA_LOGIC.TargetIndexs> lst = obj.indexs;
     if (lst != null) {

@@ -11,7 +11,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         // The header is written here with field number 1, so callers must not write their own
         // header before this call. Wire values are the enum members' positions counted from 1, not
         // their numeric C# values. SVR_CMD_UNKOWN is sent as 1 and SVR_CMD_HERO_UPDATEDURA as 7.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         if ((a == PROTO_ARENA_BUFF.SVR_CMD.SVR_CMD_UNKOWN)) {
             ProtoWriter.WriteInt32(1, b);
         }
@@ -84,16 +84,16 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_BUFF.THeroBuff), a.GetType());
         }
         uint id = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32(id, b);
         uint stdid = a.stdid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt32(stdid, b);
         uint dura = a.dura;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteUInt32(dura, b);
         uint sourceid = a.sourceid;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteUInt32(sourceid, b);
         // Extension data captured while reading goes last, after the known fields 1 through 4.
         ProtoWriter.AppendExtensionData(a, b);
@@ -291,7 +291,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_BUFF.TSM_HERO_DELBUFF), a.GetType());
         }
         uint id = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32(id, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -330,10 +330,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_BUFF.TSM_HERO_UPDATEDURA), a.GetType());
         }
         uint id = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32(id, b);
         uint dura = a.dura;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt32(dura, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -381,7 +381,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_BUFF.TSM_VIEW_ADDBUFF), a.GetType());
         }
         uint objid = a.objid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32(objid, b);
         PROTO_ARENA_BUFF.TViewBuff buff = a.buff;
         if ((buff != null)) {
@@ -445,7 +445,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_BUFF.TSM_VIEW_BUFFLIST), a.GetType());
         }
         uint objid = a.objid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32(objid, b);
         List<PROTO_ARENA_BUFF.TViewBuff> local = a.buffs;
         if ((local != null)) {
@@ -518,10 +518,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_BUFF.TSM_VIEW_DELBUFF), a.GetType());
         }
         uint objid = a.objid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32(objid, b);
         uint id = a.id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt32(id, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -569,10 +569,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_BUFF.TViewBuff), a.GetType());
         }
         uint id = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32(id, b);
         uint stdid = a.stdid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt32(stdid, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -616,7 +616,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// is 2 and ASYCN_REPLY is 3, and the header for field 1 is written here.
     /// </summary>
     private static void Write(PROTO_ARENA_FIGHTPROP.SVR_CMD a, ProtoWriter b) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         if ((a == PROTO_ARENA_FIGHTPROP.SVR_CMD.SVR_CMD_UNKOWN)) {
             ProtoWriter.WriteInt32(1, b);
         }

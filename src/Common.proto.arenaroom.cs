@@ -1,5 +1,4 @@
 using global::System;
-using PROTO_RESOURCE;
 using PROTO_SUMMONER;
 
 public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel {

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591
-namespace PrecompiledArenaRoom20130903
-{
     public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -76,7 +74,7 @@ namespace PrecompiledArenaRoom20130903
             // Numeric fields are written even when zero, with no default check. As a varint, field
             // 1 has header byte (1 << 3) | 0 = 0x08. So ret = 0 costs two bytes, 08 00, and ret =
             // 300 costs three, 08 AC 02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(ret, dest);
             // Extension data goes last, after all known fields in ascending number order. The
             // reader accepts fields in any order, so this is a layout choice and not a
@@ -138,13 +136,13 @@ namespace PrecompiledArenaRoom20130903
             // page lies within page_count or that count matches the number of players written
             // above.
             uint page = (uint)instance.page;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page, dest);
             uint page_count = (uint)instance.page_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page_count, dest);
             uint count = (uint)instance.count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -276,12 +274,12 @@ namespace PrecompiledArenaRoom20130903
         private static void Write(global::PROTO_CORPS.TSM_CORPS_COMMOND_CHANGE_TYPE instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_CHANGE_TYPE)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_CHANGE_TYPE), instance.GetType());
             uint ret = (uint)instance.ret;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(ret, dest);
             // type follows ret as field 2, and both are written unconditionally. A message holding
             // only zeros still produces four bytes: 08 00 10 00.
             uint type = (uint)instance.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -348,10 +346,10 @@ namespace PrecompiledArenaRoom20130903
                 ProtoBuf.ProtoWriter.WriteString(name_toBeSerialized, dest);
             }
             uint page = (uint)instance.page;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page, dest);
             uint count = (uint)instance.count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -449,10 +447,10 @@ namespace PrecompiledArenaRoom20130903
                 }
             }
             uint page = (uint)instance.page;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page, dest);
             uint count = (uint)instance.count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -525,7 +523,7 @@ namespace PrecompiledArenaRoom20130903
             // reply is always written, even when zero. When reading, a stream without field 1
             // leaves reply at whatever the instance already held.
             uint reply = (uint)instance.reply;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(reply, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -568,10 +566,10 @@ namespace PrecompiledArenaRoom20130903
                 ProtoBuf.ProtoWriter.WriteString(id_toBeSerialized, dest);
             }
             uint appoint = (uint)instance.appoint;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(appoint, dest);
             uint result = (uint)instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -637,7 +635,7 @@ namespace PrecompiledArenaRoom20130903
         private static void Write(global::PROTO_CORPS.TSM_CORPS_COMMOND_MESSAGE instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_MESSAGE)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_MESSAGE), instance.GetType());
             uint result = (uint)instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
             string message_toBeSerialized = instance.message;
             if (message_toBeSerialized != null) {
@@ -647,5 +645,4 @@ namespace PrecompiledArenaRoom20130903
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore CS1591

@@ -3,8 +3,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace PrecompiledArenaRoom20130903
-{
     public sealed partial class ArenaRoom20130903 : TypeModel
     {
         /// <summary>
@@ -781,4 +779,3 @@ namespace PrecompiledArenaRoom20130903
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
         }
     }
-}
