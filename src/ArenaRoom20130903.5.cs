@@ -451,4 +451,20 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         // Unknown fields go last, after every known field, so they follow field 19 on the wire.
         ProtoWriter.AppendExtensionData(obj,writer);
     }
+    /// <summary>
+    /// No line names a field of ActSkillUnit: its whole content passes through extension data.
+    /// </summary>
+    private static void Write(global::PROTO_ARENA_LOGIC.ActSkillUnit obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.ActSkillUnit)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.ActSkillUnit), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::PROTO_ARENA_LOGIC.ActSkillUnit Read(global::PROTO_ARENA_LOGIC.ActSkillUnit obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.ActSkillUnit(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.ActSkillUnit(), reader);
+        return obj;
+    }
 }

@@ -105,4 +105,20 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// because each StartSubItem is closed by its EndSubItem before the next begins.
     /// </summary>
     private static void Write(PROTO_ARENA_LOGIC.TSM_REPORT_COMMODITYINFOINIT value, global::ProtoBuf.ProtoWriter writer) { if (value.GetType() != typeof(PROTO_ARENA_LOGIC.TSM_REPORT_COMMODITYINFOINIT)) { TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TSM_REPORT_COMMODITYINFOINIT), value.GetType()); } System.Collections.Generic.List<PROTO_ARENA_LOGIC.CommodityInfo> biochemical = value.BiochemicalCommodity; global::ProtoBuf.SubItemToken token; if (biochemical != null) { foreach (PROTO_ARENA_LOGIC.CommodityInfo item in biochemical) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer); token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } System.Collections.Generic.List<PROTO_ARENA_LOGIC.CommodityInfo> federal = value.FederalCommodity; if (federal != null) { foreach (PROTO_ARENA_LOGIC.CommodityInfo item in federal) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } } global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer); }
+    /// <summary>
+    /// No line names a field of CommodityInfo: its whole content passes through extension data.
+    /// </summary>
+    private static void Write(global::PROTO_ARENA_LOGIC.CommodityInfo obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.CommodityInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.CommodityInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::PROTO_ARENA_LOGIC.CommodityInfo Read(global::PROTO_ARENA_LOGIC.CommodityInfo obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.CommodityInfo(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.CommodityInfo(), reader);
+        return obj;
+    }
 }

@@ -86,6 +86,7 @@ public class RoundTripTests
     public static TheoryData<string> Modules() => new TheoryData<string>
     {
         "PROTO_ARENA_BUFF", "PROTO_ARENA_FIGHTPROP", "PROTO_ARENA_ITEM", "PROTO_ARENA_LOAD", "TANK",
+        "PROTO_ARENA_LOGIC", "PROTO_ARENA_LOGIN", "PROTO_ARENA_MEMBER", "PROTO_ARENA_REPORT",
     };
 
     [Theory]
