@@ -398,4 +398,28 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         ProtoWriter.AppendExtensionData(
         encoded, writer);
     }
+    /// <summary>
+    /// Mirrors the Write: player_id is field 1 and tank_id field 2, both strings.
+    /// </summary>
+    private static global::PROTO_CHALLENGE_ROOM.TCM_CHALLENGE_ACCEPT Read(global::PROTO_CHALLENGE_ROOM.TCM_CHALLENGE_ACCEPT obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CHALLENGE_ROOM.TCM_CHALLENGE_ACCEPT(), reader);
+            switch (field) {
+                case 1:
+                    string player_idValue = reader.ReadString();
+                    if (player_idValue != null) obj.player_id = player_idValue;
+                    break;
+                case 2:
+                    string tank_idValue = reader.ReadString();
+                    if (tank_idValue != null) obj.tank_id = tank_idValue;
+                    break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CHALLENGE_ROOM.TCM_CHALLENGE_ACCEPT(), reader);
+        return obj;
+    }
 }

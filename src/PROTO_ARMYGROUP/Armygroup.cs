@@ -38,6 +38,11 @@ namespace PROTO_ARMYGROUP
 		_SVR_NEW_MEMBER = 2,
 		_SVR_LEVELUP_ARMY_SUCC = 3,
 		_SVR_RECIVED = 4,
+		SVR_CMD_STATUS = 0,
+		SVR_CMD_UPORDOWN = 1,
+		SVR_CMD_EXPEL = 2,
+		SVR_CMD_TIP = 3,
+		SVR_CMD_NOTICE = 4,
 	}
 
 	/// <summary>
@@ -289,5 +294,223 @@ namespace PROTO_ARMYGROUP
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_APPLY : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string armyid { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_CHAT : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string msg { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_CREATE : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string name { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public uint icon { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_DECLARATION : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string declarstr { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public uint needlevel { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3)]
+		public uint needrank { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_EXPEL : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string playid { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_INVITE : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<string> _vec_playid = new global::System.Collections.Generic.List<string>();
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::System.Collections.Generic.List<string> vec_playid
+		{
+			get { return _vec_playid; }
+		}
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_INVITE_CONFIRM_AGREE : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string inviteid { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public bool bagree { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_NOTICE : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string notice { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_ONLIE_NAME : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string searchname { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_REVIEW : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public bool bagree { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public string playid { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TCM_ARMYGROUP_UPORDOWN : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string playid { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public uint level { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TSM_ARMYGROUP_CHANNEL : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string msg { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TSM_ARMYGROUP_CHAT : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string msg { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TSM_ARMYGROUP_INIT : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public uint option { get; set; }
+
+		private readonly global::System.Collections.Generic.List<global::PROTO_ARMYGROUP.ARMYGROUP_DATA> _vec_armyGroup = new global::System.Collections.Generic.List<global::PROTO_ARMYGROUP.ARMYGROUP_DATA>();
+		[global::ProtoBuf.ProtoMember(2)]
+		public global::System.Collections.Generic.List<global::PROTO_ARMYGROUP.ARMYGROUP_DATA> vec_armyGroup
+		{
+			get { return _vec_armyGroup; }
+		}
+
+		[global::ProtoBuf.ProtoMember(3)]
+		public global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA armyGroup { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TSM_ARMYGROUP_INVITE_CONFIRM : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string armyid { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public string notice { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3)]
+		public string inviteid { get; set; }
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class TSM_ARMYGROUP_ONLIE_AND_NAME : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<global::PROTO_ARMYGROUP.ARMYMEMBER_DATA> _vec_member = new global::System.Collections.Generic.List<global::PROTO_ARMYGROUP.ARMYMEMBER_DATA>();
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::System.Collections.Generic.List<global::PROTO_ARMYGROUP.ARMYMEMBER_DATA> vec_member
+		{
+			get { return _vec_member; }
+		}
+
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 }

@@ -282,6 +282,21 @@ namespace PROTO_BUSINESS
         [global::ProtoBuf.ProtoEnum(Name=@"TCM_INITITEM")]
         TCM_INITITEM = 4,
     }
+
+    [global::ProtoBuf.ProtoContract()]
+    public partial class TSM_INITITEM_NEW : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<global::PROTO_BUSINESS.TItemInfo> _vecItem = new global::System.Collections.Generic.List<global::PROTO_BUSINESS.TItemInfo>();
+        [global::ProtoBuf.ProtoMember(1)]
+        public global::System.Collections.Generic.List<global::PROTO_BUSINESS.TItemInfo> vecItem
+        {
+            get { return _vecItem; }
+        }
+
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
 }
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

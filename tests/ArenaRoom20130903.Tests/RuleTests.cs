@@ -77,4 +77,15 @@ public class RuleTests
         Assert.NotSame(source, clone);
         RoundTripTests.AssertSame(source, clone, "clone");
     }
+
+    [Fact]
+    public void APackedRepeatedFieldIsRead()
+    {
+        // field 1 packed (two values, 3 and 300), then field 2 unpacked twice, then field 3 packed
+        var bytes = new byte[] { 0x0A, 0x03, 0x03, 0xAC, 0x02, 0x10, 0x05, 0x10, 0x06, 0x1A, 0x01, 0x07 };
+        var back = (PROTO_BUSINESS.TSM_INITITEM)RoundTripTests.Back(bytes, typeof(PROTO_BUSINESS.TSM_INITITEM));
+        Assert.Equal(new uint[] { 3, 300 }, back.itemId);
+        Assert.Equal(new uint[] { 5, 6 }, back.count);
+        Assert.Equal(new uint[] { 7 }, back.give);
+    }
 }
