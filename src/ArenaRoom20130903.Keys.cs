@@ -170,6 +170,35 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         knownTypes.Add(typeof(global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_CLT_CMD), 163);
         knownTypes.Add(typeof(global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_SVR_CMD), 164);
         knownTypes.Add(typeof(global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_TYPE), 165);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.CLT_CMD), 166);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.SVR_CMD), 167);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TAward), 168);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TAwardItem), 169);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TCM_CHALLENGE), 170);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TCM_QUERY_PLAYER), 171);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TCM_QUERY_PLAYER_INFO), 172);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TCM_SELECT_TANK), 173);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TChallengePlayer), 174);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP), 175);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TIntensify), 176);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TPassenger), 177);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TPassengerSkill), 178);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN), 179);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG), 180);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_PLAYER_INFO), 181);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_PLAYER_LIST), 182);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_RANKING_MSG), 183);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_SELECT_TANK), 184);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_WINNER_LIST), 185);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_WINNER_LIST_S), 186);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TTank), 187);
+        knownTypes.Add(typeof(global::PROTO_CLIENT_CHALLENGE.TTankParts), 188);
+        knownTypes.Add(typeof(global::PROTO_CMD_TYPE.CMD_TYPE), 189);
+        knownTypes.Add(typeof(global::PROTO_COMMON.MSG_TYPE), 190);
+        knownTypes.Add(typeof(global::PROTO_COMMON.SVR_CMD), 191);
+        knownTypes.Add(typeof(global::PROTO_COMMON.TSM_COMMON_CANCEL), 192);
+        knownTypes.Add(typeof(global::PROTO_CHAT.TSM_CHAT), 193);
+        knownTypes.Add(typeof(global::PROTO_CHAT.TSM_SYSMESSAGE), 194);
     }
     protected override void Serialize(int key, object value, ProtoWriter dest) {
         switch (key) {
@@ -339,6 +368,35 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             case 163: Write((global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_CLT_CMD)value, dest); return;
             case 164: Write((global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_SVR_CMD)value, dest); return;
             case 165: Write((global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_TYPE)value, dest); return;
+            case 166: Write((global::PROTO_CLIENT_CHALLENGE.CLT_CMD)value, dest); return;
+            case 167: Write((global::PROTO_CLIENT_CHALLENGE.SVR_CMD)value, dest); return;
+            case 168: Write((global::PROTO_CLIENT_CHALLENGE.TAward)value, dest); return;
+            case 169: Write((global::PROTO_CLIENT_CHALLENGE.TAwardItem)value, dest); return;
+            case 170: Write((global::PROTO_CLIENT_CHALLENGE.TCM_CHALLENGE)value, dest); return;
+            case 171: Write((global::PROTO_CLIENT_CHALLENGE.TCM_QUERY_PLAYER)value, dest); return;
+            case 172: Write((global::PROTO_CLIENT_CHALLENGE.TCM_QUERY_PLAYER_INFO)value, dest); return;
+            case 173: Write((global::PROTO_CLIENT_CHALLENGE.TCM_SELECT_TANK)value, dest); return;
+            case 174: Write((global::PROTO_CLIENT_CHALLENGE.TChallengePlayer)value, dest); return;
+            case 175: Write((global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP)value, dest); return;
+            case 176: Write((global::PROTO_CLIENT_CHALLENGE.TIntensify)value, dest); return;
+            case 177: Write((global::PROTO_CLIENT_CHALLENGE.TPassenger)value, dest); return;
+            case 178: Write((global::PROTO_CLIENT_CHALLENGE.TPassengerSkill)value, dest); return;
+            case 179: Write((global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN)value, dest); return;
+            case 180: Write((global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG)value, dest); return;
+            case 181: Write((global::PROTO_CLIENT_CHALLENGE.TSM_PLAYER_INFO)value, dest); return;
+            case 182: Write((global::PROTO_CLIENT_CHALLENGE.TSM_PLAYER_LIST)value, dest); return;
+            case 183: Write((global::PROTO_CLIENT_CHALLENGE.TSM_RANKING_MSG)value, dest); return;
+            case 184: Write((global::PROTO_CLIENT_CHALLENGE.TSM_SELECT_TANK)value, dest); return;
+            case 185: Write((global::PROTO_CLIENT_CHALLENGE.TSM_WINNER_LIST)value, dest); return;
+            case 186: Write((global::PROTO_CLIENT_CHALLENGE.TSM_WINNER_LIST_S)value, dest); return;
+            case 187: Write((global::PROTO_CLIENT_CHALLENGE.TTank)value, dest); return;
+            case 188: Write((global::PROTO_CLIENT_CHALLENGE.TTankParts)value, dest); return;
+            case 189: Write((global::PROTO_CMD_TYPE.CMD_TYPE)value, dest); return;
+            case 190: Write((global::PROTO_COMMON.MSG_TYPE)value, dest); return;
+            case 191: Write((global::PROTO_COMMON.SVR_CMD)value, dest); return;
+            case 192: Write((global::PROTO_COMMON.TSM_COMMON_CANCEL)value, dest); return;
+            case 193: Write((global::PROTO_CHAT.TSM_CHAT)value, dest); return;
+            case 194: Write((global::PROTO_CHAT.TSM_SYSMESSAGE)value, dest); return;
             default: throw new ArgumentOutOfRangeException(nameof(key));
         }
     }
@@ -510,6 +568,35 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             case 163: return Read(value == null ? default(global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_CLT_CMD) : (global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_CLT_CMD)value, source);
             case 164: return Read(value == null ? default(global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_SVR_CMD) : (global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_SVR_CMD)value, source);
             case 165: return Read(value == null ? default(global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_TYPE) : (global::PROTO_CHANNEL_GIFT.PROTO_CHANNEL_GIFT_TYPE)value, source);
+            case 166: return Read(value == null ? default(global::PROTO_CLIENT_CHALLENGE.CLT_CMD) : (global::PROTO_CLIENT_CHALLENGE.CLT_CMD)value, source);
+            case 167: return Read(value == null ? default(global::PROTO_CLIENT_CHALLENGE.SVR_CMD) : (global::PROTO_CLIENT_CHALLENGE.SVR_CMD)value, source);
+            case 168: return Read((global::PROTO_CLIENT_CHALLENGE.TAward)value, source);
+            case 169: return Read((global::PROTO_CLIENT_CHALLENGE.TAwardItem)value, source);
+            case 170: return Read((global::PROTO_CLIENT_CHALLENGE.TCM_CHALLENGE)value, source);
+            case 171: return Read((global::PROTO_CLIENT_CHALLENGE.TCM_QUERY_PLAYER)value, source);
+            case 172: return Read((global::PROTO_CLIENT_CHALLENGE.TCM_QUERY_PLAYER_INFO)value, source);
+            case 173: return Read((global::PROTO_CLIENT_CHALLENGE.TCM_SELECT_TANK)value, source);
+            case 174: return Read((global::PROTO_CLIENT_CHALLENGE.TChallengePlayer)value, source);
+            case 175: return Read((global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP)value, source);
+            case 176: return Read((global::PROTO_CLIENT_CHALLENGE.TIntensify)value, source);
+            case 177: return Read((global::PROTO_CLIENT_CHALLENGE.TPassenger)value, source);
+            case 178: return Read((global::PROTO_CLIENT_CHALLENGE.TPassengerSkill)value, source);
+            case 179: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN)value, source);
+            case 180: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG)value, source);
+            case 181: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_PLAYER_INFO)value, source);
+            case 182: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_PLAYER_LIST)value, source);
+            case 183: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_RANKING_MSG)value, source);
+            case 184: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_SELECT_TANK)value, source);
+            case 185: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_WINNER_LIST)value, source);
+            case 186: return Read((global::PROTO_CLIENT_CHALLENGE.TSM_WINNER_LIST_S)value, source);
+            case 187: return Read((global::PROTO_CLIENT_CHALLENGE.TTank)value, source);
+            case 188: return Read((global::PROTO_CLIENT_CHALLENGE.TTankParts)value, source);
+            case 189: return Read(value == null ? default(global::PROTO_CMD_TYPE.CMD_TYPE) : (global::PROTO_CMD_TYPE.CMD_TYPE)value, source);
+            case 190: return Read(value == null ? default(global::PROTO_COMMON.MSG_TYPE) : (global::PROTO_COMMON.MSG_TYPE)value, source);
+            case 191: return Read(value == null ? default(global::PROTO_COMMON.SVR_CMD) : (global::PROTO_COMMON.SVR_CMD)value, source);
+            case 192: return Read((global::PROTO_COMMON.TSM_COMMON_CANCEL)value, source);
+            case 193: return Read((global::PROTO_CHAT.TSM_CHAT)value, source);
+            case 194: return Read((global::PROTO_CHAT.TSM_SYSMESSAGE)value, source);
             default: throw new ArgumentOutOfRangeException(nameof(key));
         }
     }

@@ -251,6 +251,290 @@ namespace PROTO_CLIENT_CHALLENGE
       SVR_GET_TOP_PLAYERINFO_RESULT = 8
   }
   
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TCM_SELECT_TANK : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<uint> _Tanks = new global::System.Collections.Generic.List<uint>();
+    [global::ProtoBuf.ProtoMember(1)]
+    public global::System.Collections.Generic.List<uint> Tanks
+    {
+      get { return _Tanks; }
+    }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint MainTank { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TFIGHT_SNAP : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TIntensify> _Intensify = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TIntensify>();
+    [global::ProtoBuf.ProtoMember(1)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TIntensify> Intensify
+    {
+      get { return _Intensify; }
+    }
+
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TPassenger> _Passenger = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TPassenger>();
+    [global::ProtoBuf.ProtoMember(2)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TPassenger> Passenger
+    {
+      get { return _Passenger; }
+    }
+
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TTank> _Tank = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TTank>();
+    [global::ProtoBuf.ProtoMember(3)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TTank> Tank
+    {
+      get { return _Tank; }
+    }
+
+    [global::ProtoBuf.ProtoMember(4)]
+    public uint TankId { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TIntensify : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public uint Key { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint Value { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TPassenger : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public uint Id { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint Level { get; set; }
+
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TPassengerSkill> _Skills = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TPassengerSkill>();
+    [global::ProtoBuf.ProtoMember(3)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TPassengerSkill> Skills
+    {
+      get { return _Skills; }
+    }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TPassengerSkill : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public uint Id { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint Level { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_CHALLENGE_COOLDOWN : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public uint FreeCount { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint CoolDown { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_CONFIG : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public uint MaxDiff_Free { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint MaxDiff_Diamond { get; set; }
+
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TAward> _Awards = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TAward>();
+    [global::ProtoBuf.ProtoMember(3)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TAward> Awards
+    {
+      get { return _Awards; }
+    }
+
+    [global::ProtoBuf.ProtoMember(4)]
+    public string PlayerName { get; set; }
+
+    [global::ProtoBuf.ProtoMember(5)]
+    public uint ChallengeJewel { get; set; }
+
+    [global::ProtoBuf.ProtoMember(6)]
+    public uint CdJewel { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_PLAYER_INFO : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public string PlayerID { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint DevelopLV { get; set; }
+
+    [global::ProtoBuf.ProtoMember(3)]
+    public uint RankLV { get; set; }
+
+    [global::ProtoBuf.ProtoMember(4)]
+    public global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP FightData { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_PLAYER_LIST : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer> _Players = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer>();
+    [global::ProtoBuf.ProtoMember(1)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer> Players
+    {
+      get { return _Players; }
+    }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint Index { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_RANKING_MSG : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public string Msg { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_SELECT_TANK : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<uint> _Tanks = new global::System.Collections.Generic.List<uint>();
+    [global::ProtoBuf.ProtoMember(1)]
+    public global::System.Collections.Generic.List<uint> Tanks
+    {
+      get { return _Tanks; }
+    }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint MainTank { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_WINNER_LIST : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer> _Players = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer>();
+    [global::ProtoBuf.ProtoMember(1)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer> Players
+    {
+      get { return _Players; }
+    }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TSM_WINNER_LIST_S : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer> _Players = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer>();
+    [global::ProtoBuf.ProtoMember(1)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer> Players
+    {
+      get { return _Players; }
+    }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint AccountsTime { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TTank : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public uint Id { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint Coating { get; set; }
+
+    [global::ProtoBuf.ProtoMember(3)]
+    public uint Star { get; set; }
+
+    private readonly global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TTankParts> _Parts = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TTankParts>();
+    [global::ProtoBuf.ProtoMember(4)]
+    public global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TTankParts> Parts
+    {
+      get { return _Parts; }
+    }
+
+    [global::ProtoBuf.ProtoMember(5)]
+    public uint EvolutionLevel { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
+
+  [global::ProtoBuf.ProtoContract()]
+  public partial class TTankParts : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoMember(1)]
+    public uint Id { get; set; }
+
+    [global::ProtoBuf.ProtoMember(2)]
+    public uint Level { get; set; }
+
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+  }
 }
 
 namespace PROTO_CHAT

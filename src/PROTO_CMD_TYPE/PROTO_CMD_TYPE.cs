@@ -1,0 +1,106 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace PROTO_CMD_TYPE
+{
+    [global::ProtoBuf.ProtoContract(Name=@"CMD_TYPE")]
+    public enum CMD_TYPE
+    {
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE20")]
+        CMD_TYPE20 = 20,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE21")]
+        CMD_TYPE21 = 21,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE25")]
+        CMD_TYPE25 = 25,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE32")]
+        CMD_TYPE32 = 32,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE33")]
+        CMD_TYPE33 = 33,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE34")]
+        CMD_TYPE34 = 34,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE35")]
+        CMD_TYPE35 = 35,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE36")]
+        CMD_TYPE36 = 36,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE37")]
+        CMD_TYPE37 = 37,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE38")]
+        CMD_TYPE38 = 38,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE39")]
+        CMD_TYPE39 = 39,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE40")]
+        CMD_TYPE40 = 40,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE41")]
+        CMD_TYPE41 = 41,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE42")]
+        CMD_TYPE42 = 42,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE43")]
+        CMD_TYPE43 = 43,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE44")]
+        CMD_TYPE44 = 44,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE45")]
+        CMD_TYPE45 = 45,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE46")]
+        CMD_TYPE46 = 46,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE47")]
+        CMD_TYPE47 = 47,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE48")]
+        CMD_TYPE48 = 48,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE49")]
+        CMD_TYPE49 = 49,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE50")]
+        CMD_TYPE50 = 50,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE51")]
+        CMD_TYPE51 = 51,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE52")]
+        CMD_TYPE52 = 52,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE53")]
+        CMD_TYPE53 = 53,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE54")]
+        CMD_TYPE54 = 54,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE55")]
+        CMD_TYPE55 = 55,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE56")]
+        CMD_TYPE56 = 56,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE57")]
+        CMD_TYPE57 = 57,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE58")]
+        CMD_TYPE58 = 58,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE59")]
+        CMD_TYPE59 = 59,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE60")]
+        CMD_TYPE60 = 60,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE61")]
+        CMD_TYPE61 = 61,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE62")]
+        CMD_TYPE62 = 62,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE63")]
+        CMD_TYPE63 = 63,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE64")]
+        CMD_TYPE64 = 64,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE65")]
+        CMD_TYPE65 = 65,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE66")]
+        CMD_TYPE66 = 66,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE67")]
+        CMD_TYPE67 = 67,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE68")]
+        CMD_TYPE68 = 68,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE69")]
+        CMD_TYPE69 = 69,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE70")]
+        CMD_TYPE70 = 70,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE71")]
+        CMD_TYPE71 = 71,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE72")]
+        CMD_TYPE72 = 72,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE73")]
+        CMD_TYPE73 = 73,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE74")]
+        CMD_TYPE74 = 74,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE75")]
+        CMD_TYPE75 = 75,
+        [global::ProtoBuf.ProtoEnum(Name=@"CMD_TYPE254")]
+        CMD_TYPE254 = 254,
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006
