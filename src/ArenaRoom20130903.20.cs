@@ -103,7 +103,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 					if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new PROTO_CORPS.TSM_CORPS_MEMBER_ADD(), source);
 					var members = value.member;
 				if(members == null){
-					members = new global::System.Collections.Generic.List<global::PROTO_CORPS.MemberCorpsInfo>();
+					members = new global::System.Collections.Generic.List<global::PROTO_CORPS_LEAGUE.MemberCorpsInfo>();
 				}
 				// Field 1 is captured so the loop below keeps reading only while the next header
 				// repeats the same number. Each pass reads one length-delimited MemberCorpsInfo
@@ -116,7 +116,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				// Passing null makes the nested Read build a fresh MemberCorpsInfo for every
 				// element instead of merging into an earlier one.
-				members.Add(ArenaRoom20130903.Read((global::PROTO_CORPS.MemberCorpsInfo)null, source));
+				members.Add(ArenaRoom20130903.Read((global::PROTO_CORPS_LEAGUE.MemberCorpsInfo)null, source));
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}while(source.TryReadFieldHeader(repeatedField));
 					continue;
@@ -278,7 +278,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 					if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new PROTO_CORPS.TSM_CORPS_UPDATE_ALL(), source);
 					var players = value.players;
 				if(players == null){
-					players = new global::System.Collections.Generic.List<global::PROTO_CORPS.MemberCorpsInfo>();
+					players = new global::System.Collections.Generic.List<global::PROTO_CORPS_LEAGUE.MemberCorpsInfo>();
 				}
 				// Same repeated-field pattern as the member list: consecutive field-6 headers are
 				// drained here in one pass.
@@ -287,7 +287,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 				// TryReadFieldHeader looks ahead.
 				do{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				players.Add(ArenaRoom20130903.Read((global::PROTO_CORPS.MemberCorpsInfo)null, source));
+				players.Add(ArenaRoom20130903.Read((global::PROTO_CORPS_LEAGUE.MemberCorpsInfo)null, source));
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}while(source.TryReadFieldHeader(repeatedField));
 					continue;

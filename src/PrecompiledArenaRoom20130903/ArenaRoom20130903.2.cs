@@ -114,12 +114,12 @@
         
         private static void Write(global::PROTO_CORPS.TSM_CORPS_COMMOND_APPLY_LIST instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_APPLY_LIST)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_APPLY_LIST), instance.GetType());
-            System.Collections.Generic.List<global::PROTO_CORPS.MemberCorpsInfo> players_toBeSerialized = instance.players;
+            System.Collections.Generic.List<global::PROTO_CORPS_LEAGUE.MemberCorpsInfo> players_toBeSerialized = instance.players;
             // A null list writes nothing, and so does an empty one. The reader cannot tell the two
             // apart.
             if (players_toBeSerialized != null) {
-                System.Collections.Generic.List<global::PROTO_CORPS.MemberCorpsInfo> list = players_toBeSerialized;
-                foreach (global::PROTO_CORPS.MemberCorpsInfo elem in list) {
+                System.Collections.Generic.List<global::PROTO_CORPS_LEAGUE.MemberCorpsInfo> list = players_toBeSerialized;
+                foreach (global::PROTO_CORPS_LEAGUE.MemberCorpsInfo elem in list) {
                     // Each element gets its own header with the length-delimited wire type, (1 <<
                     // 3) | 2 = 0x0A, rather than one packed block. This matches the do/while loop
                     // on the reading side.
@@ -161,15 +161,15 @@
                             instance = new global::PROTO_CORPS.TSM_CORPS_COMMOND_APPLY_LIST();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        System.Collections.Generic.List<global::PROTO_CORPS.MemberCorpsInfo> list = instance.players;
+                        System.Collections.Generic.List<global::PROTO_CORPS_LEAGUE.MemberCorpsInfo> list = instance.players;
                         if (list == null) {
-                            list = new System.Collections.Generic.List<global::PROTO_CORPS.MemberCorpsInfo>();
+                            list = new System.Collections.Generic.List<global::PROTO_CORPS_LEAGUE.MemberCorpsInfo>();
                         }
                         int field = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<global::PROTO_CORPS.MemberCorpsInfo> obj = list;
+                            System.Collections.Generic.List<global::PROTO_CORPS_LEAGUE.MemberCorpsInfo> obj = list;
                             ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::PROTO_CORPS.MemberCorpsInfo msg = Read((global::PROTO_CORPS.MemberCorpsInfo)null, source);
+                            global::PROTO_CORPS_LEAGUE.MemberCorpsInfo msg = Read((global::PROTO_CORPS_LEAGUE.MemberCorpsInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             obj.Add(msg);
                         }
@@ -644,5 +644,37 @@
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
+        /// <summary>
+    /// No line names a field of CorpsInfo: its whole content passes through extension data.
+    /// </summary>
+    private static void Write(global::PROTO_CORPS.CorpsInfo obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_CORPS.CorpsInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.CorpsInfo), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
+    private static global::PROTO_CORPS.CorpsInfo Read(global::PROTO_CORPS.CorpsInfo obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.CorpsInfo(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.CorpsInfo(), reader);
+        return obj;
+    }
+    /// <summary>
+    /// No line names a field of Message: its whole content passes through extension data.
+    /// </summary>
+    private static void Write(global::PROTO_CORPS.Message obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_CORPS.Message)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.Message), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::PROTO_CORPS.Message Read(global::PROTO_CORPS.Message obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.Message(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.Message(), reader);
+        return obj;
+    }
+}
 #pragma warning restore CS1591
