@@ -447,4 +447,19 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         ProtoWriter.WriteUInt32(SkillId_, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
+    /// <summary>
+    /// Mirrors the Read: Index, SkillID, SkillLevel and SkillType are fields 1 to 4, all varints.
+    /// </summary>
+    private static void Write(global::PROTO_MEMBER.TCltMemberSkill obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_MEMBER.TCltMemberSkill)) ThrowUnexpectedSubtype(typeof(global::PROTO_MEMBER.TCltMemberSkill), obj.GetType());
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.Index, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.SkillID, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.SkillLevel, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.SkillType, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

@@ -686,4 +686,32 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
+    /// <summary>
+    /// Mirrors the Write: id, price, discount and effcTime are fields 1 to 4, all varints.
+    /// </summary>
+    private static global::PROTO_NEWVIP.VipInfo Read(global::PROTO_NEWVIP.VipInfo obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_NEWVIP.VipInfo(), reader);
+            switch (field) {
+                case 1:
+                    obj.id = reader.ReadUInt32();
+                    break;
+                case 2:
+                    obj.price = reader.ReadUInt32();
+                    break;
+                case 3:
+                    obj.discount = reader.ReadUInt32();
+                    break;
+                case 4:
+                    obj.effcTime = reader.ReadUInt32();
+                    break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_NEWVIP.VipInfo(), reader);
+        return obj;
+    }
 }

@@ -616,4 +616,20 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
     }
+    /// <summary>
+    /// No line names a field of TOfflineMsg: its whole content passes through extension data.
+    /// </summary>
+    private static void Write(global::PROTO_OFFLINEMSG.TOfflineMsg obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_OFFLINEMSG.TOfflineMsg)) ThrowUnexpectedSubtype(typeof(global::PROTO_OFFLINEMSG.TOfflineMsg), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::PROTO_OFFLINEMSG.TOfflineMsg Read(global::PROTO_OFFLINEMSG.TOfflineMsg obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_OFFLINEMSG.TOfflineMsg(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_OFFLINEMSG.TOfflineMsg(), reader);
+        return obj;
+    }
 }
