@@ -763,4 +763,28 @@ using SVR_CMD = PROTO_RESOURCE_PLUNDER.SVR_CMD;
                     break;
             }
         }
-    }
+            /// <summary>
+        /// Mirrors the Write: wire 1 to 3 map to CLT_LOGIN, CLT_GET_WORLD_INFO and CLT_KILL_YOURSELF;
+        /// any other number throws.
+        /// </summary>
+        private static PROTO_ROOM_LOGIN.CLT_CMD Read(PROTO_ROOM_LOGIN.CLT_CMD obj, ProtoReader reader)
+        {
+            int num = reader.ReadInt32();
+            switch (num)
+            {
+                case 1:
+                    obj = PROTO_ROOM_LOGIN.CLT_CMD.CLT_LOGIN;
+                    break;
+                case 2:
+                    obj = PROTO_ROOM_LOGIN.CLT_CMD.CLT_GET_WORLD_INFO;
+                    break;
+                case 3:
+                    obj = PROTO_ROOM_LOGIN.CLT_CMD.CLT_KILL_YOURSELF;
+                    break;
+                default:
+                    reader.ThrowEnumException(typeof(PROTO_ROOM_LOGIN.CLT_CMD), num);
+                    break;
+            }
+            return obj;
+        }
+}
