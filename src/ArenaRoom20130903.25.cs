@@ -444,7 +444,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// </summary>
     private static void Write(PROTO_CUSTOMROOM.TSM_ADD_MENBER obj, ProtoWriter writer) {
         if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TSM_ADD_MENBER))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TSM_ADD_MENBER),obj.GetType()); }
-        PROTO_CUSTOMROOM.MENBER tmp6 = obj.Menber;
+        PROTO_CUSTOMTEAM.MENBER tmp6 = obj.Menber;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // StartSubItem and EndSubItem must bracket the nested Write so the sub-message's
             // length prefix matches the bytes written between them.
@@ -459,9 +459,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 // The existing obj.Menber is passed in, so a repeated field 1 merges into the same
                 // member instead of starting over. EndSubItem must follow to return the reader to
                 // the outer message's bounds before the next header.
-                SubItemToken bkt38 = ProtoReader.StartSubItem(reader); PROTO_CUSTOMROOM.MENBER val53 = Read(obj.Menber, reader);
+                SubItemToken bkt38 = ProtoReader.StartSubItem(reader); PROTO_CUSTOMTEAM.MENBER val53 = Read(obj.Menber, reader);
                 ProtoReader.EndSubItem(bkt38, reader);
-                PROTO_CUSTOMROOM.MENBER tmp51 = val53;
+                PROTO_CUSTOMTEAM.MENBER tmp51 = val53;
                 // The nested Read does not return null, but the guard keeps an existing Menber in
                 // place if it ever did.
                 if (tmp51 != null) { obj.Menber = tmp51;
@@ -491,5 +491,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         if (tmp7 != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer);  }
         if (tmp7 != null) { ProtoWriter.WriteString(tmp7, writer); }
         ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// Mirrors the Read: CashDeposit is field 1, a varint.
+    /// </summary>
+    private static void Write(global::PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT)) ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT), obj.GetType());
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.CashDeposit, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

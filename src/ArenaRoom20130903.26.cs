@@ -219,10 +219,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 		{
 		if(((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO), ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).GetType());
 
-		global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.MENBER> list = ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).TeamList;
+		global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> list = ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).TeamList;
 		if(list!=null) {
-			global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.MENBER> val = list;
-			foreach (global::PROTO_CUSTOMROOM.MENBER item in val) {
+			global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> val = list;
+			foreach (global::PROTO_CUSTOMTEAM.MENBER item in val) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
@@ -244,14 +244,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				case 1:
 				{
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_MENBER_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.MENBER> teamList = ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).TeamList;
-					if(teamList==null) teamList = new global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.MENBER>();
+					global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> teamList = ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).TeamList;
+					if(teamList==null) teamList = new global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER>();
 					int fieldNumber = reader.FieldNumber;
 					// As with the room list, adjacent field 1 records are read in one pass, each
 					// bounded by its own sub-item token.
 					do {
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::PROTO_CUSTOMROOM.MENBER item = Read((global::PROTO_CUSTOMROOM.MENBER)null, reader);
+						global::PROTO_CUSTOMTEAM.MENBER item = Read((global::PROTO_CUSTOMTEAM.MENBER)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						teamList.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
@@ -511,4 +511,20 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			// throws here instead of writing a guessed number.
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 		}
-	}
+	    /// <summary>
+    /// No line names a field of CUSTOMROOM: its whole content passes through extension data.
+    /// </summary>
+    private static void Write(global::PROTO_CUSTOMROOM.CUSTOMROOM obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_CUSTOMROOM.CUSTOMROOM)) ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.CUSTOMROOM), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::PROTO_CUSTOMROOM.CUSTOMROOM Read(global::PROTO_CUSTOMROOM.CUSTOMROOM obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CUSTOMROOM.CUSTOMROOM(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CUSTOMROOM.CUSTOMROOM(), reader);
+        return obj;
+    }
+}

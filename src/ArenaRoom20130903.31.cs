@@ -742,4 +742,62 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		}
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
+    /// <summary>
+    /// Mirrors the Write: GuidanceType is field 1, with wire 1, 2 and 4 for HTTP_URL,
+    /// GAME_APPLICATION and Full_Navi (any other number throws), and GuidanceStr is field 2.
+    /// </summary>
+    private static PROTO_GUIDANCE.TSM_GUIDANCE Read(PROTO_GUIDANCE.TSM_GUIDANCE instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new PROTO_GUIDANCE.TSM_GUIDANCE();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            switch (field)
+            {
+                case 1:
+                    int num = source.ReadInt32();
+                    switch (num)
+                    {
+                        case 1: instance.GuidanceType = PROTO_GUIDANCE.EGuidance_t.Guidance_Type_HTTP_URL; break;
+                        case 2: instance.GuidanceType = PROTO_GUIDANCE.EGuidance_t.Guidance_Type_GAME_APPLICATION; break;
+                        case 4: instance.GuidanceType = PROTO_GUIDANCE.EGuidance_t.Guidance_Type_Full_Navi; break;
+                        default: source.ThrowEnumException(typeof(PROTO_GUIDANCE.EGuidance_t), num); break;
+                    }
+                    break;
+                case 2:
+                    string text = source.ReadString();
+                    if (text != null) instance.GuidanceStr = text;
+                    break;
+                default:
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            instance = new PROTO_GUIDANCE.TSM_GUIDANCE();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// No line names a field of GETITEMLIST: its whole content passes through extension data.
+    /// </summary>
+    private static void Write(global::PROTO_GIFTPACKAGESHOP.GETITEMLIST obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_GIFTPACKAGESHOP.GETITEMLIST)) ThrowUnexpectedSubtype(typeof(global::PROTO_GIFTPACKAGESHOP.GETITEMLIST), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::PROTO_GIFTPACKAGESHOP.GETITEMLIST Read(global::PROTO_GIFTPACKAGESHOP.GETITEMLIST obj, global::ProtoBuf.ProtoReader reader) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_GIFTPACKAGESHOP.GETITEMLIST(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_GIFTPACKAGESHOP.GETITEMLIST(), reader);
+        return obj;
+    }
 }

@@ -455,4 +455,17 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
+    /// <summary>
+    /// Mirrors the Read: each group is one field 1 sub-item.
+    /// </summary>
+    private static void Write(global::PROTO_LOGIN.TSM_LOGIN_SVRLIST obj, global::ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(global::PROTO_LOGIN.TSM_LOGIN_SVRLIST)) ThrowUnexpectedSubtype(typeof(global::PROTO_LOGIN.TSM_LOGIN_SVRLIST), obj.GetType());
+        foreach (global::PROTO_SHARE.TRoomSvrGroup item in obj.groups) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

@@ -27,8 +27,10 @@ public class RoundTripTests
         }
     }
 
-    // Every member gets a value that is not its default, different from its neighbours' values.
+    // Every member gets a value that is not its default, different from its neighbours' values;
+    // an enum takes its member number `variant`, so that a run over every variant meets them all.
     static int seed;
+    static int variant;
 
     internal static object Fill(Type type, int depth = 0)
     {
@@ -41,7 +43,7 @@ public class RoundTripTests
         if (type.IsEnum)
         {
             var values = Enum.GetValues(type);
-            return values.GetValue(seed % values.Length);
+            return values.GetValue(variant % values.Length);
         }
         var instance = Activator.CreateInstance(type);
         foreach (var property in type.GetProperties())
@@ -93,6 +95,8 @@ public class RoundTripTests
         "PROTO_CORPS", "PROTO_CORPS_LEAGUE",
         "PROTO_MEMBER", "PROTO_MODULE", "PROTO_NEWVIP", "PROTO_OFFLINEMSG", "PROTO_RANK_BATTLE_POINT", "PROTO_RANKING",
         "PROTO_RESOURCE_PLUNDER", "PROTO_ROOM_LOGIN", "PROTO_ROOM_SHOP", "PROTO_SETTING", "PROTO_SHARE", "PROTO_SUMMONER",
+        "PROTO_CUSTOMROOM", "PROTO_CUSTOMTEAM", "PROTO_FRIEND", "PROTO_GIFTPACKAGESHOP", "PROTO_GOLD", "PROTO_GUIDANCE",
+        "PROTO_LOGIN", "PROTO_MATCH",
     };
 
     [Theory]
@@ -101,14 +105,20 @@ public class RoundTripTests
     {
         var types = typeof(ArenaRoom20130903).Assembly.GetTypes()
             .Where(t => t.Namespace == module && Model.IsDefined(t)).ToList();
+        // An enum whose members no line names (PROTO_MATCH's commands) has no value to fill in.
+        types.RemoveAll(t => t.IsEnum && Enum.GetValues(t).Length == 0);
         Assert.NotEmpty(types);
+        int variants = typeof(ArenaRoom20130903).Assembly.GetTypes().Where(t => t.IsEnum).Max(t => Enum.GetValues(t).Length);
         foreach (var type in types)
         {
-            var message = Fill(type);
-            var bytes = Bytes(message);
-            var back = Back(bytes, type);
-            AssertSame(message, back, type.FullName);
-            Assert.Equal(bytes, Bytes(back));
+            for (variant = 0; variant < variants; variant++)
+            {
+                var message = Fill(type);
+                var bytes = Bytes(message);
+                var back = Back(bytes, type);
+                AssertSame(message, back, type.FullName);
+                Assert.Equal(bytes, Bytes(back));
+            }
         }
     }
 }
