@@ -72,11 +72,17 @@ namespace PROTO_SHARE
     [global::ProtoBuf.ProtoContract()]
     public partial class TRoomSvrInfo : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(1)]
+        public int id { get; set; }
+
+        [global::ProtoBuf.ProtoMember(2)]
+        public string name { get; set; }
+
+        [global::ProtoBuf.ProtoMember(3)]
+        public global::PROTO_SHARE.ERoomSvrStatus estatus { get; set; }
+
         [global::ProtoBuf.ProtoMember(4)]
         public uint OnlineCount { get; set; }
-
-        [global::ProtoBuf.ProtoMember(5)]
-        public global::PROTO_SHARE.ERoomSvrStatus estatus { get; set; }
 
         private readonly global::System.Collections.Generic.List<global::PROTO_SHARE.TGatewayInfo> _gateways = new global::System.Collections.Generic.List<global::PROTO_SHARE.TGatewayInfo>();
         [global::ProtoBuf.ProtoMember(5)]
@@ -84,12 +90,6 @@ namespace PROTO_SHARE
         {
             get { return _gateways; }
         }
-
-        [global::ProtoBuf.ProtoMember(5)]
-        public int id { get; set; }
-
-        [global::ProtoBuf.ProtoMember(5)]
-        public string name { get; set; }
 
         [global::ProtoBuf.ProtoMember(6)]
         public bool recommend { get; set; }
