@@ -32,7 +32,7 @@ public class RoundTripTests
     static int seed;
     static int variant;
 
-    internal static object Fill(Type type, int depth = 0)
+    internal static object Fill(Type type)
     {
         seed++;
         if (type == typeof(uint)) return (uint)(seed * 37 + 300);
@@ -53,12 +53,12 @@ public class RoundTripTests
             {
                 var list = (IList)property.GetValue(instance);
                 var itemType = memberType.GetGenericArguments()[0];
-                list.Add(Fill(itemType, depth + 1));
-                list.Add(Fill(itemType, depth + 1));
+                list.Add(Fill(itemType));
+                list.Add(Fill(itemType));
             }
             else if (property.CanWrite)
             {
-                property.SetValue(instance, Fill(memberType, depth + 1));
+                property.SetValue(instance, Fill(memberType));
             }
         }
         return instance;
