@@ -444,7 +444,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;				
 			}
 		}
-	    /// <summary>
+    /// <summary>
     /// Mirrors the Read: players are field 1, one ROOM_PLAYER sub-item each, and map_id is field 2.
     /// </summary>
     private static void Write(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO obj, global::ProtoBuf.ProtoWriter writer) {
@@ -476,4 +476,4 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			}
 			return obj;
 		}
-}
+	}

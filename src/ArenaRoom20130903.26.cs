@@ -511,7 +511,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			// throws here instead of writing a guessed number.
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 		}
-	    /// <summary>
+    /// <summary>
     /// No line names a field of CUSTOMROOM: its whole content passes through extension data.
     /// </summary>
     private static void Write(global::PROTO_CUSTOMROOM.CUSTOMROOM obj, global::ProtoBuf.ProtoWriter writer) {
@@ -527,4 +527,4 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CUSTOMROOM.CUSTOMROOM(), reader);
         return obj;
     }
-}
+	}

@@ -763,7 +763,7 @@ using SVR_CMD = PROTO_RESOURCE_PLUNDER.SVR_CMD;
                     break;
             }
         }
-            /// <summary>
+        /// <summary>
         /// Mirrors the Write: wire 1 to 3 map to CLT_LOGIN, CLT_GET_WORLD_INFO and CLT_KILL_YOURSELF;
         /// any other number throws.
         /// </summary>
@@ -787,4 +787,4 @@ using SVR_CMD = PROTO_RESOURCE_PLUNDER.SVR_CMD;
             }
             return obj;
         }
-}
+    }
