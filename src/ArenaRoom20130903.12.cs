@@ -670,213 +670,235 @@ using System.Diagnostics.CodeAnalysis;
             return instance;
         }
         /// <summary>
-    /// ARMYMEMBER_DATA, ARMYGROUP_DATA and ARMYGROUPINFO_DATA follow the [ProtoMember] numbers of their classes.
-    /// </summary>
-    private static void Write(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA), obj.GetType());
-        if (obj.memberid != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(obj.memberid, writer);
+        /// ARMYMEMBER_DATA, ARMYGROUP_DATA and ARMYGROUPINFO_DATA follow the [ProtoMember] numbers of their classes.
+        /// </summary>
+        private static void Write(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA), obj.GetType());
+            if (obj.memberid != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(obj.memberid, writer);
+            }
+            if (obj.armyid != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(obj.armyid, writer);
+            }
+            if (obj.name != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.business, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.rank, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.mask, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.bonline, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.viplevel, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        if (obj.armyid != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(obj.armyid, writer);
-        }
-        if (obj.name != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
-        }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.business, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.rank, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.mask, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.bonline, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.viplevel, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_ARMYGROUP.ARMYMEMBER_DATA Read(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
+        private static global::PROTO_ARMYGROUP.ARMYMEMBER_DATA Read(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+            {
+                if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYMEMBER_DATA(), reader);
+                switch (field)
+                {
+                    case 1:
+                        string memberidValue = reader.ReadString();
+                        if (memberidValue != null) obj.memberid = memberidValue;
+                        break;
+                    case 2:
+                        string armyidValue = reader.ReadString();
+                        if (armyidValue != null) obj.armyid = armyidValue;
+                        break;
+                    case 3:
+                        string nameValue = reader.ReadString();
+                        if (nameValue != null) obj.name = nameValue;
+                        break;
+                    case 4:
+                        obj.business = reader.ReadUInt32();
+                        break;
+                    case 5:
+                        obj.rank = reader.ReadUInt32();
+                        break;
+                    case 6:
+                        obj.mask = reader.ReadUInt32();
+                        break;
+                    case 7:
+                        obj.bonline = reader.ReadUInt32();
+                        break;
+                    case 8:
+                        obj.viplevel = reader.ReadUInt32();
+                        break;
+                    default:
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+            }
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYMEMBER_DATA(), reader);
-            switch (field) {
-                case 1:
-                    string memberidValue = reader.ReadString();
-                    if (memberidValue != null) obj.memberid = memberidValue;
-                    break;
-                case 2:
-                    string armyidValue = reader.ReadString();
-                    if (armyidValue != null) obj.armyid = armyidValue;
-                    break;
-                case 3:
-                    string nameValue = reader.ReadString();
-                    if (nameValue != null) obj.name = nameValue;
-                    break;
-                case 4:
-                    obj.business = reader.ReadUInt32();
-                    break;
-                case 5:
-                    obj.rank = reader.ReadUInt32();
-                    break;
-                case 6:
-                    obj.mask = reader.ReadUInt32();
-                    break;
-                case 7:
-                    obj.bonline = reader.ReadUInt32();
-                    break;
-                case 8:
-                    obj.viplevel = reader.ReadUInt32();
-                    break;
-                default:
-                    reader.AppendExtensionData(obj);
-                    break;
+            return obj;
+        }
+        private static void Write(global::PROTO_ARMYGROUP.ARMYGROUP_DATA obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::PROTO_ARMYGROUP.ARMYGROUP_DATA)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARMYGROUP.ARMYGROUP_DATA), obj.GetType());
+            if (obj.armyid != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(obj.armyid, writer);
             }
+            if (obj.name != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.icon, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.level, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.needlevel, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.exp, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.num, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.needrank, writer);
+            if (obj.notice != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(obj.notice, writer);
+            }
+            if (obj.declaration != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(obj.declaration, writer);
+            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.effective, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.createtime, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYMEMBER_DATA(), reader);
-        return obj;
-    }
-    private static void Write(global::PROTO_ARMYGROUP.ARMYGROUP_DATA obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_ARMYGROUP.ARMYGROUP_DATA)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARMYGROUP.ARMYGROUP_DATA), obj.GetType());
-        if (obj.armyid != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(obj.armyid, writer);
-        }
-        if (obj.name != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
-        }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.icon, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.level, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.needlevel, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.exp, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.num, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.needrank, writer);
-        if (obj.notice != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(obj.notice, writer);
-        }
-        if (obj.declaration != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(obj.declaration, writer);
-        }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.effective, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.createtime, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_ARMYGROUP.ARMYGROUP_DATA Read(global::PROTO_ARMYGROUP.ARMYGROUP_DATA obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
+        private static global::PROTO_ARMYGROUP.ARMYGROUP_DATA Read(global::PROTO_ARMYGROUP.ARMYGROUP_DATA obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+            {
+                if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYGROUP_DATA(), reader);
+                switch (field)
+                {
+                    case 1:
+                        string armyidValue = reader.ReadString();
+                        if (armyidValue != null) obj.armyid = armyidValue;
+                        break;
+                    case 2:
+                        string nameValue = reader.ReadString();
+                        if (nameValue != null) obj.name = nameValue;
+                        break;
+                    case 3:
+                        obj.icon = reader.ReadUInt32();
+                        break;
+                    case 4:
+                        obj.level = reader.ReadUInt32();
+                        break;
+                    case 5:
+                        obj.needlevel = reader.ReadUInt32();
+                        break;
+                    case 6:
+                        obj.exp = reader.ReadUInt32();
+                        break;
+                    case 7:
+                        obj.num = reader.ReadUInt32();
+                        break;
+                    case 8:
+                        obj.needrank = reader.ReadUInt32();
+                        break;
+                    case 9:
+                        string noticeValue = reader.ReadString();
+                        if (noticeValue != null) obj.notice = noticeValue;
+                        break;
+                    case 10:
+                        string declarationValue = reader.ReadString();
+                        if (declarationValue != null) obj.declaration = declarationValue;
+                        break;
+                    case 11:
+                        obj.effective = reader.ReadUInt32();
+                        break;
+                    case 12:
+                        obj.createtime = reader.ReadUInt32();
+                        break;
+                    default:
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+            }
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYGROUP_DATA(), reader);
-            switch (field) {
-                case 1:
-                    string armyidValue = reader.ReadString();
-                    if (armyidValue != null) obj.armyid = armyidValue;
-                    break;
-                case 2:
-                    string nameValue = reader.ReadString();
-                    if (nameValue != null) obj.name = nameValue;
-                    break;
-                case 3:
-                    obj.icon = reader.ReadUInt32();
-                    break;
-                case 4:
-                    obj.level = reader.ReadUInt32();
-                    break;
-                case 5:
-                    obj.needlevel = reader.ReadUInt32();
-                    break;
-                case 6:
-                    obj.exp = reader.ReadUInt32();
-                    break;
-                case 7:
-                    obj.num = reader.ReadUInt32();
-                    break;
-                case 8:
-                    obj.needrank = reader.ReadUInt32();
-                    break;
-                case 9:
-                    string noticeValue = reader.ReadString();
-                    if (noticeValue != null) obj.notice = noticeValue;
-                    break;
-                case 10:
-                    string declarationValue = reader.ReadString();
-                    if (declarationValue != null) obj.declaration = declarationValue;
-                    break;
-                case 11:
-                    obj.effective = reader.ReadUInt32();
-                    break;
-                case 12:
-                    obj.createtime = reader.ReadUInt32();
-                    break;
-                default:
-                    reader.AppendExtensionData(obj);
-                    break;
+            return obj;
+        }
+        private static void Write(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA), obj.GetType());
+            if (obj.armygroup != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.armygroup, writer);
+                Write(obj.armygroup, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
+            foreach (global::PROTO_ARMYGROUP.ARMYMEMBER_DATA item in obj.v_member)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            foreach (global::PROTO_ARMYGROUP.ARMYMEMBER_DATA item in obj.v_app)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYGROUP_DATA(), reader);
-        return obj;
-    }
-    private static void Write(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA), obj.GetType());
-        if (obj.armygroup != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.armygroup, writer);
-            Write(obj.armygroup, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
-        foreach (global::PROTO_ARMYGROUP.ARMYMEMBER_DATA item in obj.v_member) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-            Write(item, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
-        foreach (global::PROTO_ARMYGROUP.ARMYMEMBER_DATA item in obj.v_app) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-            Write(item, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA Read(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
+        private static global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA Read(global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+            {
+                if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA(), reader);
+                switch (field)
+                {
+                    case 1:
+                        global::ProtoBuf.SubItemToken armygroupToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.armygroup = Read(obj.armygroup, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(armygroupToken, reader);
+                        break;
+                    case 2:
+                        global::ProtoBuf.SubItemToken v_memberToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.v_member.Add(Read(default(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA), reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(v_memberToken, reader);
+                        break;
+                    case 3:
+                        global::ProtoBuf.SubItemToken v_appToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.v_app.Add(Read(default(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA), reader));
+                        global::ProtoBuf.ProtoReader.EndSubItem(v_appToken, reader);
+                        break;
+                    default:
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+            }
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA(), reader);
-            switch (field) {
-                case 1:
-                    global::ProtoBuf.SubItemToken armygroupToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    obj.armygroup = Read(obj.armygroup, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(armygroupToken, reader);
-                    break;
-                case 2:
-                    global::ProtoBuf.SubItemToken v_memberToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    obj.v_member.Add(Read(default(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA), reader));
-                    global::ProtoBuf.ProtoReader.EndSubItem(v_memberToken, reader);
-                    break;
-                case 3:
-                    global::ProtoBuf.SubItemToken v_appToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    obj.v_app.Add(Read(default(global::PROTO_ARMYGROUP.ARMYMEMBER_DATA), reader));
-                    global::ProtoBuf.ProtoReader.EndSubItem(v_appToken, reader);
-                    break;
-                default:
-                    reader.AppendExtensionData(obj);
-                    break;
-            }
+            return obj;
         }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARMYGROUP.ARMYGROUPINFO_DATA(), reader);
-        return obj;
     }
-}
 
 #pragma warning restore CS1591, CS0612

@@ -444,21 +444,23 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;				
 			}
 		}
-    /// <summary>
-    /// Mirrors the Read: players are field 1, one ROOM_PLAYER sub-item each, and map_id is field 2.
-    /// </summary>
-    private static void Write(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO)) ThrowUnexpectedSubtype(typeof(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO), obj.GetType());
-        foreach (global::PROTO_CHALLENGE_ROOM.ROOM_PLAYER item in obj.players) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-            Write(item, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.map_id, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
+		/// <summary>
+		/// Mirrors the Read: players are field 1, one ROOM_PLAYER sub-item each, and map_id is field 2.
+		/// </summary>
+		private static void Write(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO)) ThrowUnexpectedSubtype(typeof(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO), obj.GetType());
+			foreach (global::PROTO_CHALLENGE_ROOM.ROOM_PLAYER item in obj.players)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.map_id, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
 		/// <summary>
 		/// Mirrors the Write: wire 0 to 3 map to NORMAL, GLOBAL, ITEM and NOTICE; any other number throws.
 		/// </summary>

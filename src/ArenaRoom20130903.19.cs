@@ -855,9 +855,11 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Mirrors the Read: each id is one field 1 string, and param is field 2.
     /// </summary>
-    private static void Write(global::PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE obj, global::ProtoBuf.ProtoWriter writer)
+    {
         if (obj.GetType() != typeof(global::PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE), obj.GetType());
-        foreach (string item in obj.ids) {
+        foreach (string item in obj.ids)
+        {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(item, writer);
         }

@@ -511,20 +511,23 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			// throws here instead of writing a guessed number.
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 		}
-    /// <summary>
-    /// No line names a field of CUSTOMROOM: its whole content passes through extension data.
-    /// </summary>
-    private static void Write(global::PROTO_CUSTOMROOM.CUSTOMROOM obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_CUSTOMROOM.CUSTOMROOM)) ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.CUSTOMROOM), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_CUSTOMROOM.CUSTOMROOM Read(global::PROTO_CUSTOMROOM.CUSTOMROOM obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CUSTOMROOM.CUSTOMROOM(), reader);
-            reader.AppendExtensionData(obj);
-        }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CUSTOMROOM.CUSTOMROOM(), reader);
-        return obj;
-    }
+		/// <summary>
+		/// No line names a field of CUSTOMROOM: its whole content passes through extension data.
+		/// </summary>
+		private static void Write(global::PROTO_CUSTOMROOM.CUSTOMROOM obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			if (obj.GetType() != typeof(global::PROTO_CUSTOMROOM.CUSTOMROOM)) ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.CUSTOMROOM), obj.GetType());
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+		private static global::PROTO_CUSTOMROOM.CUSTOMROOM Read(global::PROTO_CUSTOMROOM.CUSTOMROOM obj, global::ProtoBuf.ProtoReader reader)
+		{
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
+			{
+				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CUSTOMROOM.CUSTOMROOM(), reader);
+				reader.AppendExtensionData(obj);
+			}
+			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CUSTOMROOM.CUSTOMROOM(), reader);
+			return obj;
+		}
 	}

@@ -746,22 +746,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// Mirrors the Write: GuidanceType is field 1, with wire 1, 2 and 4 for HTTP_URL,
     /// GAME_APPLICATION and Full_Navi (any other number throws), and GuidanceStr is field 2.
     /// </summary>
-    private static PROTO_GUIDANCE.TSM_GUIDANCE Read(PROTO_GUIDANCE.TSM_GUIDANCE instance, ProtoBuf.ProtoReader source)
-    {
+    private static PROTO_GUIDANCE.TSM_GUIDANCE Read(PROTO_GUIDANCE.TSM_GUIDANCE instance, ProtoBuf.ProtoReader source) {
         int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (instance == null)
-            {
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (instance == null) {
                 instance = new PROTO_GUIDANCE.TSM_GUIDANCE();
                 ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            switch (field)
-            {
+            switch (field) {
                 case 1:
                     int num = source.ReadInt32();
-                    switch (num)
-                    {
+                    switch (num) {
                         case 1: instance.GuidanceType = PROTO_GUIDANCE.EGuidance_t.Guidance_Type_HTTP_URL; break;
                         case 2: instance.GuidanceType = PROTO_GUIDANCE.EGuidance_t.Guidance_Type_GAME_APPLICATION; break;
                         case 4: instance.GuidanceType = PROTO_GUIDANCE.EGuidance_t.Guidance_Type_Full_Navi; break;
@@ -777,8 +772,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     break;
             }
         }
-        if (instance == null)
-        {
+        if (instance == null) {
             instance = new PROTO_GUIDANCE.TSM_GUIDANCE();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
         }

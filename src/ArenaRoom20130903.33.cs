@@ -450,7 +450,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// <summary>
     /// Mirrors the Read: Index, SkillID, SkillLevel and SkillType are fields 1 to 4, all varints.
     /// </summary>
-    private static void Write(global::PROTO_MEMBER.TCltMemberSkill obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::PROTO_MEMBER.TCltMemberSkill obj, global::ProtoBuf.ProtoWriter writer)
+    {
         if (obj.GetType() != typeof(global::PROTO_MEMBER.TCltMemberSkill)) ThrowUnexpectedSubtype(typeof(global::PROTO_MEMBER.TCltMemberSkill), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.Index, writer);

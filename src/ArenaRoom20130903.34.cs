@@ -914,20 +914,23 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 		}
 		return tSM_MEMBER_RECRUIT_FREE;
 	}
-    /// <summary>
-    /// No line names a field of TCltMemberInfo: its whole content passes through extension data.
-    /// </summary>
-    private static void Write(global::PROTO_MEMBER.TCltMemberInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_MEMBER.TCltMemberInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_MEMBER.TCltMemberInfo), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_MEMBER.TCltMemberInfo Read(global::PROTO_MEMBER.TCltMemberInfo obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_MEMBER.TCltMemberInfo(), reader);
-            reader.AppendExtensionData(obj);
-        }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_MEMBER.TCltMemberInfo(), reader);
-        return obj;
-    }
+	/// <summary>
+	/// No line names a field of TCltMemberInfo: its whole content passes through extension data.
+	/// </summary>
+	private static void Write(global::PROTO_MEMBER.TCltMemberInfo obj, global::ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(global::PROTO_MEMBER.TCltMemberInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_MEMBER.TCltMemberInfo), obj.GetType());
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::PROTO_MEMBER.TCltMemberInfo Read(global::PROTO_MEMBER.TCltMemberInfo obj, global::ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_MEMBER.TCltMemberInfo(), reader);
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_MEMBER.TCltMemberInfo(), reader);
+		return obj;
+	}
 }

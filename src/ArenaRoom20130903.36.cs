@@ -689,11 +689,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// <summary>
     /// Mirrors the Write: id, price, discount and effcTime are fields 1 to 4, all varints.
     /// </summary>
-    private static global::PROTO_NEWVIP.VipInfo Read(global::PROTO_NEWVIP.VipInfo obj, global::ProtoBuf.ProtoReader reader) {
+    private static global::PROTO_NEWVIP.VipInfo Read(global::PROTO_NEWVIP.VipInfo obj, global::ProtoBuf.ProtoReader reader)
+    {
         int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_NEWVIP.VipInfo(), reader);
-            switch (field) {
+            switch (field)
+            {
                 case 1:
                     obj.id = reader.ReadUInt32();
                     break;

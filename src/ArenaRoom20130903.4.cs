@@ -695,20 +695,20 @@ message = created;
 return message;
 }
 
-    /// <summary>
-    /// No line names a field of TClt3DPosition: its whole content passes through extension data.
-    /// </summary>
-    private static void Write(global::PROTO_ARENA_LOGIC.TClt3DPosition obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TClt3DPosition)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TClt3DPosition), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_ARENA_LOGIC.TClt3DPosition Read(global::PROTO_ARENA_LOGIC.TClt3DPosition obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TClt3DPosition(), reader);
-            reader.AppendExtensionData(obj);
-        }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TClt3DPosition(), reader);
-        return obj;
-    }
+/// <summary>
+/// No line names a field of TClt3DPosition: its whole content passes through extension data.
+/// </summary>
+private static void Write(global::PROTO_ARENA_LOGIC.TClt3DPosition obj, global::ProtoBuf.ProtoWriter writer) {
+if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TClt3DPosition)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TClt3DPosition), obj.GetType());
+global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::PROTO_ARENA_LOGIC.TClt3DPosition Read(global::PROTO_ARENA_LOGIC.TClt3DPosition obj, global::ProtoBuf.ProtoReader reader) {
+int field;
+while ((field = reader.ReadFieldHeader()) > 0) {
+if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TClt3DPosition(), reader);
+reader.AppendExtensionData(obj);
+}
+if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TClt3DPosition(), reader);
+return obj;
+}
 }

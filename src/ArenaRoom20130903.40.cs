@@ -617,18 +617,19 @@ using System.Collections.Generic;
             return instance;
         }
         /// <summary>
-    /// Mirrors the Read: Index, StdItemId, Currency and BuyPrice are fields 1 to 4, all varints.
-    /// </summary>
-    private static void Write(global::PROTO_ROOM_SHOP.TCltShopItem obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_ROOM_SHOP.TCltShopItem)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCltShopItem), obj.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.Index, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.StdItemId, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.Currency, writer);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(obj.BuyPrice, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        /// Mirrors the Read: Index, StdItemId, Currency and BuyPrice are fields 1 to 4, all varints.
+        /// </summary>
+        private static void Write(global::PROTO_ROOM_SHOP.TCltShopItem obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::PROTO_ROOM_SHOP.TCltShopItem)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCltShopItem), obj.GetType());
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.Index, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.StdItemId, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.Currency, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(obj.BuyPrice, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
     }
-}

@@ -852,33 +852,38 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     return result;
   }
-    /// <summary>
-    /// Mirrors the Read: each setting is one field 1 sub-item.
-    /// </summary>
-    private static void Write(global::PROTO_SETTING.TSM_SETTING obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_SETTING.TSM_SETTING)) ThrowUnexpectedSubtype(typeof(global::PROTO_SETTING.TSM_SETTING), obj.GetType());
-        foreach (global::PROTO_SETTING.TCltSetting item in obj.Settings) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-            Write(item, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  /// <summary>
+  /// Mirrors the Read: each setting is one field 1 sub-item.
+  /// </summary>
+  private static void Write(global::PROTO_SETTING.TSM_SETTING obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::PROTO_SETTING.TSM_SETTING)) ThrowUnexpectedSubtype(typeof(global::PROTO_SETTING.TSM_SETTING), obj.GetType());
+    foreach (global::PROTO_SETTING.TCltSetting item in obj.Settings)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+      Write(item, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    /// <summary>
-    /// No line names a field of TCltSetting: its whole content passes through extension data.
-    /// </summary>
-    private static void Write(global::PROTO_SETTING.TCltSetting obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_SETTING.TCltSetting)) ThrowUnexpectedSubtype(typeof(global::PROTO_SETTING.TCltSetting), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>
+  /// No line names a field of TCltSetting: its whole content passes through extension data.
+  /// </summary>
+  private static void Write(global::PROTO_SETTING.TCltSetting obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::PROTO_SETTING.TCltSetting)) ThrowUnexpectedSubtype(typeof(global::PROTO_SETTING.TCltSetting), obj.GetType());
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::PROTO_SETTING.TCltSetting Read(global::PROTO_SETTING.TCltSetting obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SETTING.TCltSetting(), reader);
+      reader.AppendExtensionData(obj);
     }
-    private static global::PROTO_SETTING.TCltSetting Read(global::PROTO_SETTING.TCltSetting obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SETTING.TCltSetting(), reader);
-            reader.AppendExtensionData(obj);
-        }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SETTING.TCltSetting(), reader);
-        return obj;
-    }
+    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SETTING.TCltSetting(), reader);
+    return obj;
+  }
 }

@@ -439,23 +439,26 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			writer: writer);
 		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
 	}
-    /// <summary>
-    /// Mirrors the Write: Meritorious is field 1, a varint.
-    /// </summary>
-    private static global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS Read(global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS(), reader);
-            switch (field) {
-                case 1:
-                    obj.Meritorious = reader.ReadUInt32();
-                    break;
-                default:
-                    reader.AppendExtensionData(obj);
-                    break;
-            }
-        }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS(), reader);
-        return obj;
-    }
+	/// <summary>
+	/// Mirrors the Write: Meritorious is field 1, a varint.
+	/// </summary>
+	private static global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS Read(global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS obj, global::ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS(), reader);
+			switch (field)
+			{
+				case 1:
+					obj.Meritorious = reader.ReadUInt32();
+					break;
+				default:
+					reader.AppendExtensionData(obj);
+					break;
+			}
+		}
+		if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_SUMMONER.TSM_ROOM_UPDATE_MERITORIOUS(), reader);
+		return obj;
+	}
 }

@@ -576,13 +576,16 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// <summary>
     /// No line names a field of TCltCarportPrice: its whole content passes through extension data.
     /// </summary>
-    private static void Write(global::PROTO_TANK.TCltCarportPrice obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::PROTO_TANK.TCltCarportPrice obj, global::ProtoBuf.ProtoWriter writer)
+    {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCltCarportPrice)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltCarportPrice), obj.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::PROTO_TANK.TCltCarportPrice Read(global::PROTO_TANK.TCltCarportPrice obj, global::ProtoBuf.ProtoReader reader) {
+    private static global::PROTO_TANK.TCltCarportPrice Read(global::PROTO_TANK.TCltCarportPrice obj, global::ProtoBuf.ProtoReader reader)
+    {
         int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltCarportPrice(), reader);
             reader.AppendExtensionData(obj);
         }

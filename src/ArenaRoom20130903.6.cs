@@ -536,20 +536,20 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
-    /// <summary>
-    /// No line names a field of TargetIndexs: its whole content passes through extension data.
-    /// </summary>
-    private static void Write(global::PROTO_ARENA_LOGIC.TargetIndexs obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TargetIndexs)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TargetIndexs), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  /// <summary>
+  /// No line names a field of TargetIndexs: its whole content passes through extension data.
+  /// </summary>
+  private static void Write(global::PROTO_ARENA_LOGIC.TargetIndexs obj, global::ProtoBuf.ProtoWriter writer) {
+    if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TargetIndexs)) ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TargetIndexs), obj.GetType());
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::PROTO_ARENA_LOGIC.TargetIndexs Read(global::PROTO_ARENA_LOGIC.TargetIndexs obj, global::ProtoBuf.ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TargetIndexs(), reader);
+      reader.AppendExtensionData(obj);
     }
-    private static global::PROTO_ARENA_LOGIC.TargetIndexs Read(global::PROTO_ARENA_LOGIC.TargetIndexs obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TargetIndexs(), reader);
-            reader.AppendExtensionData(obj);
-        }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TargetIndexs(), reader);
-        return obj;
-    }
+    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TargetIndexs(), reader);
+    return obj;
+  }
 }

@@ -883,23 +883,26 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 
-    /// <summary>
-    /// Mirrors the Write: ID is field 1, a varint.
-    /// </summary>
-    private static global::PROTO_COMMON.TSM_COMMON_CANCEL Read(global::PROTO_COMMON.TSM_COMMON_CANCEL obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_COMMON.TSM_COMMON_CANCEL(), reader);
-            switch (field) {
-                case 1:
-                    obj.ID = reader.ReadUInt32();
-                    break;
-                default:
-                    reader.AppendExtensionData(obj);
-                    break;
-            }
-        }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_COMMON.TSM_COMMON_CANCEL(), reader);
-        return obj;
-    }
+	/// <summary>
+	/// Mirrors the Write: ID is field 1, a varint.
+	/// </summary>
+	private static global::PROTO_COMMON.TSM_COMMON_CANCEL Read(global::PROTO_COMMON.TSM_COMMON_CANCEL obj, global::ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_COMMON.TSM_COMMON_CANCEL(), reader);
+			switch (field)
+			{
+				case 1:
+					obj.ID = reader.ReadUInt32();
+					break;
+				default:
+					reader.AppendExtensionData(obj);
+					break;
+			}
+		}
+		if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_COMMON.TSM_COMMON_CANCEL(), reader);
+		return obj;
+	}
 }

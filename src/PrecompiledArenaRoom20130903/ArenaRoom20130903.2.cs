@@ -645,36 +645,36 @@
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
-    /// No line names a field of CorpsInfo: its whole content passes through extension data.
-    /// </summary>
-    private static void Write(global::PROTO_CORPS.CorpsInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_CORPS.CorpsInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.CorpsInfo), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_CORPS.CorpsInfo Read(global::PROTO_CORPS.CorpsInfo obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
+        /// No line names a field of CorpsInfo: its whole content passes through extension data.
+        /// </summary>
+        private static void Write(global::PROTO_CORPS.CorpsInfo obj, global::ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::PROTO_CORPS.CorpsInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.CorpsInfo), obj.GetType());
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+        private static global::PROTO_CORPS.CorpsInfo Read(global::PROTO_CORPS.CorpsInfo obj, global::ProtoBuf.ProtoReader reader) {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0) {
+                if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.CorpsInfo(), reader);
+                reader.AppendExtensionData(obj);
+            }
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.CorpsInfo(), reader);
-            reader.AppendExtensionData(obj);
+            return obj;
         }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.CorpsInfo(), reader);
-        return obj;
-    }
-    /// <summary>
-    /// No line names a field of Message: its whole content passes through extension data.
-    /// </summary>
-    private static void Write(global::PROTO_CORPS.Message obj, global::ProtoBuf.ProtoWriter writer) {
-        if (obj.GetType() != typeof(global::PROTO_CORPS.Message)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.Message), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
-    }
-    private static global::PROTO_CORPS.Message Read(global::PROTO_CORPS.Message obj, global::ProtoBuf.ProtoReader reader) {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
+        /// <summary>
+        /// No line names a field of Message: its whole content passes through extension data.
+        /// </summary>
+        private static void Write(global::PROTO_CORPS.Message obj, global::ProtoBuf.ProtoWriter writer) {
+            if (obj.GetType() != typeof(global::PROTO_CORPS.Message)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.Message), obj.GetType());
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+        private static global::PROTO_CORPS.Message Read(global::PROTO_CORPS.Message obj, global::ProtoBuf.ProtoReader reader) {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0) {
+                if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.Message(), reader);
+                reader.AppendExtensionData(obj);
+            }
             if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.Message(), reader);
-            reader.AppendExtensionData(obj);
+            return obj;
         }
-        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_CORPS.Message(), reader);
-        return obj;
     }
-}
 #pragma warning restore CS1591

@@ -779,32 +779,32 @@ using System.Collections.Generic;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
         }
         /// <summary>
-    /// Mirrors the Read above: SVR_CMD_STATUS to SVR_CMD_NOTICE go out as 0 to 4, after the field-1
-    /// header; any other value throws.
-    /// </summary>
-    private static void Write(PROTO_ARMYGROUP.SVR_CMD obj, ProtoBuf.ProtoWriter writer)
-    {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (obj)
+        /// Mirrors the Read above: SVR_CMD_STATUS to SVR_CMD_NOTICE go out as 0 to 4, after the field-1
+        /// header; any other value throws.
+        /// </summary>
+        private static void Write(PROTO_ARMYGROUP.SVR_CMD obj, ProtoBuf.ProtoWriter writer)
         {
-        case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_STATUS:
-            ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-            break;
-        case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_UPORDOWN:
-            ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-            break;
-        case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_EXPEL:
-            ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-            break;
-        case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_TIP:
-            ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-            break;
-        case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_NOTICE:
-            ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-            break;
-        default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
-            break;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            switch (obj)
+            {
+            case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_STATUS:
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                break;
+            case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_UPORDOWN:
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                break;
+            case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_EXPEL:
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                break;
+            case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_TIP:
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                break;
+            case PROTO_ARMYGROUP.SVR_CMD.SVR_CMD_NOTICE:
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+                break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
+                break;
+            }
         }
     }
-}
