@@ -73,7 +73,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -84,7 +84,7 @@ message.Tick_Count = tickCount;
 break;
 case 2:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -95,7 +95,7 @@ message.Orientation = orientation;
 break;
 case 3:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -115,7 +115,7 @@ message.Current = position;
 break;
 case 4:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -133,7 +133,7 @@ message.Destination = position;
 break;
 case 5:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -148,7 +148,7 @@ message.ccode = ccode;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -161,7 +161,7 @@ break;
 }
 // Input with no fields still yields a fresh instance, so a caller passing null never gets null
 // back.
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -199,7 +199,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -210,7 +210,7 @@ message.Tick_Count = tickCount;
 break;
 case 2:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -221,7 +221,7 @@ message.Orientation = orientation;
 break;
 case 3:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -239,7 +239,7 @@ message.Current = position;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -248,7 +248,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_STOP();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -289,7 +289,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -300,7 +300,7 @@ message.Tick_Count = tickCount;
 break;
 case 2:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -319,7 +319,7 @@ message.Current = position;
 break;
 case 3:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -330,7 +330,7 @@ message.param1 = param1;
 break;
 case 4:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -341,7 +341,7 @@ message.param2 = param2;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -350,7 +350,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN created = new PROTO_ARENA_LOGIC.TCM_ARENA_MOVE_SYN();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -372,7 +372,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TRIGGER created = new PROTO_ARENA_LOGIC.TCM_ARENA_TRIGGER();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -383,7 +383,7 @@ message.index = index;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TRIGGER created = new PROTO_ARENA_LOGIC.TCM_ARENA_TRIGGER();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -392,7 +392,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TRIGGER created = new PROTO_ARENA_LOGIC.TCM_ARENA_TRIGGER();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -422,7 +422,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TURRET created = new PROTO_ARENA_LOGIC.TCM_ARENA_TURRET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -433,7 +433,7 @@ message.Tick_Count = tickCount;
 break;
 case 2:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TURRET created = new PROTO_ARENA_LOGIC.TCM_ARENA_TURRET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -444,7 +444,7 @@ message.Type = type;
 break;
 case 3:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TURRET created = new PROTO_ARENA_LOGIC.TCM_ARENA_TURRET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -455,7 +455,7 @@ message.Angle = angle;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TURRET created = new PROTO_ARENA_LOGIC.TCM_ARENA_TURRET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -464,7 +464,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_TURRET created = new PROTO_ARENA_LOGIC.TCM_ARENA_TURRET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -492,7 +492,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL created = new PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -503,7 +503,7 @@ message.Skillid = skillId;
 break;
 case 2:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL created = new PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -514,7 +514,7 @@ message.Index = index;
 break;
 case 3:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL created = new PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -525,7 +525,7 @@ message.Level = level;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL created = new PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -534,7 +534,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL created = new PROTO_ARENA_LOGIC.TCM_ARENA_USE_ACT_SKILL();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -556,7 +556,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USEITEM created = new PROTO_ARENA_LOGIC.TCM_ARENA_USEITEM();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -567,7 +567,7 @@ message.stditem = stdItem;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USEITEM created = new PROTO_ARENA_LOGIC.TCM_ARENA_USEITEM();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -576,7 +576,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_USEITEM created = new PROTO_ARENA_LOGIC.TCM_ARENA_USEITEM();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -610,7 +610,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_VOICE created = new PROTO_ARENA_LOGIC.TCM_ARENA_VOICE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -621,7 +621,7 @@ message.flag = flag;
 break;
 case 2:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_VOICE created = new PROTO_ARENA_LOGIC.TCM_ARENA_VOICE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -636,7 +636,7 @@ message.voice = voice;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_VOICE created = new PROTO_ARENA_LOGIC.TCM_ARENA_VOICE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -645,7 +645,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_VOICE created = new PROTO_ARENA_LOGIC.TCM_ARENA_VOICE();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -667,7 +667,7 @@ switch(field)
 {
 case 1:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_VOICE_SET created = new PROTO_ARENA_LOGIC.TCM_ARENA_VOICE_SET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -678,7 +678,7 @@ message.listen = listen;
 break;
 default:
 {
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_VOICE_SET created = new PROTO_ARENA_LOGIC.TCM_ARENA_VOICE_SET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;
@@ -687,7 +687,7 @@ reader.AppendExtensionData(message);
 }
 break;
 }
-if((object)message == null) {
+if(message == null) {
 PROTO_ARENA_LOGIC.TCM_ARENA_VOICE_SET created = new PROTO_ARENA_LOGIC.TCM_ARENA_VOICE_SET();
 ProtoBuf.ProtoReader.NoteObject(created, reader);
 message = created;

@@ -95,7 +95,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     // instance instead of being dropped, so Write can send them out again. The
                     // cast throws if the message type does not implement IExtensible. Removing
                     // this would silently lose any field a sender adds beyond those handled here.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -159,7 +159,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         }
         // Unknown fields that Read kept are written last, after all known fields. A round trip
         // keeps their values but not necessarily their original position in the stream.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_MUTATION
     // START OF TYPE: TSM_ARENA_RELIVE
@@ -189,7 +189,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_RELIVE(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_RELIVE)obj;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -215,7 +215,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_RELIVE
     // START OF TYPE: TSM_ARENA_MOVE
@@ -297,7 +297,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE)obj;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -358,7 +358,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_MOVE
     // START OF TYPE: TSM_ARENA_MOVE_STOP
@@ -415,7 +415,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_STOP(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_STOP)obj;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -456,7 +456,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_MOVE_STOP
     // START OF TYPE: TSM_ARENA_MOVE_SYN
@@ -527,7 +527,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_SYN(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_SYN)obj;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -576,7 +576,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
             global::ProtoBuf.ProtoWriter.WriteSingle(val, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_MOVE_SYN
     // START OF TYPE: TSM_ARENA_INCHP
@@ -615,7 +615,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_INCHP(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_INCHP)obj;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -647,7 +647,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_INCHP
     // START OF TYPE: TSM_ARENA_HERO_HP
@@ -676,7 +676,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_HERO_HP(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_HERO_HP)obj;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -702,7 +702,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_HERO_HP
     // START OF TYPE: TSM_ARENA_GOLDRELIVE
@@ -762,7 +762,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE)obj;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -807,7 +807,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
             global::ProtoBuf.ProtoWriter.WriteSingle(val, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     // END OF TYPE: TSM_ARENA_RESET_POSITION
 }

@@ -93,7 +93,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         // apart.
         if (val4 != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>)val4;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = val4;
             foreach(PROTO_ARENA_REPORT.TReportField val4_i in typedval)
             {
                 // Each element gets its own header, not a packed block. Field 4 with the
@@ -151,7 +151,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 4)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TPlayerReport(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>)obj.Fields;
+                System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj = obj.Fields;
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>();
                 // Captured before the nested read, because reading the element's own fields moves
                 // source.FieldNumber to the inner field numbers.
@@ -249,7 +249,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> val2 = obj.Fields;
         if (val2 != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>)val2;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = val2;
             foreach(PROTO_ARENA_REPORT.TReportField val2_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -275,7 +275,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 2)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TSM_REPORT_CAMP_UPDATE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>)obj.Fields;
+                System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj = obj.Fields;
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
@@ -304,7 +304,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport> val = obj.CampReport;
         if (val != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport> typedval = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport>)val;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport> typedval = val;
             foreach(PROTO_ARENA_REPORT.TCampReport val_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -316,7 +316,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> val2 = obj.PlayerReport;
         if (val2 != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> typedval = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport>)val2;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> typedval = val2;
             foreach(PROTO_ARENA_REPORT.TPlayerReport val2_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -339,7 +339,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 1)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TSM_REPORT_INIT(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport> typedobj = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport>)obj.CampReport;
+                System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport> typedobj = obj.CampReport;
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
@@ -355,7 +355,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 2)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TSM_REPORT_INIT(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> typedobj = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport>)obj.PlayerReport;
+                System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> typedobj = obj.PlayerReport;
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
@@ -433,7 +433,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> val2 = obj.Fields;
         if (val2 != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>)val2;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = val2;
             foreach(PROTO_ARENA_REPORT.TReportField val2_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -459,7 +459,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 2)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TSM_REPORT_PLAYER_UPDATE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>)obj.Fields;
+                System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj = obj.Fields;
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
@@ -488,7 +488,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit> val = obj.info;
         if (val != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit> typedval = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit>)val;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit> typedval = val;
             foreach(PROTO_ARENA_REPORT.TPlayerCampInfoUnit val_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -510,7 +510,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 1)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TSM_REPORT_UPDATE_PLAYER_CAMP(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit> typedobj = (System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit>)obj.info;
+                System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit> typedobj = obj.info;
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit>();
                 int fieldNumber2 = source.FieldNumber;
                 do {

@@ -25,7 +25,7 @@ using System.Diagnostics.CodeAnalysis;
                         // The object is created only when the first field arrives, so an instance
                         // passed in by the caller is filled in rather than replaced. NoteObject
                         // registers the new object with the reader before any nested data is read.
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_CHANNEL();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -36,7 +36,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_CHANNEL();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -49,7 +49,7 @@ using System.Diagnostics.CodeAnalysis;
             }
             // A message with no fields still yields an instance with default values, so this
             // method never returns null.
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_CHANNEL();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
@@ -86,7 +86,7 @@ using System.Diagnostics.CodeAnalysis;
                 switch (num)
                 {
                     case 1: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_CHAT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -95,7 +95,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_CHAT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -104,7 +104,7 @@ using System.Diagnostics.CodeAnalysis;
                     }
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_CHAT();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
@@ -161,7 +161,7 @@ using System.Diagnostics.CodeAnalysis;
                 switch (num)
                 {
                     case 1: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INIT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -170,7 +170,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 2: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INIT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -192,7 +192,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 3: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INIT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -202,11 +202,11 @@ using System.Diagnostics.CodeAnalysis;
                         PROTO_ARMYGROUP.ARMYGROUPINFO_DATA tmp = Read(instance.armyGroup, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // Keeps the current armyGroup when the nested read gives back null.
-                        if ((object)tmp != null) instance.armyGroup = tmp;
+                        if (tmp != null) instance.armyGroup = tmp;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INIT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -215,7 +215,7 @@ using System.Diagnostics.CodeAnalysis;
                     }
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INIT();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
@@ -256,7 +256,7 @@ using System.Diagnostics.CodeAnalysis;
                 switch (num)
                 {
                     case 1: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INVITE_CONFIRM();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -265,7 +265,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 2: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INVITE_CONFIRM();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -274,7 +274,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 3: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INVITE_CONFIRM();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -283,7 +283,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INVITE_CONFIRM();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -292,7 +292,7 @@ using System.Diagnostics.CodeAnalysis;
                     }
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_INVITE_CONFIRM();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
@@ -329,7 +329,7 @@ using System.Diagnostics.CodeAnalysis;
                 switch (num)
                 {
                     case 1: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_ONLIE_AND_NAME();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -349,7 +349,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_ONLIE_AND_NAME();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -358,7 +358,7 @@ using System.Diagnostics.CodeAnalysis;
                     }
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_ARMYGROUP.TSM_ARMYGROUP_ONLIE_AND_NAME();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
@@ -454,7 +454,7 @@ using System.Diagnostics.CodeAnalysis;
                 switch (num)
                 {
                     case 1: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TCM_GET_REPORT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -463,7 +463,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TCM_GET_REPORT();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -472,7 +472,7 @@ using System.Diagnostics.CodeAnalysis;
                     }
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_BATTLEREPORT.TCM_GET_REPORT();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
@@ -506,7 +506,7 @@ using System.Diagnostics.CodeAnalysis;
                 switch (num)
                 {
                     case 1: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportField();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -515,7 +515,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 2: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportField();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -524,7 +524,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportField();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -533,7 +533,7 @@ using System.Diagnostics.CodeAnalysis;
                     }
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_BATTLEREPORT.TReportField();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
@@ -590,7 +590,7 @@ using System.Diagnostics.CodeAnalysis;
                 switch (num)
                 {
                     case 1: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportRow();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -599,7 +599,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 2: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportRow();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -608,7 +608,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 3: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportRow();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -617,7 +617,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 4: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportRow();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -637,7 +637,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     case 5: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportRow();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -654,7 +654,7 @@ using System.Diagnostics.CodeAnalysis;
                         break;
                     }
                     default: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new PROTO_BATTLEREPORT.TReportRow();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -663,7 +663,7 @@ using System.Diagnostics.CodeAnalysis;
                     }
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new PROTO_BATTLEREPORT.TReportRow();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }

@@ -21,11 +21,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 					case 1: {
 						// NoteObject registers the new instance with the reader as soon as it
 						// exists, before any of its fields are read.
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						global::System.Collections.Generic.List<global::PROTO_CHALLENGE_ROOM.ROOM_PLAYER> _local7;
 						// When obj already holds a players list, new entries are appended to it,
 						// so a second run of field 1 extends the list instead of replacing it.
-						if((_local7 = (global::System.Collections.Generic.List<global::PROTO_CHALLENGE_ROOM.ROOM_PLAYER>)(obj.players)) == null) _local7 = new global::System.Collections.Generic.List<global::PROTO_CHALLENGE_ROOM.ROOM_PLAYER>();
+						if((_local7 = obj.players) == null) _local7 = new global::System.Collections.Generic.List<global::PROTO_CHALLENGE_ROOM.ROOM_PLAYER>();
 						// Repeated players arrive as one length-delimited entry per header, all
 						// with the same field number.
 						var arr_1 = source.FieldNumber;
@@ -45,21 +45,21 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 						while(source.TryReadFieldHeader(arr_1));
 						} break;
 					case 2:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.map_id = source.ReadUInt32();
 						break;
 					default:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						// Unrecognised field numbers are kept on obj as extension data instead of
 						// being dropped. Write appends them again, so fields this build does not
 						// know survive a read and write round trip.
-						source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						source.AppendExtensionData(obj);
 						break;
 				}
 			}
 			// A message with no fields, such as a zero-length sub-item, still yields an instance,
 			// so Read never returns null.
-			if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+			if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 			return obj;
 		}
 		private static void Write(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE obj, global::ProtoBuf.ProtoWriter dest)
@@ -85,7 +85,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.room_id, dest);
 			// Extension data is written after the known fields. Known fields are emitted in
 			// ascending field-number order, which matches what the reader expects.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE Read(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -95,28 +95,28 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				switch(num)
 				{
 					case 1:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						string _local1;
 						// The result of ReadString is assigned only when it is non-null, so a
 						// field that yields nothing cannot clear a value already present on obj.
 						if((_local1 = source.ReadString()) != null) obj.player_id = _local1;
 						break;
 					case 2:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						string _local0;
 						if((_local0 = source.ReadString()) != null) obj.player_name = _local0;
 						break;
 					case 3:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.room_id = source.ReadUInt32();
 						break;
 					default:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+						source.AppendExtensionData(obj);
 						break;
 				}
 			}
-			if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+			if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_INVITE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 			return obj;
 		}
 		private static void Write(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY obj, global::ProtoBuf.ProtoWriter dest)
@@ -129,7 +129,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(obj.player_id, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY Read(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -139,17 +139,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				switch(num)
 				{
 					case 1:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						string _local1;
 						if((_local1 = source.ReadString()) != null) obj.player_id = _local1;
 						break;
 					default:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+						source.AppendExtensionData(obj);
 						break;
 				}
 			}
-			if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+			if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_KICK_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 			return obj;
 		}
 		private static void Write(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY obj, global::ProtoBuf.ProtoWriter dest)
@@ -162,7 +162,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(obj.player_id, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY Read(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -172,17 +172,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				switch(num)
 				{
 					case 1:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						string _local1;
 						if((_local1 = source.ReadString()) != null) obj.player_id = _local1;
 						break;
 					default:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+						source.AppendExtensionData(obj);
 						break;
 				}
 			}
-			if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+			if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_QUIT_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 			return obj;
 		}
 		private static void Write(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY obj, global::ProtoBuf.ProtoWriter dest)
@@ -198,7 +198,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			// trips.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.state, dest);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY Read(global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -208,21 +208,21 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				switch(num)
 				{
 					case 1:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						string _local1;
 						if((_local1 = source.ReadString()) != null) obj.player_id = _local1;
 						break;
 					case 2:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.state = source.ReadUInt32();
 						break;
 					default:
-						if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+						source.AppendExtensionData(obj);
 						break;
 				}
 			}
-			if(obj == (global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY)null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+			if(obj == null) {obj = new global::PROTO_CHALLENGE_ROOM.TSM_CHALLENGE_ROOM_READY_REPLY(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 			return obj;
 		}
 		/// <summary>
@@ -260,13 +260,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
 						// The item object is passed to StartSubItem so the writer can track it
 						// while its body is written inside the length prefix.
-						var t = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+						var t = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 						Write((global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE)item, dest);
 						global::ProtoBuf.ProtoWriter.EndSubItem(t, dest);
 					}
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE Read(global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -276,33 +276,33 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				switch(num)
 				{
 					case 1:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						string _local2;
 						if((_local2 = source.ReadString()) != null) obj.title = _local2;
 						break;
 					case 2:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						string _local1;
 						if((_local1 = source.ReadString()) != null) obj.content = _local1;
 						break;
 					case 3:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.icon_id = source.ReadUInt32();
 						break;
 					case 4:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.state = source.ReadUInt32();
 						break;
 					case 5:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.type = source.ReadUInt32();
 						break;
 					case 6:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						global::System.Collections.Generic.List<global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE> _local13;
 						// As with players, an existing items list on obj is extended rather than
 						// replaced.
-						if((_local13 = (global::System.Collections.Generic.List<global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE>)(obj.items)) == null) _local13 = new global::System.Collections.Generic.List<global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE>();
+						if((_local13 = obj.items) == null) _local13 = new global::System.Collections.Generic.List<global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE>();
 						var arr_6 = source.FieldNumber;
 						do
 						{
@@ -315,12 +315,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 						while(source.TryReadFieldHeader(arr_6));
 						break;
 					default:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+						source.AppendExtensionData(obj);
 						break;
 				}
 			}
-			if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+			if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_GIFT_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 			return obj;
 		}
 		private static void Write(global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE obj, global::ProtoBuf.ProtoWriter dest)
@@ -332,7 +332,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(obj.number, dest);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE Read(global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE obj, global::ProtoBuf.ProtoReader source)
 		{
@@ -342,20 +342,20 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				switch(num)
 				{
 					case 1:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.id = source.ReadUInt32();
 						break;
 					case 2:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 						obj.number = source.ReadUInt32();
 						break;
 					default:
-						if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+						if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
+						source.AppendExtensionData(obj);
 						break;
 				}
 			}
-			if(obj == (global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE)null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject((object)obj, source);}
+			if(obj == null) {obj = new global::PROTO_CHANNEL_GIFT.CHANNEL_ITEM_INSTANCE(); global::ProtoBuf.ProtoReader.NoteObject(obj, source);}
 			return obj;
 		}
 		/// <summary>

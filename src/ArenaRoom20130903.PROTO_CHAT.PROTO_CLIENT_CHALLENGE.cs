@@ -200,25 +200,25 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.CLT_CHALLENGE:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.CLT_REFRESH:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.CLT_QUERY_PLAYER_INFO:
-                ProtoWriter.WriteInt32((int)3, writer);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.CLT_QUERY_REWARDDATA:
-                ProtoWriter.WriteInt32((int)4, writer);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.GET_REWARD:
-                ProtoWriter.WriteInt32((int)5, writer);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.GET_CHALLENGE_RECORD:
-                ProtoWriter.WriteInt32((int)6, writer);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.CLT_CMD.GET_ARENA_TOP_PLAYERINFO:
-                ProtoWriter.WriteInt32((int)7, writer);
+                ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, obj);
@@ -272,28 +272,28 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_QUERY_PLAYER:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_CHALLENGE_RESULT:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_QUERY_PLAYER_INFO:
-                ProtoWriter.WriteInt32((int)3, writer);
+                ProtoWriter.WriteInt32(3, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_UPDATE_CHALLENGE_RECORD:
-                ProtoWriter.WriteInt32((int)4, writer);
+                ProtoWriter.WriteInt32(4, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_QUERY_REWARDDATA_RESULT:
-                ProtoWriter.WriteInt32((int)5, writer);
+                ProtoWriter.WriteInt32(5, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_GET_ARENA_LEVEL_INFO:
-                ProtoWriter.WriteInt32((int)6, writer);
+                ProtoWriter.WriteInt32(6, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_GET_ARENA_TOP_PLAYERINFO:
-                ProtoWriter.WriteInt32((int)7, writer);
+                ProtoWriter.WriteInt32(7, writer);
                 break;
             case PROTO_CLIENT_CHALLENGE.SVR_CMD.SVR_GET_TOP_PLAYERINFO_RESULT:
-                ProtoWriter.WriteInt32((int)8, writer);
+                ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, obj);

@@ -14,7 +14,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know, so it is rejected rather than written partially.
-        if(((object)obj).GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TCM_SELECT_TANK)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TCM_SELECT_TANK), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TCM_SELECT_TANK)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TCM_SELECT_TANK), obj.GetType());
         List<uint> tanks = obj.Tanks;
         if (tanks != null)
         {
@@ -122,7 +122,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// </summary>
     private static void Write(global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TFIGHT_SNAP), obj.GetType());
         List<global::PROTO_CLIENT_CHALLENGE.TIntensify> intensify = obj.Intensify;
         if(intensify != null)
         {
@@ -287,7 +287,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// </summary>
     private static void Write(global::PROTO_CLIENT_CHALLENGE.TIntensify obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TIntensify)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TIntensify), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TIntensify)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TIntensify), obj.GetType());
         uint key = obj.Key;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(key, writer);
@@ -336,7 +336,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// </summary>
     private static void Write(global::PROTO_CLIENT_CHALLENGE.TPassenger obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TPassenger)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TPassenger), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TPassenger)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TPassenger), obj.GetType());
         uint id = obj.Id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
@@ -422,7 +422,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(global::PROTO_CLIENT_CHALLENGE.TPassengerSkill obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TPassengerSkill)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TPassengerSkill), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TPassengerSkill)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TPassengerSkill), obj.GetType());
         uint id = obj.Id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
@@ -471,7 +471,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// </summary>
     private static void Write(global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CHALLENGE_COOLDOWN), obj.GetType());
         uint freeCount = obj.FreeCount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(freeCount, writer);
@@ -520,7 +520,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     /// </summary>
     private static void Write(global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG)) ThrowUnexpectedSubtype(typeof(global::PROTO_CLIENT_CHALLENGE.TSM_CONFIG), obj.GetType());
         uint maxDiff_Free = obj.MaxDiff_Free;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(maxDiff_Free, writer);

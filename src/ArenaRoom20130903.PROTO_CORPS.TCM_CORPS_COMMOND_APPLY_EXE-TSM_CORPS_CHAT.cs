@@ -25,7 +25,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                         // NoteObject registers the new object with the reader before any field is
                         // set on it, so reference tracking sees it from the moment it exists.
                         PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     List<string> ids = instance.ids;
@@ -47,7 +47,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE();
-                        ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     // Param is a varint. Each occurrence overwrites the previous one, so if field
@@ -61,16 +61,16 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE();
-                ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         // Reached when the input holds no fields at all, so the caller never gets null back.
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_EXE();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -96,7 +96,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
         // Extension data kept by Read is written after the known fields, so unknown fields survive
         // a read and write round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -116,7 +116,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     // Page arrives as a varint. A value above uint range fails inside the reader
@@ -128,15 +128,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST();
-            ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -155,7 +155,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         uint num1 = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -174,7 +174,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     uint num = reader.ReadUInt32();
@@ -184,15 +184,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE();
-            ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -220,7 +220,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         // Field 2 as a varint has header 0x10. A page of 5 gives 0x10 0x05.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -240,7 +240,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -256,7 +256,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     uint num = reader.ReadUInt32();
@@ -266,15 +266,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -293,7 +293,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         uint num1 = instance.page;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -313,7 +313,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     uint num = reader.ReadUInt32();
@@ -323,15 +323,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN();
-            ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -362,7 +362,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         uint num2 = instance.Silver;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -382,7 +382,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_CREATE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CREATE();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -397,7 +397,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_CREATE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CREATE();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     uint num1 = reader.ReadUInt32();
@@ -407,7 +407,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_CREATE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CREATE();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     uint num2 = reader.ReadUInt32();
@@ -417,15 +417,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_CREATE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CREATE();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_CREATE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_CREATE();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -448,7 +448,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -467,7 +467,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_ADD newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_ADD();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -481,15 +481,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_ADD newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_ADD();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_ADD newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_ADD();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -511,7 +511,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -530,7 +530,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPLY newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPLY();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -544,15 +544,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPLY newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPLY();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPLY newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPLY();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -577,7 +577,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         uint num = instance.appoint;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -597,7 +597,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -611,7 +611,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     uint num = reader.ReadUInt32();
@@ -621,15 +621,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_APPOINT();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -651,7 +651,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -670,7 +670,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_DEL newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_DEL();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -684,15 +684,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_DEL newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_DEL();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_DEL newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_DEL();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -713,7 +713,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -732,7 +732,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_TRANSFER newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_TRANSFER();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -746,15 +746,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_TRANSFER newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_TRANSFER();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_TRANSFER newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MEMBER_TRANSFER();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -776,7 +776,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -795,7 +795,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         PROTO_CORPS.TCM_CORPS_COMMOND_MESSAGE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MESSAGE();
-                        ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                        ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
                     string str = reader.ReadString();
@@ -809,15 +809,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             if (instance == null)
             {
                 PROTO_CORPS.TCM_CORPS_COMMOND_MESSAGE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MESSAGE();
-                ProtoBuf.ProtoReader.NoteObject((object) newItem, reader);
+                ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                 instance = newItem;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
         }
         if (instance == null)
         {
             PROTO_CORPS.TCM_CORPS_COMMOND_MESSAGE newItem = new PROTO_CORPS.TCM_CORPS_COMMOND_MESSAGE();
-            ProtoBuf.ProtoReader.NoteObject((object)newItem, reader);
+            ProtoBuf.ProtoReader.NoteObject(newItem, reader);
             instance = newItem;
         }
         return instance;
@@ -841,7 +841,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
                 // once the nested body is written. The two calls must wrap exactly the nested
                 // Write, or the prefix will not match the body.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) message, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(message, writer);
                 // This dispatches to this class's overload for PROTO_CORPS.Message, which writes
                 // the nested fields between the two sub-item calls.
                 ArenaRoom20130903.Write(message, writer);
@@ -850,7 +850,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         }
         // Extension data for the chat message follows all the message entries, so it is written
         // once, after the repeated field.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Mirrors the Read: each id is one field 1 string, and param is field 2.

@@ -70,7 +70,7 @@
             // Only the exact type is accepted. A subclass could carry fields this writer knows
             // nothing about, so it throws rather than write a partial message.
             if (instance.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_APPLY_EXE)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_APPLY_EXE), instance.GetType());
-            uint ret = (uint)instance.ret;
+            uint ret = instance.ret;
             // Numeric fields are written even when zero, with no default check. As a varint, field
             // 1 has header byte (1 << 3) | 0 = 0x08. So ret = 0 costs two bytes, 08 00, and ret =
             // 300 costs three, 08 AC 02.
@@ -100,7 +100,7 @@
                     // If field 1 occurs more than once, each read overwrites the previous value,
                     // so the last one in the stream wins.
                     uint ret = source.ReadUInt32();
-                    instance.ret = (uint)ret;
+                    instance.ret = ret;
                     continue;
                 }
             }
@@ -135,13 +135,13 @@
             // page, page_count and count are sent as independent numbers. Nothing here checks that
             // page lies within page_count or that count matches the number of players written
             // above.
-            uint page = (uint)instance.page;
+            uint page = instance.page;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page, dest);
-            uint page_count = (uint)instance.page_count;
+            uint page_count = instance.page_count;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page_count, dest);
-            uint count = (uint)instance.count;
+            uint count = instance.count;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -183,7 +183,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint page = source.ReadUInt32();
-                        instance.page = (uint)page;
+                        instance.page = page;
                         continue;
                     }
                     case 3:
@@ -193,7 +193,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint page_count = source.ReadUInt32();
-                        instance.page_count = (uint)page_count;
+                        instance.page_count = page_count;
                         continue;
                     }
                     case 4:
@@ -203,7 +203,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint count = source.ReadUInt32();
-                        instance.count = (uint)count;
+                        instance.count = count;
                         continue;
                     }
                     // Any other field number, including ones the protocol adds later, is kept as
@@ -273,12 +273,12 @@
         
         private static void Write(global::PROTO_CORPS.TSM_CORPS_COMMOND_CHANGE_TYPE instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_CHANGE_TYPE)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_CHANGE_TYPE), instance.GetType());
-            uint ret = (uint)instance.ret;
+            uint ret = instance.ret;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(ret, dest);
             // type follows ret as field 2, and both are written unconditionally. A message holding
             // only zeros still produces four bytes: 08 00 10 00.
-            uint type = (uint)instance.type;
+            uint type = instance.type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -295,7 +295,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint ret = source.ReadUInt32();
-                        instance.ret = (uint)ret;
+                        instance.ret = ret;
                         continue;
                     }
                     case 2:
@@ -305,7 +305,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint type = source.ReadUInt32();
-                        instance.type = (uint)type;
+                        instance.type = type;
                         continue;
                     }
                     default: {
@@ -345,10 +345,10 @@
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(name_toBeSerialized, dest);
             }
-            uint page = (uint)instance.page;
+            uint page = instance.page;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page, dest);
-            uint count = (uint)instance.count;
+            uint count = instance.count;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -398,7 +398,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint page = source.ReadUInt32();
-                        instance.page = (uint)page;
+                        instance.page = page;
                         continue;
                     }
                     case 4:
@@ -408,7 +408,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint count = source.ReadUInt32();
-                        instance.count = (uint)count;
+                        instance.count = count;
                         continue;
                     }
                     default: {
@@ -446,10 +446,10 @@
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            uint page = (uint)instance.page;
+            uint page = instance.page;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(page, dest);
-            uint count = (uint)instance.count;
+            uint count = instance.count;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -487,7 +487,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint page = source.ReadUInt32();
-                        instance.page = (uint)page;
+                        instance.page = page;
                         continue;
                     }
                     case 3:
@@ -497,7 +497,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint count = source.ReadUInt32();
-                        instance.count = (uint)count;
+                        instance.count = count;
                         continue;
                     }
                     default: {
@@ -522,7 +522,7 @@
             if (instance.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_MEMBER_APPLY)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_MEMBER_APPLY), instance.GetType());
             // reply is always written, even when zero. When reading, a stream without field 1
             // leaves reply at whatever the instance already held.
-            uint reply = (uint)instance.reply;
+            uint reply = instance.reply;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(reply, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -544,7 +544,7 @@
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     uint reply = source.ReadUInt32();
-                    instance.reply = (uint)reply;
+                    instance.reply = reply;
                     continue;
                 }
             }
@@ -565,10 +565,10 @@
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(id_toBeSerialized, dest);
             }
-            uint appoint = (uint)instance.appoint;
+            uint appoint = instance.appoint;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(appoint, dest);
-            uint result = (uint)instance.result;
+            uint result = instance.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -597,7 +597,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint appoint = source.ReadUInt32();
-                        instance.appoint = (uint)appoint;
+                        instance.appoint = appoint;
                         continue;
                     }
                     case 3:
@@ -607,7 +607,7 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         uint result = source.ReadUInt32();
-                        instance.result = (uint)result;
+                        instance.result = result;
                         continue;
                     }
                     default: {
@@ -634,7 +634,7 @@
         /// </summary>
         private static void Write(global::PROTO_CORPS.TSM_CORPS_COMMOND_MESSAGE instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_MESSAGE)) ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_COMMOND_MESSAGE), instance.GetType());
-            uint result = (uint)instance.result;
+            uint result = instance.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
             string message_toBeSerialized = instance.message;

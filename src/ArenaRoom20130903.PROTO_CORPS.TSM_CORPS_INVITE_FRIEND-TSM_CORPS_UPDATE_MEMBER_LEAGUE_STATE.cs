@@ -34,8 +34,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_INVITE_FRIEND value, global::ProtoBuf.ProtoWriter dest){
 		// Only the exact type is accepted. A derived instance throws here rather than being
 		// written with just these three fields.
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_INVITE_FRIEND))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_INVITE_FRIEND), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_INVITE_FRIEND))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_INVITE_FRIEND), value.GetType());
 		{string __x = value.CorpsName;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(__x, dest);}}
 		{string __x = value.CaptainName;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -76,8 +76,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 	/// Writes every entry of member as its own field-1 sub-message, then any extension data.
 	/// </summary>
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_MEMBER_ADD value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_ADD))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_ADD), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_ADD))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_ADD), value.GetType());
 		// A null list writes nothing, and so does an empty one, so a reader cannot tell the two
 		// apart.
 		if(value.member!=null)
@@ -132,8 +132,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 	/// followed by extension data.
 	/// </summary>
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_MEMBER_DEL value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_DEL))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_DEL), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_DEL))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_DEL), value.GetType());
 		{string __x = value.id;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(__x, dest);}}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -156,8 +156,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_MEMBER_TRANSFER value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_TRANSFER))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_TRANSFER), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_TRANSFER))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_MEMBER_TRANSFER), value.GetType());
 		{string __x = value.id;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(__x, dest);}}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -180,8 +180,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_QUIT value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_QUIT))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_QUIT), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_QUIT))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_QUIT), value.GetType());
 		{string __x = value.id;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(__x, dest);}}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -208,8 +208,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 	/// these writes keeps compatibility, but renumbering a field does not.
 	/// </summary>
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_UPDATE_ALL value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_ALL))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_ALL), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_ALL))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_ALL), value.GetType());
 		{string __x = value.id;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(__x, dest);}}
 		{string __x = value.name;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -307,8 +307,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_UPDATE_CONFIG value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_CONFIG))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_CONFIG), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_CONFIG))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_CONFIG), value.GetType());
 		// All four limits are always written, so a receiver cannot distinguish an unset limit from
 		// 0.
 		uint limitLevel = value.limit_level;
@@ -359,8 +359,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_GAME_STATE value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_GAME_STATE))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_GAME_STATE), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_GAME_STATE))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_GAME_STATE), value.GetType());
 		{string __x = value.id;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(__x, dest);}}
 		// game_state is always written, so 0 travels explicitly rather than being implied by
@@ -392,8 +392,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	private static void Write(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE value, global::ProtoBuf.ProtoWriter dest){
-		if(((global::System.Object)value).GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE))
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE), ((global::System.Object)value).GetType());
+		if(value.GetType() != typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE))
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE), value.GetType());
 		{string __x = value.id;if(__x!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 		global::ProtoBuf.ProtoWriter.WriteString(__x, dest);}}
 		// league_state is always written, including 0, just as game_state is in the sibling

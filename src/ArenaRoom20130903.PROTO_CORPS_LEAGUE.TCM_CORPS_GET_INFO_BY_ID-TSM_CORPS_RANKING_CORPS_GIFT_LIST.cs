@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::PROTO_CORPS_LEAGUE.MemberCorpsRankingInfo obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.MemberCorpsRankingInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.MemberCorpsRankingInfo), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.MemberCorpsRankingInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.MemberCorpsRankingInfo), obj.GetType());
         if(obj.id != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(obj.id, writer);
@@ -57,7 +57,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     }
 
     private static void Write(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_INFO_BY_ID obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_INFO_BY_ID)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_INFO_BY_ID), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_INFO_BY_ID)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_INFO_BY_ID), obj.GetType());
         if(obj.id != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(obj.id, writer);
@@ -84,7 +84,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     }
     
     private static void Write(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.order, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -109,7 +109,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     }
 
     private static void Write(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID_BOTTOM obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID_BOTTOM)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID_BOTTOM), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID_BOTTOM)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ID_BOTTOM), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.order, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -134,7 +134,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     }
     
     private static void Write(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ORDER obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ORDER)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ORDER), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ORDER)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TCM_CORPS_GET_RANKING_GIFT_BY_ORDER), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.rank, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -158,7 +158,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         return obj;
     }
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_INFO_BY_ID obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_INFO_BY_ID)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_INFO_BY_ID), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_INFO_BY_ID)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_INFO_BY_ID), obj.GetType());
         if(obj.id != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(obj.id, writer);
@@ -237,7 +237,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     }
     
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_MEMBER_RANKING_INFO obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_MEMBER_RANKING_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_MEMBER_RANKING_INFO), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_MEMBER_RANKING_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_MEMBER_RANKING_INFO), obj.GetType());
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.point_floor, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -328,7 +328,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     }
 	
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST obj, global::ProtoBuf.ProtoWriter writer) {
-        if((object)obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST), obj.GetType());
         if(obj.item_list != null) {
             List<global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER> items = obj.item_list;
             foreach(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER item in items) {

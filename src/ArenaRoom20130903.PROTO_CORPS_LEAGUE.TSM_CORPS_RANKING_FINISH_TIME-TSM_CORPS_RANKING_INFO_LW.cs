@@ -71,7 +71,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 	}private static void Write(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_FINISH_TIME value, ProtoBuf.ProtoWriter dest) {
 		// The type must match exactly. A subclass would have its extra members dropped without
 		// notice, so this throws instead.
-		if(((object)value).GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_FINISH_TIME)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_FINISH_TIME), ((object)value).GetType());
+		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_FINISH_TIME)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_FINISH_TIME), value.GetType());
 		uint val1 = value.time_second;
 		// The field is written even when it is zero, so defaults always appear on the wire. For
 		// example, time_second 300 becomes header 0x08 followed by the varint 0xAC 0x02, three
@@ -98,7 +98,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value1 = (uint)source.ReadUInt32();
+			uint __value1 = source.ReadUInt32();
 			value.time_second = __value1;
 			break;
 		default:
@@ -119,7 +119,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		return value;
 	}private static void Write(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT value, ProtoBuf.ProtoWriter dest) {
 		// The same exact-type rule applies as for the other messages.
-		if(((object)value).GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT), ((object)value).GetType());
+		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT), value.GetType());
 		uint val1 = value.state;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
@@ -140,7 +140,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value1 = (uint)source.ReadUInt32();
+			uint __value1 = source.ReadUInt32();
 			value.state = __value1;
 			break;
 		default:
@@ -160,7 +160,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		}
 		return value;
 	}private static void Write(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ID value, ProtoBuf.ProtoWriter dest) {
-		if(((object)value).GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ID)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ID), ((object)value).GetType());
+		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ID)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ID), value.GetType());
 		// A null list writes nothing for field 1, and so does an empty one.
 		if(value.item!=null) {
 		foreach(var item1 in value.item) {
@@ -216,7 +216,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				value = __newItem;
 			}
 			// ReadInt32 accepts the 10-byte form of negative numbers that WriteInt32 produces.
-			int __value2 = (int)source.ReadInt32();
+			int __value2 = source.ReadInt32();
 			value.order = __value2;
 			break;
 		default:
@@ -238,7 +238,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 	}private static void Write(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER value, ProtoBuf.ProtoWriter dest) {
 		// The layout matches TSM_CORPS_RANKING_GIFT_BY_ID: repeated LeagueGiftItem on field 1 and
 		// a signed int on field 2, here named rank.
-		if(((object)value).GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER), ((object)value).GetType());
+		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER), value.GetType());
 		if(value.item!=null) {
 		foreach(var item1 in value.item) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -285,7 +285,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			int __value2 = (int)source.ReadInt32();
+			int __value2 = source.ReadInt32();
 			value.rank = __value2;
 			break;
 		default:
@@ -307,7 +307,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 	}private static void Write(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_CAN_GET value, ProtoBuf.ProtoWriter dest) {
 		// All nine scalars are always written, in ascending field order from 1 to 9. Read accepts
 		// them in any order.
-		if(((object)value).GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_CAN_GET)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_CAN_GET), ((object)value).GetType());
+		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_CAN_GET)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_CAN_GET), value.GetType());
 		uint val1 = value.rank_corps;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
@@ -355,7 +355,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value1 = (uint)source.ReadUInt32();
+			uint __value1 = source.ReadUInt32();
 			value.rank_corps = __value1;
 			break;
 		case 2:
@@ -364,7 +364,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value2 = (uint)source.ReadUInt32();
+			uint __value2 = source.ReadUInt32();
 			value.member_point = __value2;
 			break;
 		case 3:
@@ -375,7 +375,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 			}
 			// The field is read as signed to match WriteInt32 on field 3. Reading it as unsigned
 			// would turn negative points into large positive numbers.
-			int __value3 = (int)source.ReadInt32();
+			int __value3 = source.ReadInt32();
 			value.corps_point = __value3;
 			break;
 		case 4:
@@ -384,7 +384,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value4 = (uint)source.ReadUInt32();
+			uint __value4 = source.ReadUInt32();
 			value.corps_gift_state = __value4;
 			break;
 		case 5:
@@ -393,7 +393,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value5 = (uint)source.ReadUInt32();
+			uint __value5 = source.ReadUInt32();
 			value.count = __value5;
 			break;
 		case 6:
@@ -402,7 +402,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value6 = (uint)source.ReadUInt32();
+			uint __value6 = source.ReadUInt32();
 			value.corps_state = __value6;
 			break;
 		case 7:
@@ -411,7 +411,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value7 = (uint)source.ReadUInt32();
+			uint __value7 = source.ReadUInt32();
 			value.rank_player = __value7;
 			break;
 		case 8:
@@ -420,7 +420,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value8 = (uint)source.ReadUInt32();
+			uint __value8 = source.ReadUInt32();
 			value.stage = __value8;
 			break;
 		case 9:
@@ -429,7 +429,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 				ProtoBuf.ProtoReader.NoteObject(__newItem, source);
 				value = __newItem;
 			}
-			uint __value9 = (uint)source.ReadUInt32();
+			uint __value9 = source.ReadUInt32();
 			value.player_gift_state = __value9;
 			break;
 		default:
@@ -449,7 +449,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		}
 		return value;
 	}private static void Write(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO value, ProtoBuf.ProtoWriter dest) {
-		if(((object)value).GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO), ((object)value).GetType());
+		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO), value.GetType());
 		// Each CorpsRankingInfo is written as a length-delimited field-1 entry. A null list emits
 		// no entries.
 		if(value.corps!=null) {
@@ -510,7 +510,7 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		// Fields 1 to 6 share their numbers, wire types and signedness with fields 1 to 6 of
 		// TSM_CORPS_RANKING_GIFT_CAN_GET, so the bytes for those fields are the same. Only the
 		// member names differ (rank and gift_state).
-		if(((object)value).GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO_LW)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO_LW), ((object)value).GetType());
+		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO_LW)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO_LW), value.GetType());
 		uint val1 = value.rank;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);

@@ -60,7 +60,7 @@ default:
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_GIFT obj, ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance would lose its extra members, so it
         // throws instead.
-        if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_GIFT)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_GIFT), ((object)obj).GetType()); }
+        if (obj.GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_GIFT)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_GIFT), obj.GetType()); }
         // The header is (field << 3) | wire type. Field 1 as a varint gives byte 0x08, and a state
         // of 300 follows as 0xAC 0x02.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -91,7 +91,7 @@ default:
     /// explicitly.
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW), ((object)obj).GetType()); }
+        if (obj.GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_INFO_LW), obj.GetType()); }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.rank, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -134,7 +134,7 @@ default:
     /// the wire. Each element carries its own field header.
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP), ((object)obj).GetType()); }
+        if (obj.GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP), obj.GetType()); }
         if (obj.member_this_week != null) foreach(var item in obj.member_this_week) {
             // WireType.String means length-delimited. The header byte is 0x0A for field 1 and 0x12
             // for field 2.
@@ -202,7 +202,7 @@ default:
     /// written.
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP20 obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP20)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP20), ((object)obj).GetType()); }
+        if (obj.GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP20)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_MEMBER_TOP20), obj.GetType()); }
         if (obj.member != null) foreach(var item in obj.member) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -244,7 +244,7 @@ default:
     /// length-delimited sub-item.
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_STAGE_LIST obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_STAGE_LIST)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_STAGE_LIST), ((object)obj).GetType()); }
+        if (obj.GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_STAGE_LIST)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_STAGE_LIST), obj.GetType()); }
         if (obj.stage != null) foreach(var item in obj.stage) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -287,7 +287,7 @@ default:
     /// contract with the other side and must not be swapped.
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_TOP obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_TOP)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_TOP), ((object)obj).GetType()); }
+        if (obj.GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_TOP)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_TOP), obj.GetType()); }
         if (obj.corps_this_week != null) foreach(var item in obj.corps_this_week) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -347,7 +347,7 @@ default:
     /// Writes the league settings. All three values are sent even when zero.
     /// </summary>
     private static void Write(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG), ((object)obj).GetType()); }
+        if (obj.GetType() != typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG)) { ThrowUnexpectedSubtype(typeof(global::PROTO_CORPS_LEAGUE.TSM_CORPS_UPDATE_LEAGUE_CONFIG), obj.GetType()); }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(obj.circle, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);

@@ -19,18 +19,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CHALLENGE(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// Unknown field numbers are stored as extension data instead of being skipped,
 					// so a later Write can emit them again.
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+					reader.AppendExtensionData(obj); break;
 				case 1:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CHALLENGE(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					str = reader.ReadString();
 					// Only a non-null result is assigned, so otherwise the earlier value stays. If
 					// field 1 occurs twice, the later value wins.
-					if(str!=null) ((global::PROTO_CUSTOMROOM.TSM_CHALLENGE)obj).playerID = str;
+					if(str!=null) obj.playerID = str;
 					break;
 				case 2:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CHALLENGE(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					str = reader.ReadString();
-					if(str!=null) ((global::PROTO_CUSTOMROOM.TSM_CHALLENGE)obj).name = str;
+					if(str!=null) obj.name = str;
 					break;
 			}
 		}
@@ -44,44 +44,44 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 		{
 		// Only the exact type is written. A derived instance throws, because this method knows
 		// only the fields declared on this type and would drop the rest.
-		if(((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO), ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).GetType());
+		if(obj.GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO), obj.GetType());
 
 		// Unsigned fields are written even when zero, so every one appears on the wire. A zero
 		// mode costs two bytes: tag 8 and value 0. A value of 300 takes two value bytes, because a
 		// varint holds seven bits per byte.
-		uint num = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).mode;
+		uint num = obj.mode;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-		uint num2 = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).map;
+		uint num2 = obj.map;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-		string text = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).name;
+		string text = obj.name;
 		// A null name leaves field 3 out entirely. The reader then keeps whatever value a new
 		// instance starts with.
 		if(text!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
-		string text2 = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).pWord;
+		string text2 = obj.pWord;
 		if(text2!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
 		}
-		uint num3 = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).CashDepositCountA;
+		uint num3 = obj.CashDepositCountA;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-		uint num4 = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).CashDepositCountB;
+		uint num4 = obj.CashDepositCountB;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
-		uint num5 = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).myCashDeposit;
+		uint num5 = obj.myCashDeposit;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
-		uint num6 = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).myEarnings;
+		uint num6 = obj.myEarnings;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num6, writer);
 		// Unknown fields kept by Read are written back last, after the known ones. A message
 		// passed through this model therefore keeps fields it does not list.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO Read(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO obj, global::ProtoBuf.ProtoReader reader)
 		{
@@ -90,53 +90,53 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			switch(num) {
 				default:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+					reader.AppendExtensionData(obj); break;
 				case 1:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// Each repeat of a scalar field overwrites the previous one, so the last value
 					// on the wire wins.
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).mode = num2;
+					obj.mode = num2;
 				
 					break;
 				case 2:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).map = num2;
+					obj.map = num2;
 				
 					break;
 				case 3:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					text = reader.ReadString();
-					if(text!=null) ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).name = text;
+					if(text!=null) obj.name = text;
 					break;
 				case 4:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					text = reader.ReadString();
-					if(text!=null) ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).pWord = text;
+					if(text!=null) obj.pWord = text;
 					break;
 				case 5:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).CashDepositCountA = num2;
+					obj.CashDepositCountA = num2;
 				
 					break;
 				case 6:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).CashDepositCountB = num2;
+					obj.CashDepositCountB = num2;
 				
 					break;
 				case 7:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).myCashDeposit = num2;
+					obj.myCashDeposit = num2;
 				
 					break;
 				case 8:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_INFO)obj).myEarnings = num2;
+					obj.myEarnings = num2;
 				
 					break;
 			}
@@ -151,9 +151,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 		/// </summary>
 		private static void Write(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST obj, global::ProtoBuf.ProtoWriter writer)
 		{
-		if(((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST)obj).GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST), ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST)obj).GetType());
+		if(obj.GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST), obj.GetType());
 
-		global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.CUSTOMROOM> list = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST)obj).RoomList;
+		global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.CUSTOMROOM> list = obj.RoomList;
 		if(list!=null) {
 			global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.CUSTOMROOM> val = list;
 			foreach (global::PROTO_CUSTOMROOM.CUSTOMROOM item in val) {
@@ -167,7 +167,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST Read(global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST obj, global::ProtoBuf.ProtoReader reader)
 		{
@@ -178,11 +178,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			switch(num) {
 				default:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+					reader.AppendExtensionData(obj); break;
 				case 1:
 				{
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.CUSTOMROOM> roomList = ((global::PROTO_CUSTOMROOM.TSM_CUSTOMROOM_LIST)obj).RoomList;
+					global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.CUSTOMROOM> roomList = obj.RoomList;
 					if(roomList==null) roomList = new global::System.Collections.Generic.List<global::PROTO_CUSTOMROOM.CUSTOMROOM>();
 					// The field number is saved so the loop below keeps taking only records of
 					// this same field.
@@ -217,9 +217,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 		/// </summary>
 		private static void Write(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO obj, global::ProtoBuf.ProtoWriter writer)
 		{
-		if(((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO), ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).GetType());
+		if(obj.GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO), obj.GetType());
 
-		global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> list = ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).TeamList;
+		global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> list = obj.TeamList;
 		if(list!=null) {
 			global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> val = list;
 			foreach (global::PROTO_CUSTOMTEAM.MENBER item in val) {
@@ -229,7 +229,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_MENBER_INFO Read(global::PROTO_CUSTOMROOM.TSM_MENBER_INFO obj, global::ProtoBuf.ProtoReader reader)
 		{
@@ -240,11 +240,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			switch(num) {
 				default:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_MENBER_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+					reader.AppendExtensionData(obj); break;
 				case 1:
 				{
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_MENBER_INFO(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> teamList = ((global::PROTO_CUSTOMROOM.TSM_MENBER_INFO)obj).TeamList;
+					global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER> teamList = obj.TeamList;
 					if(teamList==null) teamList = new global::System.Collections.Generic.List<global::PROTO_CUSTOMTEAM.MENBER>();
 					int fieldNumber = reader.FieldNumber;
 					// As with the room list, adjacent field 1 records are read in one pass, each
@@ -266,16 +266,16 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 	
 		private static void Write(global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER obj, global::ProtoBuf.ProtoWriter writer)
 		{
-		if(((global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER)obj).GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER), ((global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER)obj).GetType());
+		if(obj.GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER), obj.GetType());
 
 		// PlayerID is the only known field. When it is null, the message carries nothing but any
 		// kept extension data.
-		string text = ((global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER)obj).PlayerID;
+		string text = obj.PlayerID;
 		if(text!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER Read(global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER obj, global::ProtoBuf.ProtoReader reader)
 		{
@@ -284,13 +284,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			switch(num) {
 				default:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+					reader.AppendExtensionData(obj); break;
 				case 1:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// A repeated field 1 replaces the earlier id; a null result leaves it
 					// unchanged.
 					text = reader.ReadString();
-					if(text!=null) ((global::PROTO_CUSTOMROOM.TSM_REMOVE_MENBER)obj).PlayerID = text;
+					if(text!=null) obj.PlayerID = text;
 					break;
 			}
 		}
@@ -300,29 +300,29 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 	
 		private static void Write(global::PROTO_CUSTOMROOM.TSM_SEND_CHAT obj, global::ProtoBuf.ProtoWriter writer)
 		{
-		if(((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_SEND_CHAT), ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).GetType());
+		if(obj.GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_SEND_CHAT), obj.GetType());
 
-		string text = ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).playerID;
+		string text = obj.playerID;
 		if(text!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
-		string text2 = ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).name;
+		string text2 = obj.name;
 		if(text2!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
 		}
 		// vip is written even when zero, unlike the three strings around it, which are skipped
 		// when null.
-		uint num = ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).vip;
+		uint num = obj.vip;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-		string text3 = ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).chatText;
+		string text3 = obj.chatText;
 		if(text3!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text3, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_SEND_CHAT Read(global::PROTO_CUSTOMROOM.TSM_SEND_CHAT obj, global::ProtoBuf.ProtoReader reader)
 		{
@@ -331,27 +331,27 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			switch(num) {
 				default:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_SEND_CHAT(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+					reader.AppendExtensionData(obj); break;
 				case 1:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_SEND_CHAT(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					text = reader.ReadString();
-					if(text!=null) ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).playerID = text;
+					if(text!=null) obj.playerID = text;
 					break;
 				case 2:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_SEND_CHAT(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					text = reader.ReadString();
-					if(text!=null) ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).name = text;
+					if(text!=null) obj.name = text;
 					break;
 				case 3:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_SEND_CHAT(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).vip = num2;
+					obj.vip = num2;
 				
 					break;
 				case 4:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_SEND_CHAT(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					text = reader.ReadString();
-					if(text!=null) ((global::PROTO_CUSTOMROOM.TSM_SEND_CHAT)obj).chatText = text;
+					if(text!=null) obj.chatText = text;
 					break;
 			}
 		}
@@ -361,28 +361,28 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 	
 		private static void Write(global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER obj, global::ProtoBuf.ProtoWriter writer)
 		{
-		if(((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER), ((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).GetType());
+		if(obj.GetType() != typeof(global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER), obj.GetType());
 
-		string text = ((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).PlayerID;
+		string text = obj.PlayerID;
 		if(text!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
 		// Tank, Ready, Team and Owner are always written, so a receiver cannot tell a zero from a
 		// field that was never set.
-		uint num = ((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Tank;
+		uint num = obj.Tank;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-		uint num2 = ((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Ready;
+		uint num2 = obj.Ready;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-		uint num3 = ((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Team;
+		uint num3 = obj.Team;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-		uint num4 = ((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Owner;
+		uint num4 = obj.Owner;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER Read(global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER obj, global::ProtoBuf.ProtoReader reader)
 		{
@@ -391,34 +391,34 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			switch(num) {
 				default:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+					reader.AppendExtensionData(obj); break;
 				case 1:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					text = reader.ReadString();
-					if(text!=null) ((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).PlayerID = text;
+					if(text!=null) obj.PlayerID = text;
 					break;
 				case 2:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Tank = num2;
+					obj.Tank = num2;
 				
 					break;
 				case 3:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Ready = num2;
+					obj.Ready = num2;
 				
 					break;
 				case 4:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Team = num2;
+					obj.Team = num2;
 				
 					break;
 				case 5:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					num2 = reader.ReadUInt32();
-					((global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER)obj).Owner = num2;
+					obj.Owner = num2;
 				
 					break;
 			}

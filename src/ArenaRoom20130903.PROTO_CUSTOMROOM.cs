@@ -20,7 +20,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 // The instance is created only when the first field arrives and is registered
                 // through NoteObject before any member is set. Every case repeats this guard
                 // because any field may come first.
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT tmp73 = new PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT (); ProtoReader.NoteObject(tmp73, reader); obj = tmp73; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT tmp73 = new PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT (); ProtoReader.NoteObject(tmp73, reader); obj = tmp73; }
                 uint val29 = default(uint);
                 // A variant value of 300 arrives as the bytes AC 02 after the header byte 08,
                 // which is field 1 with wire type 0.
@@ -29,7 +29,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT tmpExt73 = new PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT (); ProtoReader.NoteObject(tmpExt73, reader); obj = tmpExt73; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT tmpExt73 = new PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT (); ProtoReader.NoteObject(tmpExt73, reader); obj = tmpExt73; }
                 // Unknown field numbers are not dropped. Their raw bytes are kept on obj, and the
                 // Write methods emit them again through ProtoWriter.AppendExtensionData.
                 reader.AppendExtensionData(obj);
@@ -39,14 +39,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         }
         // An empty message of zero bytes yields no header, so obj can still be null here. A fresh
         // instance is made so that Read never returns null.
-        bool tmpErr73 = obj == (object)null;
+        bool tmpErr73 = obj == null;
         if (tmpErr73) { PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT tmp73b = new PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT (); ProtoReader.NoteObject(tmp73b, reader); obj = tmp73b; }
         return obj;
     }
     private static void Write(PROTO_CUSTOMROOM.TCM_CHANGE_MAP obj, ProtoWriter writer) {
         // Only the exact type is accepted. A derived type could carry members this serializer does
         // not know, so it throws instead of writing a partial message.
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHANGE_MAP))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHANGE_MAP),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHANGE_MAP))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHANGE_MAP),obj.GetType()); }
         string tmp6 = obj.mapID;
         // A null string writes nothing, neither header nor value. Both guards must test the same
         // value, because a header without its payload leaves the stream unreadable. An empty
@@ -61,7 +61,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_MAP tmp48 = new PROTO_CUSTOMROOM.TCM_CHANGE_MAP (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_MAP tmp48 = new PROTO_CUSTOMROOM.TCM_CHANGE_MAP (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -71,18 +71,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_MAP tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHANGE_MAP (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_MAP tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHANGE_MAP (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TCM_CHANGE_MAP tmp48b = new PROTO_CUSTOMROOM.TCM_CHANGE_MAP (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
     private static void Write(PROTO_CUSTOMROOM.TCM_CHANGE_TANK obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TANK))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TANK),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TANK))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TANK),obj.GetType()); }
         string tmp6 = obj.Tank;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);  }
         if (tmp6 != null) { ProtoWriter.WriteString(tmp6, writer); }
@@ -92,7 +92,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_TANK tmp48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TANK (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_TANK tmp48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TANK (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -100,18 +100,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_TANK tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TANK (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_TANK tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TANK (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TCM_CHANGE_TANK tmp48b = new PROTO_CUSTOMROOM.TCM_CHANGE_TANK (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
     private static void Write(PROTO_CUSTOMROOM.TCM_CHANGE_TEAM obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TEAM))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TEAM),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TEAM))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHANGE_TEAM),obj.GetType()); }
         uint tmp6 = obj.Team;
          // The uint is written even when it is 0, unlike the strings. Team 0 costs two bytes, 08
          // 00, and the receiver sees an explicit 0 rather than an absent field.
@@ -123,7 +123,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_TEAM tmp48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TEAM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_TEAM tmp48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TEAM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 uint val29 = default(uint);
 
                 val29 = reader.ReadUInt32();
@@ -131,18 +131,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHANGE_TEAM tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TEAM (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_TEAM tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TEAM (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TCM_CHANGE_TEAM tmp48b = new PROTO_CUSTOMROOM.TCM_CHANGE_TEAM (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
     private static void Write(PROTO_CUSTOMROOM.TCM_CHAT obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHAT))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHAT),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CHAT))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CHAT),obj.GetType()); }
         string tmp6 = obj.chatText;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);  }
         if (tmp6 != null) { ProtoWriter.WriteString(tmp6, writer); }
@@ -152,7 +152,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHAT tmp48 = new PROTO_CUSTOMROOM.TCM_CHAT (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHAT tmp48 = new PROTO_CUSTOMROOM.TCM_CHAT (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -160,13 +160,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CHAT tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHAT (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CHAT tmpExt48 = new PROTO_CUSTOMROOM.TCM_CHAT (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TCM_CHAT tmp48b = new PROTO_CUSTOMROOM.TCM_CHAT (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
@@ -176,7 +176,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// the wire.
     /// </summary>
     private static void Write(PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM),obj.GetType()); }
         // mode, mapID and maxNum are always written, zero included. Only the string fields can be
         // missing from the output.
         uint tmp6 = obj.mode;
@@ -214,7 +214,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp48 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp48 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 uint val43 = default(uint);
 
                 val43 = reader.ReadUInt32();
@@ -222,7 +222,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 continue;
             }
             case 2: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp50 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp50, reader); obj = tmp50; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp50 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp50, reader); obj = tmp50; }
                 uint val45 = default(uint);
 
                 val45 = reader.ReadUInt32();
@@ -230,7 +230,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 continue;
             }
             case 3: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp52 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp52, reader); obj = tmp52; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp52 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp52, reader); obj = tmp52; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -238,7 +238,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             case 4: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp54 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp54, reader); obj = tmp54; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp54 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp54, reader); obj = tmp54; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -246,7 +246,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             case 5: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp56 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp56, reader); obj = tmp56; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp56 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp56, reader); obj = tmp56; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -254,7 +254,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             case 6: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp58 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp58, reader); obj = tmp58; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp58 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp58, reader); obj = tmp58; }
                 uint val45 = default(uint);
 
                 val45 = reader.ReadUInt32();
@@ -262,7 +262,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 continue;
             }
             case 7: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp60 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp60, reader); obj = tmp60; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp60 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp60, reader); obj = tmp60; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -270,18 +270,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmpExt60 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmpExt60, reader); obj = tmpExt60; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmpExt60 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmpExt60, reader); obj = tmpExt60; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr60 = obj == (object)null;
+        bool tmpErr60 = obj == null;
         if (tmpErr60) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp60b = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp60b, reader); obj = tmp60b; }
         return obj;
     }
     private static void Write(PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE),obj.GetType()); }
         string tmp6 = obj.whoID;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);  }
         if (tmp6 != null) { ProtoWriter.WriteString(tmp6, writer); }
@@ -291,7 +291,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE tmp48 = new PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE tmp48 = new PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -299,18 +299,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE tmpExt48 = new PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE tmpExt48 = new PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE tmp48b = new PROTO_CUSTOMROOM.TCM_DECLINE_CHALLENGE (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
     private static void Write(PROTO_CUSTOMROOM.TCM_EXPEL_MENBER obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_EXPEL_MENBER))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_EXPEL_MENBER),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_EXPEL_MENBER))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_EXPEL_MENBER),obj.GetType()); }
         string tmp6 = obj.menberID;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);  }
         if (tmp6 != null) { ProtoWriter.WriteString(tmp6, writer); }
@@ -320,7 +320,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_EXPEL_MENBER tmp48 = new PROTO_CUSTOMROOM.TCM_EXPEL_MENBER (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_EXPEL_MENBER tmp48 = new PROTO_CUSTOMROOM.TCM_EXPEL_MENBER (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -328,18 +328,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_EXPEL_MENBER tmpExt48 = new PROTO_CUSTOMROOM.TCM_EXPEL_MENBER (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_EXPEL_MENBER tmpExt48 = new PROTO_CUSTOMROOM.TCM_EXPEL_MENBER (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TCM_EXPEL_MENBER tmp48b = new PROTO_CUSTOMROOM.TCM_EXPEL_MENBER (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
     private static void Write(PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM),obj.GetType()); }
         string tmp6 = obj.roomID;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);  }
         if (tmp6 != null) { ProtoWriter.WriteString(tmp6, writer); }
@@ -355,7 +355,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmp48 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmp48 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 string tmp47 = default(string);
 
                 tmp47 = reader.ReadString();
@@ -363,7 +363,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             case 2: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmp50 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmp50, reader); obj = tmp50; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmp50 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmp50, reader); obj = tmp50; }
                 string tmp49 = default(string);
 
                 tmp49 = reader.ReadString();
@@ -371,7 +371,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             case 3: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmp52 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmp52, reader); obj = tmp52; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmp52 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmp52, reader); obj = tmp52; }
                 string tmp51 = default(string);
 
                 tmp51 = reader.ReadString();
@@ -379,13 +379,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmpExt52 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmpExt52, reader); obj = tmpExt52; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmpExt52 = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmpExt52, reader); obj = tmpExt52; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr52 = obj == (object)null;
+        bool tmpErr52 = obj == null;
         if (tmpErr52) { PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM tmp52b = new PROTO_CUSTOMROOM.TCM_IN_CUSTOMROOM (); ProtoReader.NoteObject(tmp52b, reader); obj = tmp52b; }
         return obj;
     }
@@ -395,7 +395,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// list writes nothing.
     /// </summary>
     private static void Write(PROTO_CUSTOMROOM.TCM_INVITE_FRIEND obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_INVITE_FRIEND))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_INVITE_FRIEND),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TCM_INVITE_FRIEND))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TCM_INVITE_FRIEND),obj.GetType()); }
         {
             List<string> tmp6 = obj.friendID;
             if (tmp6 != null) {
@@ -413,10 +413,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_INVITE_FRIEND tmp48 = new PROTO_CUSTOMROOM.TCM_INVITE_FRIEND (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_INVITE_FRIEND tmp48 = new PROTO_CUSTOMROOM.TCM_INVITE_FRIEND (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 // Entries are appended to whatever obj.friendID already holds; the list is not
                 // cleared first.
-                List<string> val41 = (List<string>)obj.friendID;
+                List<string> val41 = obj.friendID;
                 if (val41 == null) { val41 = new List<string> (); }
                 // TryReadFieldHeader consumes the next header only when it is field 1 again, so
                 // adjacent entries are read in one pass. A later, non-adjacent field 1 re-enters
@@ -428,13 +428,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TCM_INVITE_FRIEND tmpExt48 = new PROTO_CUSTOMROOM.TCM_INVITE_FRIEND (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TCM_INVITE_FRIEND tmpExt48 = new PROTO_CUSTOMROOM.TCM_INVITE_FRIEND (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TCM_INVITE_FRIEND tmp48b = new PROTO_CUSTOMROOM.TCM_INVITE_FRIEND (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
@@ -443,7 +443,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// omits field 1 entirely.
     /// </summary>
     private static void Write(PROTO_CUSTOMROOM.TSM_ADD_MENBER obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TSM_ADD_MENBER))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TSM_ADD_MENBER),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TSM_ADD_MENBER))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TSM_ADD_MENBER),obj.GetType()); }
         PROTO_CUSTOMTEAM.MENBER tmp6 = obj.Menber;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // StartSubItem and EndSubItem must bracket the nested Write so the sub-message's
@@ -455,7 +455,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         while (reader.ReadFieldHeader() > 0) {
             switch (reader.FieldNumber) {
             case 1: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TSM_ADD_MENBER tmp48 = new PROTO_CUSTOMROOM.TSM_ADD_MENBER (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TSM_ADD_MENBER tmp48 = new PROTO_CUSTOMROOM.TSM_ADD_MENBER (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 // The existing obj.Menber is passed in, so a repeated field 1 merges into the same
                 // member instead of starting over. EndSubItem must follow to return the reader to
                 // the outer message's bounds before the next header.
@@ -468,13 +468,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 }continue;
             }
             default: {
-                if (obj == (object)null) { PROTO_CUSTOMROOM.TSM_ADD_MENBER tmpExt48 = new PROTO_CUSTOMROOM.TSM_ADD_MENBER (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
+                if (obj == null) { PROTO_CUSTOMROOM.TSM_ADD_MENBER tmpExt48 = new PROTO_CUSTOMROOM.TSM_ADD_MENBER (); ProtoReader.NoteObject(tmpExt48, reader); obj = tmpExt48; }
                 reader.AppendExtensionData(obj);
                 continue;
             }
             }
         }
-        bool tmpErr48 = obj == (object)null;
+        bool tmpErr48 = obj == null;
         if (tmpErr48) { PROTO_CUSTOMROOM.TSM_ADD_MENBER tmp48b = new PROTO_CUSTOMROOM.TSM_ADD_MENBER (); ProtoReader.NoteObject(tmp48b, reader); obj = tmp48b; }
         return obj;
     }
@@ -483,7 +483,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     /// null.
     /// </summary>
     private static void Write(PROTO_CUSTOMROOM.TSM_CHALLENGE obj, ProtoWriter writer) {
-        if (((object)obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TSM_CHALLENGE))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TSM_CHALLENGE),obj.GetType()); }
+        if ((obj.GetType() != (object)typeof(PROTO_CUSTOMROOM.TSM_CHALLENGE))) { ThrowUnexpectedSubtype(typeof(PROTO_CUSTOMROOM.TSM_CHALLENGE),obj.GetType()); }
         string tmp6 = obj.playerID;
         if (tmp6 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer);  }
         if (tmp6 != null) { ProtoWriter.WriteString(tmp6, writer); }

@@ -66,7 +66,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(__6 = new global::PROTO_CUSTOMTEAM.TSM_UPDATE_MENBER(), source);
                     obj = __6;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         // An empty message with no fields still yields a new, registered instance, so this method
@@ -400,7 +400,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     obj = __12;
                 }
                 // Fields beyond 10 are kept as extension data, so Write can send them out again.
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         // A message with no fields still returns a new instance with all members at their
@@ -506,7 +506,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     obj = __8;
                 }
                 // Unrecognised fields are kept and written back by Write after field 4.
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         // An empty message returns a fresh instance instead of null.
@@ -575,7 +575,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     obj = __4;
                 }
                 // Any field other than 1 or 2 goes into extension data rather than being skipped.
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         if(obj == default(PROTO_FRIEND.TCltQuickPlayer)) {
@@ -635,7 +635,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(__3 = new global::PROTO_FRIEND.TCM_FRIEND_APPEND(), source);
                     obj = __3;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         // Even with no fields read, a new registered instance is returned, so callers never

@@ -16,7 +16,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						// The instance is created lazily in each branch. A caller-supplied
 						// instance is filled in place, and a new one is registered with the reader
 						// through NoteObject before any field is assigned.
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.SHOPPAGE obj2 = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -29,7 +29,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				case 2:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.SHOPPAGE obj3 = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
 							ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -71,7 +71,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.SHOPPAGE obj = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -87,7 +87,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         }
         // A message with no fields at all, such as a zero-length sub-item, still yields a new
         // empty object, so this method never returns null.
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GIFTPACKAGESHOP.SHOPPAGE obj = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
             ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -121,7 +121,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             {
 				case 1:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY obj3 = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
 							ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -133,7 +133,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				case 2:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY obj2 = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -145,7 +145,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY obj = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -156,7 +156,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY obj = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
             ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -192,7 +192,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             {
 				case 1:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -224,7 +224,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST obj = new PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -235,7 +235,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST obj = new PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST();
             ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -268,7 +268,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             {
 				case 1:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -293,7 +293,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -304,7 +304,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO();
             ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -337,7 +337,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             {
 				case 1:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -362,7 +362,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -373,7 +373,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW();
             ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -406,7 +406,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             {
 				case 1:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -431,7 +431,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -442,7 +442,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE();
             ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -472,7 +472,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             {
 				case 1:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH obj3 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
 							ProtoBuf.ProtoReader.NoteObject(obj3, source);
@@ -484,7 +484,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				case 2:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -496,7 +496,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -507,7 +507,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH obj = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
             ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -572,7 +572,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             {
 				case 1:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GOLD.TSM_GOLD_UPDATE obj2 = new PROTO_GOLD.TSM_GOLD_UPDATE();
 							ProtoBuf.ProtoReader.NoteObject(obj2, source);
@@ -584,7 +584,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
 				default:
 					{
-						if ((object)instance == null)
+						if (instance == null)
 						{
 							PROTO_GOLD.TSM_GOLD_UPDATE obj = new PROTO_GOLD.TSM_GOLD_UPDATE();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -595,7 +595,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             PROTO_GOLD.TSM_GOLD_UPDATE obj = new PROTO_GOLD.TSM_GOLD_UPDATE();
             ProtoBuf.ProtoReader.NoteObject(obj, source);

@@ -94,7 +94,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         }
         // Fields that were read but not recognised are written back last. A round trip through
         // this code therefore keeps fields that a newer peer added.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a GIFTPACKAGE until the message ends. The object is created only on the first field,
@@ -231,7 +231,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             }
             // An unknown field number is stored as extension data instead of being dropped, so
             // Write can emit it again.
-            reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)));
+            reader.AppendExtensionData(obj);
             break;
         }
         // An empty message still returns a new instance rather than null.
@@ -340,7 +340,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             }
         }
         // Unknown fields kept from an earlier read are written after all the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a GIFTPACKAGE_NEW. Fields may arrive in any order, and repeated scalars keep their
@@ -496,7 +496,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                 obj = created;
             }
             // Any unrecognised field number ends up here and is preserved as extension data.
-            reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)));
+            reader.AppendExtensionData(obj);
             break;
         }
         // A message with no fields still yields a non-null instance.
@@ -525,7 +525,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(itemNum, writer);
         // Unknown fields follow the known ones, which preserves data from a peer with more fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads an INEVITABLEITEM sub-message. The loop ends at the sub-item's length boundary set by
@@ -557,7 +557,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)));
+            reader.AppendExtensionData(obj);
             break;
         }
         if(obj == null) {
@@ -582,7 +582,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         itemNum = (obj.itemNum);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(itemNum, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads an ITEM. An empty sub-message returns a new item with both values zero.
@@ -613,7 +613,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)));
+            reader.AppendExtensionData(obj);
             break;
         }
         if(obj == null) {
@@ -644,7 +644,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // Probability is written as a raw uint. No bound or total is checked here.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(probability, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a NOTNECESSARILYITEM. A Probability field that is missing leaves the value at the
@@ -685,7 +685,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)));
+            reader.AppendExtensionData(obj);
             break;
         }
         if(obj == null) {
@@ -724,6 +724,6 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             }
         }
         // Unknown fields kept on the page are written after the entries.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

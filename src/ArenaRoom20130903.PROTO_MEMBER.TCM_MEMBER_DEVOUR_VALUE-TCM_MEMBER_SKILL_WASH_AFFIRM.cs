@@ -53,7 +53,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     {
         // Only the exact type is accepted. A subclass could carry fields this method does not
         // write, so it throws instead of dropping them.
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_DEVOUR_VALUE))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_DEVOUR_VALUE), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_DEVOUR_VALUE))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_DEVOUR_VALUE), obj.GetType());
         string id0 = obj.Id;
         // A null string is left off the wire entirely. The reader then never enters case 1, and
         // the property keeps whatever value it had on construction.
@@ -90,7 +90,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_JOINUP obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_JOINUP))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_JOINUP), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_JOINUP))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_JOINUP), obj.GetType());
         string id0 = obj.Id0;
         if (id0 != null)
         {
@@ -151,7 +151,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_LEVELUP obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_LEVELUP))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_LEVELUP), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_LEVELUP))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_LEVELUP), obj.GetType());
         string id0 = obj.Id0;
         if (id0 != null)
         {
@@ -206,7 +206,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_RECRUIT obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_RECRUIT))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_RECRUIT), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_RECRUIT))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_RECRUIT), obj.GetType());
         uint recruitType = obj.RecruitType;
         // RecruitType, Free and Silver are written unconditionally, so every message carries all
         // three fields even at their defaults.
@@ -249,7 +249,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_SELECT obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SELECT))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SELECT), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SELECT))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SELECT), obj.GetType());
         string id0 = obj.Id;
         if (id0 != null)
         {
@@ -287,7 +287,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_SKILL_ADD obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_ADD))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_ADD), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_ADD))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_ADD), obj.GetType());
         string id0 = obj.Id;
         if (id0 != null)
         {
@@ -317,7 +317,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_SKILL_EXTRACT obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_EXTRACT))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_EXTRACT), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_EXTRACT))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_EXTRACT), obj.GetType());
         string id0 = obj.Id;
         if (id0 != null)
         {
@@ -347,7 +347,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_SKILL_INLAY obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_INLAY))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_INLAY), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_INLAY))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_INLAY), obj.GetType());
         string id0 = obj.Id;
         if (id0 != null)
         {
@@ -393,7 +393,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH), obj.GetType());
         string id0 = obj.Id;
         if (id0 != null)
         {
@@ -430,7 +430,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     }
     private static void Write(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH_AFFIRM obj, ProtoWriter dest)
     {
-        if ((((object)obj).GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH_AFFIRM))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH_AFFIRM), ((object)obj).GetType());
+        if ((obj.GetType() != typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH_AFFIRM))) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TCM_MEMBER_SKILL_WASH_AFFIRM), obj.GetType());
         string id0 = obj.Id;
         if (id0 != null)
         {

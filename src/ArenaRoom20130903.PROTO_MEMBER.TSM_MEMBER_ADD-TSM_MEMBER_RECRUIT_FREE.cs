@@ -96,9 +96,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is written. A subclass would carry members this writer does not
 		// know, so it is rejected with an exception instead of being written in part.
-		if (((object)tSM_MEMBER_ADD).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_ADD))
+		if (tSM_MEMBER_ADD.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_ADD))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_ADD), ((object)tSM_MEMBER_ADD).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_ADD), tSM_MEMBER_ADD.GetType());
 		}
 		List<PROTO_MEMBER.TCltMemberInfo> member = tSM_MEMBER_ADD.Member;
 		if (member != null)
@@ -200,9 +200,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(PROTO_MEMBER.TSM_MEMBER_ADDSKILL tSM_MEMBER_ADDSKILL, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)tSM_MEMBER_ADDSKILL).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_ADDSKILL))
+		if (tSM_MEMBER_ADDSKILL.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_ADDSKILL))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_ADDSKILL), ((object)tSM_MEMBER_ADDSKILL).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_ADDSKILL), tSM_MEMBER_ADDSKILL.GetType());
 		}
 		string id = tSM_MEMBER_ADDSKILL.Id;
 		if (id != null)
@@ -281,9 +281,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(PROTO_MEMBER.TSM_MEMBER_DEL tSM_MEMBER_DEL, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)tSM_MEMBER_DEL).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_DEL))
+		if (tSM_MEMBER_DEL.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_DEL))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_DEL), ((object)tSM_MEMBER_DEL).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_DEL), tSM_MEMBER_DEL.GetType());
 		}
 		List<string> id = tSM_MEMBER_DEL.Id;
 		if (id != null)
@@ -365,9 +365,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(PROTO_MEMBER.TSM_MEMBER_DEVOUR_VALUE tSM_MEMBER_DEVOUR_VALUE, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)tSM_MEMBER_DEVOUR_VALUE).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_DEVOUR_VALUE))
+		if (tSM_MEMBER_DEVOUR_VALUE.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_DEVOUR_VALUE))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_DEVOUR_VALUE), ((object)tSM_MEMBER_DEVOUR_VALUE).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_DEVOUR_VALUE), tSM_MEMBER_DEVOUR_VALUE.GetType());
 		}
 		string id = tSM_MEMBER_DEVOUR_VALUE.Id;
 		if (id != null)
@@ -460,9 +460,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(PROTO_MEMBER.TSM_MEMBER_LEVEL_UPDATE tSM_MEMBER_LEVEL_UPDATE, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)tSM_MEMBER_LEVEL_UPDATE).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_LEVEL_UPDATE))
+		if (tSM_MEMBER_LEVEL_UPDATE.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_LEVEL_UPDATE))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_LEVEL_UPDATE), ((object)tSM_MEMBER_LEVEL_UPDATE).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_LEVEL_UPDATE), tSM_MEMBER_LEVEL_UPDATE.GetType());
 		}
 		string id = tSM_MEMBER_LEVEL_UPDATE.Id;
 		if (id != null)
@@ -555,9 +555,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(PROTO_MEMBER.TSM_MEMBER_LIST tSM_MEMBER_LIST, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)tSM_MEMBER_LIST).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_LIST))
+		if (tSM_MEMBER_LIST.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_LIST))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_LIST), ((object)tSM_MEMBER_LIST).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_LIST), tSM_MEMBER_LIST.GetType());
 		}
 		List<PROTO_MEMBER.TCltMemberInfo> members = tSM_MEMBER_LIST.Members;
 		if (members != null)
@@ -662,9 +662,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(PROTO_MEMBER.TSM_MEMBER_RECRUIT_EXPENSE tSM_MEMBER_RECRUIT_EXPENSE, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)tSM_MEMBER_RECRUIT_EXPENSE).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_EXPENSE))
+		if (tSM_MEMBER_RECRUIT_EXPENSE.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_EXPENSE))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_EXPENSE), ((object)tSM_MEMBER_RECRUIT_EXPENSE).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_EXPENSE), tSM_MEMBER_RECRUIT_EXPENSE.GetType());
 		}
 		uint expense_ = tSM_MEMBER_RECRUIT_EXPENSE.Expense_0;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);
@@ -815,9 +815,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(PROTO_MEMBER.TSM_MEMBER_RECRUIT_FREE tSM_MEMBER_RECRUIT_FREE, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)tSM_MEMBER_RECRUIT_FREE).GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_FREE))
+		if (tSM_MEMBER_RECRUIT_FREE.GetType() != typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_FREE))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_FREE), ((object)tSM_MEMBER_RECRUIT_FREE).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_MEMBER.TSM_MEMBER_RECRUIT_FREE), tSM_MEMBER_RECRUIT_FREE.GetType());
 		}
 		uint recruitType = tSM_MEMBER_RECRUIT_FREE.RecruitType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);

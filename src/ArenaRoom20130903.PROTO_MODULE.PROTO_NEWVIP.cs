@@ -149,14 +149,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_MODULE.TSM_MODULE_OPEN(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.sort = (uint)data;
+                        obj.sort = data;
                         break;
                     }
                 case 3:
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_MODULE.TSM_MODULE_OPEN(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.imgid = (uint)data;
+                        obj.imgid = data;
                         break;
                     }
                 default:
@@ -226,7 +226,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_MODULE.TSM_MODULE_UPDATE(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.sort = (uint)data;
+                        obj.sort = data;
                         break;
                     }
                 default:
@@ -350,7 +350,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TCM_VIP_BUY(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.ID = (uint)data;
+                        obj.ID = data;
                         break;
                     }
                 default:
@@ -387,7 +387,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TCM_VIP_OPERATION(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.operation = (uint)data;
+                        obj.operation = data;
                         break;
                     }
                 default:
@@ -451,14 +451,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TSM_VIP_INFO(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.bvip = (uint)data;
+                        obj.bvip = data;
                         break;
                     }
                 case 2:
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TSM_VIP_INFO(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.untime = (uint)data;
+                        obj.untime = data;
                         break;
                     }
                 case 3:
@@ -524,14 +524,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TSM_VIP_INFOE(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.vipLevel = (uint)data;
+                        obj.vipLevel = data;
                         break;
                     }
                 case 2:
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TSM_VIP_INFOE(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.surplusTime = (uint)data;
+                        obj.surplusTime = data;
                         break;
                     }
                 default:
@@ -582,21 +582,21 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TSM_VIP_PRICEINFO(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.openPrice = (uint)data;
+                        obj.openPrice = data;
                         break;
                     }
                 case 2:
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TSM_VIP_PRICEINFO(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.supplementPrice = (uint)data;
+                        obj.supplementPrice = data;
                         break;
                     }
                 case 3:
                     {
                         if(obj == null) ProtoReader.NoteObject(obj = new PROTO_NEWVIP.TSM_VIP_PRICEINFO(), reader);
                         uint data = reader.ReadUInt32();
-                        obj.levelUpPrice = (uint)data;
+                        obj.levelUpPrice = data;
                         break;
                     }
                 default:

@@ -2,17 +2,17 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     private static void Write(PROTO_OFFLINEMSG.TSM_MSGLIST obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A subclass could carry members this serializer does not
         // know, so it is rejected rather than written partially.
-        if (((PROTO_OFFLINEMSG.TSM_MSGLIST)(obj)).GetType() != typeof(PROTO_OFFLINEMSG.TSM_MSGLIST)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_OFFLINEMSG.TSM_MSGLIST), (((PROTO_OFFLINEMSG.TSM_MSGLIST)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_OFFLINEMSG.TSM_MSGLIST)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_OFFLINEMSG.TSM_MSGLIST), (obj.GetType()));
         }
-        uint totalCount = ((PROTO_OFFLINEMSG.TSM_MSGLIST)(obj)).TotalCount;
+        uint totalCount = obj.TotalCount;
         // Field 1 with wire type Varint gives the header byte (1 << 3) | 0 = 0x08. TotalCount is
         // written even when zero, so the field is always present on the wire.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A varint grows with the value: 5 takes one byte, 300 takes two (0xAC 0x02), and
         // uint.MaxValue takes five.
         ProtoBuf.ProtoWriter.WriteUInt32(totalCount, dest);
-        System.Collections.Generic.List<PROTO_OFFLINEMSG.TOfflineMsg> msgs = ((PROTO_OFFLINEMSG.TSM_MSGLIST)(obj)).msgs;
+        System.Collections.Generic.List<PROTO_OFFLINEMSG.TOfflineMsg> msgs = obj.msgs;
         if ((msgs) != null) {
             System.Collections.Generic.List<PROTO_OFFLINEMSG.TOfflineMsg> list = msgs;
             for (int i = 0; i < list.Count; i++) {
@@ -24,15 +24,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 // StartSubItem and EndSubItem must pair up around the nested write. The token lets
                 // the writer put a length prefix in front of the nested message once its size is
                 // known.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)(msg), (ProtoBuf.ProtoWriter)(dest));
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(msg, dest);
                 PROTO_OFFLINEMSG.TOfflineMsg current = (msg);
-                Write(((PROTO_OFFLINEMSG.TOfflineMsg)(current)), dest);
-                ProtoBuf.ProtoWriter.EndSubItem((ProtoBuf.SubItemToken)(token), (ProtoBuf.ProtoWriter)(dest));
+                Write(current, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Fields kept as extension data during a read are written back after the known fields, so
         // unknown fields survive a read and re-write.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_OFFLINEMSG.TSM_MSGLIST Read(PROTO_OFFLINEMSG.TSM_MSGLIST obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -47,18 +47,18 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                         (obj) = new PROTO_OFFLINEMSG.TSM_MSGLIST();
                         // NoteObject registers the new instance with the reader as soon as it
                         // exists, before any of its fields are read.
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint totalCount = (source).ReadUInt32();
-                    ((PROTO_OFFLINEMSG.TSM_MSGLIST)(obj)).TotalCount = totalCount;
+                    obj.TotalCount = totalCount;
                     continue;
                 }
                 case 2: {
                     if ((obj) == null) {
                         (obj) = new PROTO_OFFLINEMSG.TSM_MSGLIST();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    System.Collections.Generic.List<PROTO_OFFLINEMSG.TOfflineMsg> msgs = ((PROTO_OFFLINEMSG.TSM_MSGLIST)(obj)).msgs;
+                    System.Collections.Generic.List<PROTO_OFFLINEMSG.TOfflineMsg> msgs = obj.msgs;
                     if ((msgs) == null) {
                         (msgs) = new System.Collections.Generic.List<PROTO_OFFLINEMSG.TOfflineMsg>();
                     }
@@ -75,7 +75,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                         // Each entry is read into a fresh message. Passing null makes the nested
                         // Read create it.
                         PROTO_OFFLINEMSG.TOfflineMsg msg = Read((PROTO_OFFLINEMSG.TOfflineMsg)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem((ProtoBuf.SubItemToken)(token), (source));
+                        ProtoBuf.ProtoReader.EndSubItem(token, (source));
                         (list).Add(msg);
                     } while ((source).TryReadFieldHeader(fieldNumber));
                     continue;
@@ -85,9 +85,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_OFFLINEMSG.TSM_MSGLIST();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
@@ -96,7 +96,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         // never returns null.
         if ((obj) == null) {
             (obj) = new PROTO_OFFLINEMSG.TSM_MSGLIST();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -104,17 +104,17 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// TSM_REMOVE holds a single optional string at field 1.
     /// </summary>
     private static void Write(PROTO_OFFLINEMSG.TSM_REMOVE obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_OFFLINEMSG.TSM_REMOVE)(obj)).GetType() != typeof(PROTO_OFFLINEMSG.TSM_REMOVE)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_OFFLINEMSG.TSM_REMOVE), (((PROTO_OFFLINEMSG.TSM_REMOVE)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_OFFLINEMSG.TSM_REMOVE)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_OFFLINEMSG.TSM_REMOVE), (obj.GetType()));
         }
-        string msgid = ((PROTO_OFFLINEMSG.TSM_REMOVE)(obj)).msgid;
+        string msgid = obj.msgid;
         // A null msgid emits no field, so a reader leaves msgid as the new object's constructor
         // sets it. An empty string still emits the header 0x0A followed by a zero length byte.
         if ((msgid) != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString((msgid), dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_OFFLINEMSG.TSM_REMOVE Read(PROTO_OFFLINEMSG.TSM_REMOVE obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -123,27 +123,27 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if ((obj) == null) {
                         (obj) = new PROTO_OFFLINEMSG.TSM_REMOVE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string msgid = (source).ReadString();
                     if ((msgid) != null) {
-                        ((PROTO_OFFLINEMSG.TSM_REMOVE)(obj)).msgid = (msgid);
+                        obj.msgid = (msgid);
                     }
                     continue;
                 }
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_OFFLINEMSG.TSM_REMOVE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         if ((obj) == null) {
             (obj) = new PROTO_OFFLINEMSG.TSM_REMOVE();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -152,21 +152,21 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// reader's case numbers must match these.
     /// </summary>
     private static void Write(PROTO_OFFLINEMSG.TSM_REMOVEITEM obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_OFFLINEMSG.TSM_REMOVEITEM)(obj)).GetType() != typeof(PROTO_OFFLINEMSG.TSM_REMOVEITEM)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_OFFLINEMSG.TSM_REMOVEITEM), (((PROTO_OFFLINEMSG.TSM_REMOVEITEM)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_OFFLINEMSG.TSM_REMOVEITEM)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_OFFLINEMSG.TSM_REMOVEITEM), (obj.GetType()));
         }
-        string msgid = ((PROTO_OFFLINEMSG.TSM_REMOVEITEM)(obj)).msgid;
+        string msgid = obj.msgid;
         // As in TSM_REMOVE, a null msgid emits no field. Position below is written
         // unconditionally.
         if ((msgid) != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString((msgid), dest);
         }
-        uint position = ((PROTO_OFFLINEMSG.TSM_REMOVEITEM)(obj)).position;
+        uint position = obj.position;
         // Position is always written, including zero. Field 2 Varint gives the header byte 0x10.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(position, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_OFFLINEMSG.TSM_REMOVEITEM Read(PROTO_OFFLINEMSG.TSM_REMOVEITEM obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -175,36 +175,36 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if ((obj) == null) {
                         (obj) = new PROTO_OFFLINEMSG.TSM_REMOVEITEM();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     string msgid = (source).ReadString();
                     if ((msgid) != null) {
-                        ((PROTO_OFFLINEMSG.TSM_REMOVEITEM)(obj)).msgid = (msgid);
+                        obj.msgid = (msgid);
                     }
                     continue;
                 }
                 case 2: {
                     if ((obj) == null) {
                         (obj) = new PROTO_OFFLINEMSG.TSM_REMOVEITEM();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint position = (source).ReadUInt32();
-                    ((PROTO_OFFLINEMSG.TSM_REMOVEITEM)(obj)).position = position;
+                    obj.position = position;
                     continue;
                 }
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_OFFLINEMSG.TSM_REMOVEITEM();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         if ((obj) == null) {
             (obj) = new PROTO_OFFLINEMSG.TSM_REMOVEITEM();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -213,13 +213,13 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// ITEM_INSTANCE message at field 2.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).GetType() != typeof(PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE), (((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE), (obj.GetType()));
         }
-        uint rank = ((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).rank;
+        uint rank = obj.rank;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(rank, dest);
-        System.Collections.Generic.List<PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE> items = ((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).items;
+        System.Collections.Generic.List<PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE> items = obj.items;
         if ((items) != null) {
             System.Collections.Generic.List<PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE> list = items;
             for (int i = 0; i < list.Count; i++) {
@@ -227,13 +227,13 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 // Each item gets its own field-2 header and length prefix, the same layout the
                 // TSM_MSGLIST writer uses for its entries.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)(item), (ProtoBuf.ProtoWriter)(dest));
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE current = (item);
-                Write(((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(current)), dest);
-                ProtoBuf.ProtoWriter.EndSubItem((ProtoBuf.SubItemToken)(token), (ProtoBuf.ProtoWriter)(dest));
+                Write(current, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE Read(PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -242,18 +242,18 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint rank = (source).ReadUInt32();
-                    ((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).rank = rank;
+                    obj.rank = rank;
                     continue;
                 }
                 case 2: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    System.Collections.Generic.List<PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE> items = ((PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE)(obj)).items;
+                    System.Collections.Generic.List<PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE> items = obj.items;
                     if ((items) == null) {
                         (items) = new System.Collections.Generic.List<PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE>();
                     }
@@ -266,7 +266,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                         // The nested Read creates the item itself because null is passed in, and
                         // its loop stops at the end of the sub-item.
                         PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE item = Read((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem((ProtoBuf.SubItemToken)(token), (source));
+                        ProtoBuf.ProtoReader.EndSubItem(token, (source));
                         (list).Add(item);
                     } while ((source).TryReadFieldHeader(fieldNumber));
                     continue;
@@ -274,16 +274,16 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         if ((obj) == null) {
             (obj) = new PROTO_RANK_BATTLE_POINT.GIFT_INSTANCE();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -292,16 +292,16 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// id 7 with number 0 becomes 0x08 0x07 0x10 0x00.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).GetType() != typeof(PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE), (((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE), (obj.GetType()));
         }
-        uint id = ((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).id;
+        uint id = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
-        uint number = ((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).number;
+        uint number = obj.number;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(number, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE Read(PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -310,34 +310,34 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint id = (source).ReadUInt32();
-                    ((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).id = id;
+                    obj.id = id;
                     continue;
                 }
                 case 2: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint number = (source).ReadUInt32();
-                    ((PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE)(obj)).number = number;
+                    obj.number = number;
                     continue;
                 }
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         if ((obj) == null) {
             (obj) = new PROTO_RANK_BATTLE_POINT.ITEM_INSTANCE();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -370,7 +370,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 break;
             }
             default: {
-                ProtoBuf.ProtoWriter.ThrowEnumException((writer), (object)(obj));
+                ProtoBuf.ProtoWriter.ThrowEnumException((writer), obj);
                 break;
             }
         }
@@ -431,7 +431,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 break;
             }
             default: {
-                ProtoBuf.ProtoWriter.ThrowEnumException((writer), (object)(obj));
+                ProtoBuf.ProtoWriter.ThrowEnumException((writer), obj);
                 break;
             }
         }
@@ -468,13 +468,13 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// separate types because Write accepts only the exact type.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)(obj)).GetType() != typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE), (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE), (obj.GetType()));
         }
-        uint level = ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)(obj)).level;
+        uint level = obj.level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE Read(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -485,25 +485,25 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint level = (source).ReadUInt32();
-                    ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE)(obj)).level = level;
+                    obj.level = level;
                     continue;
                 }
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         if ((obj) == null) {
             (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_BATTLE();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -511,13 +511,13 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// Same layout as the battle command. Only the type differs.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)(obj)).GetType() != typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT), (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT), (obj.GetType()));
         }
-        uint level = ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)(obj)).level;
+        uint level = obj.level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT Read(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -526,25 +526,25 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint level = (source).ReadUInt32();
-                    ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT)(obj)).level = level;
+                    obj.level = level;
                     continue;
                 }
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         if ((obj) == null) {
             (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_GIFT();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -552,13 +552,13 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// Same layout as the battle command. Only the type differs.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)(obj)).GetType() != typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF), (((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF), (obj.GetType()));
         }
-        uint level = ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)(obj)).level;
+        uint level = obj.level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF Read(PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -567,25 +567,25 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     uint level = (source).ReadUInt32();
-                    ((PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF)(obj)).level = level;
+                    obj.level = level;
                     continue;
                 }
                 default: {
                     if ((obj) == null) {
                         (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF();
-                        ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    (source).AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                    (source).AppendExtensionData(obj);
                     continue;
                 }
             }
         }
         if ((obj) == null) {
             (obj) = new PROTO_RANK_BATTLE_POINT.TCM_RANK_BATTLE_POINT_COMMOND_SELF();
-            ProtoBuf.ProtoReader.NoteObject((object)(obj), source);
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return (obj);
     }
@@ -594,27 +594,27 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     /// id are present only when non-null.
     /// </summary>
     private static void Write(PROTO_RANK_BATTLE_POINT.TRankingResultRow obj, ProtoBuf.ProtoWriter dest) {
-        if (((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).GetType() != typeof(PROTO_RANK_BATTLE_POINT.TRankingResultRow)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TRankingResultRow), (((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).GetType()));
+        if (obj.GetType() != typeof(PROTO_RANK_BATTLE_POINT.TRankingResultRow)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_RANK_BATTLE_POINT.TRankingResultRow), (obj.GetType()));
         }
-        uint index = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).index;
+        uint index = obj.index;
         // Index 1 is encoded as the two bytes 0x08 0x01. Index 0 is still written as 0x08 0x00.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(index, dest);
-        string name = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).name;
+        string name = obj.name;
         if ((name) != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString((name), dest);
         }
-        uint point = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).point;
+        uint point = obj.point;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(point, dest);
-        string id = ((PROTO_RANK_BATTLE_POINT.TRankingResultRow)(obj)).id;
+        string id = obj.id;
         if ((id) != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString((id), dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), (ProtoBuf.ProtoWriter)(dest));
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// No line names a field of TOfflineMsg: its whole content passes through extension data.

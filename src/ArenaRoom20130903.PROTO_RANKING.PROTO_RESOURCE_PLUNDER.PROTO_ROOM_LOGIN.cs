@@ -417,7 +417,7 @@ using SVR_CMD = PROTO_RESOURCE_PLUNDER.SVR_CMD;
                     break;
 
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object) embattle_type);
+                    ProtoWriter.ThrowEnumException(writer, embattle_type);
                     break;
             }
             ProtoWriter.AppendExtensionData(obj, writer);

@@ -16,7 +16,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     // The instance is created on the first field seen and registered with
                     // NoteObject at once, before its fields are filled. Every case repeats this
                     // step, because any field number may come first.
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -25,7 +25,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.index = value;
                     break;
                 case 2 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -37,7 +37,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     }
                     break;
                 case 3 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -45,7 +45,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.point = value;
                     break;
                 case 4 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -55,7 +55,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     }
                     break;
                 default :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -68,7 +68,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         }
         // A message with no fields, such as a zero-length sub-item, still yields a default-valued
         // row and never null.
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new global::PROTO_RANK_BATTLE_POINT.TRankingResultRow();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -120,7 +120,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             uint value;
             switch (num) {
                 case 1 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_GIFT();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -128,7 +128,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.level = value;
                     break;
                 case 2 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_GIFT();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -159,7 +159,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_GIFT();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -167,7 +167,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     break;
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_GIFT();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -194,7 +194,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             uint value;
             switch (num) {
                 case 1 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_NUM();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -202,7 +202,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.number = value;
                     break;
                 default :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_NUM();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -210,7 +210,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     break;
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_NUM();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -251,7 +251,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_RESULT();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -279,7 +279,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_RESULT();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -287,7 +287,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     break;
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new global::PROTO_RANK_BATTLE_POINT.TSM_RANK_BATTLE_POINT_RESULT();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -503,7 +503,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             uint value;
             switch (num) {
                 case 1 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TCM_RANK_ASK();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -511,7 +511,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.RankingType = value;
                     break;
                 case 2 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TCM_RANK_ASK();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -519,7 +519,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.RankingWho = value;
                     break;
                 default :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TCM_RANK_ASK();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -527,7 +527,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     break;
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new global::PROTO_RANKING.TCM_RANK_ASK();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -558,7 +558,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TCM_RANK_ASK_OTHER();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -567,7 +567,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.RankingType = value;
                     break;
                 case 2 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TCM_RANK_ASK_OTHER();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -578,7 +578,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     }
                     break;
                 default :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TCM_RANK_ASK_OTHER();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -586,7 +586,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     break;
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new global::PROTO_RANKING.TCM_RANK_ASK_OTHER();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -641,7 +641,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             string str;
             switch (num) {
                 case 1 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -649,7 +649,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.RIndex = value;
                     break;
                 case 2 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -659,7 +659,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     }
                     break;
                 case 3 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -667,7 +667,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.Value1 = value;
                     break;
                 case 4 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -675,7 +675,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     instance.Value2 = value;
                     break;
                 case 5 :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -687,7 +687,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     }
                     break;
                 default :
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         instance = new global::PROTO_RANKING.TRankingResultRow();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
@@ -695,7 +695,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
                     break;
             }
         }
-        if ((object)instance == null) {
+        if (instance == null) {
             instance = new global::PROTO_RANKING.TRankingResultRow();
             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }

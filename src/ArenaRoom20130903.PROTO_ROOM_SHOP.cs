@@ -70,7 +70,7 @@ using System.Collections.Generic;
         {
             // Only the exact type is accepted. A subclass could carry state that these hand-listed
             // fields would drop, so it throws instead of writing a partial message.
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY), instance.GetType());
             {
                 uint val = instance.Index;
                 // Unsigned fields are written even when zero, so the peer always receives all six.
@@ -176,7 +176,7 @@ using System.Collections.Generic;
         /// </summary>
         private static void Write(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY_CURRENCY instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY_CURRENCY)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY_CURRENCY), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY_CURRENCY)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_BUY_CURRENCY), instance.GetType());
             {
                 uint val = instance.id;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -217,7 +217,7 @@ using System.Collections.Generic;
         /// </summary>
         private static void Write(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_SELL instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_SELL)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_SELL), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_SELL)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCM_ROOM_SHOP_SELL), instance.GetType());
             {
                 uint val = instance.Pack;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -285,7 +285,7 @@ using System.Collections.Generic;
         /// </summary>
         private static void Write(global::PROTO_ROOM_SHOP.TCurrencyItem instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TCurrencyItem)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCurrencyItem), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TCurrencyItem)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCurrencyItem), instance.GetType());
             {
                 uint val = instance.currency;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -334,7 +334,7 @@ using System.Collections.Generic;
         /// </summary>
         private static void Write(global::PROTO_ROOM_SHOP.TCurrencyPack instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TCurrencyPack)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCurrencyPack), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TCurrencyPack)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TCurrencyPack), instance.GetType());
             {
                 uint val = instance.id;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -453,7 +453,7 @@ using System.Collections.Generic;
         /// </summary>
         private static void Write(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_CURRENCYPACK instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_CURRENCYPACK)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_CURRENCYPACK), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_CURRENCYPACK)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_CURRENCYPACK), instance.GetType());
             {
                 List<global::PROTO_ROOM_SHOP.TCurrencyPack> val = instance.packs;
                 if (val != null)
@@ -513,7 +513,7 @@ using System.Collections.Generic;
         /// </summary>
         private static void Write(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_INIT instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_INIT)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_INIT), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_INIT)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_INIT), instance.GetType());
             {
                 List<global::PROTO_ROOM_SHOP.TCltShopItem> val = instance.Items;
                 if (val != null)
@@ -570,7 +570,7 @@ using System.Collections.Generic;
         /// </summary>
         private static void Write(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_UPDATE instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)instance).GetType() != typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_UPDATE)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_UPDATE), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_UPDATE)) ThrowUnexpectedSubtype(typeof(global::PROTO_ROOM_SHOP.TSM_ROOM_SHOP_UPDATE), instance.GetType());
             {
                 global::PROTO_ROOM_SHOP.TCltShopItem val = instance.Item;
                 // Item is optional: a null Item writes no field 1, and the reader then leaves Item

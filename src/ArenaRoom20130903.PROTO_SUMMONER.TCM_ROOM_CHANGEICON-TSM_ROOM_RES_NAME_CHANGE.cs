@@ -19,7 +19,7 @@ global::PROTO_SUMMONER.TCltRoomSummoner), value.GetType());
             {
                 // A null Id omits field 1 entirely, and a reader then leaves its own Id unchanged.
                 // An empty string is still written, as a header followed by a zero length.
-                string tmp = ((string)value.Id);
+                string tmp = value.Id;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
@@ -28,7 +28,7 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                uint val = ((uint)value.IconID);
+                uint val = value.IconID;
                     // The header byte is (field << 3) | wire type. Field 2 as a Variant gives (2
                     // << 3) | 0 = 0x10.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
@@ -39,7 +39,7 @@ global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                string tmp = ((string)value.Name);
+                string tmp = value.Name;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,
@@ -48,43 +48,43 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                uint val = ((uint)value.Level);
+                uint val = value.Level;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.Exp);
+                uint val = value.Exp;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.Silver);
+                uint val = value.Silver;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.Fuel);
+                uint val = value.Fuel;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.ResExp);
+                uint val = value.ResExp;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.WinningCount);
+                uint val = value.WinningCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.SumFightCount);
+                uint val = value.SumFightCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
@@ -93,7 +93,7 @@ global::ProtoBuf.WireType.Variant, writer);
                 // LastFightTime goes on the wire as a length-delimited string, not a number.
                 // Changing its type here would change the wire type of field 11, and peers
                 // expecting a string could no longer read it.
-                string tmp = ((string)value.LastFightTime);
+                string tmp = value.LastFightTime;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11,
@@ -102,7 +102,7 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                uint val = ((uint)value.KillCount);
+                uint val = value.KillCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
@@ -110,7 +110,7 @@ global::ProtoBuf.WireType.Variant, writer);
             {
                 // SumDamage is also carried as a string in field 13, whose header byte is (13 <<
                 // 3) | 2 = 0x6A. The same compatibility rule applies as for field 11.
-                string tmp = ((string)value.SumDamage);
+                string tmp = value.SumDamage;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13,
@@ -119,19 +119,19 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                uint val = ((uint)value.Onedamage);
+                uint val = value.Onedamage;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(14,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.DieCount);
+                uint val = value.DieCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(15,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.OneKillCount);
+                uint val = value.OneKillCount;
                     // From field 16 onward the header no longer fits in one byte: (16 << 3) | 0 =
                     // 128, encoded as 0x80 0x01.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(16,
@@ -139,19 +139,19 @@ global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.MvpCount);
+                uint val = value.MvpCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(17,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.AtkCount);
+                uint val = value.AtkCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(18,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.AtkokCount);
+                uint val = value.AtkokCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(19,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
@@ -159,13 +159,13 @@ global::ProtoBuf.WireType.Variant, writer);
             {
                 // The member name is used exactly as declared. Only field number 20 matters on the
                 // wire, not the name.
-                uint val = ((uint)value.upgrade_exp);
+                uint val = value.upgrade_exp;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(20,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                string tmp = ((string)value.Rank_Name);
+                string tmp = value.Rank_Name;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(21,
@@ -174,7 +174,7 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                string tmp = ((string)value.CreateTime);
+                string tmp = value.CreateTime;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(22,
@@ -183,7 +183,7 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                string tmp = ((string)value.SummonerID);
+                string tmp = value.SummonerID;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(23,
@@ -192,13 +192,13 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                uint val = ((uint)value.Meritorious);
+                uint val = value.Meritorious;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(24,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                string tmp = ((string)value.lastSelTankID);
+                string tmp = value.lastSelTankID;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(25,
@@ -207,7 +207,7 @@ global::ProtoBuf.WireType.String, writer);
                 }
             }
             {
-                uint val = ((uint)value.Medal);
+                uint val = value.Medal;
                     // Field 26's header is (26 << 3) | 0 = 208, encoded as the two bytes 0xD0
                     // 0x01.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(26,
@@ -536,7 +536,7 @@ TCM_ROOM_CHANGEICON)){
 global::PROTO_SUMMONER.TCM_ROOM_CHANGEICON), value.GetType());
             }
             {
-                uint val = ((uint)value.IconID);
+                uint val = value.IconID;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
@@ -592,13 +592,13 @@ TCM_ROOM_CREATESUMMONER)){
 global::PROTO_SUMMONER.TCM_ROOM_CREATESUMMONER), value.GetType());
             }
             {
-                uint val = ((uint)value.IconID);
+                uint val = value.IconID;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                string tmp = ((string)value.Name);
+                string tmp = value.Name;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
@@ -668,7 +668,7 @@ TCM_ROOM_SET_NAME)){
 global::PROTO_SUMMONER.TCM_ROOM_SET_NAME), value.GetType());
             }
             {
-                string tmp = ((string)value.Name);
+                string tmp = value.Name;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
@@ -726,7 +726,7 @@ TSM_ROOM_CREATESUMMONFAIL)){
 global::PROTO_SUMMONER.TSM_ROOM_CREATESUMMONFAIL), value.GetType());
             }
             {
-                string tmp = ((string)value.errmsg);
+                string tmp = value.errmsg;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
@@ -784,13 +784,13 @@ TSM_ROOM_MESSAGE)){
 global::PROTO_SUMMONER.TSM_ROOM_MESSAGE), value.GetType());
             }
             {
-                uint val = ((uint)value.Type);
+                uint val = value.Type;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                string tmp = ((string)value.Msg);
+                string tmp = value.Msg;
                 if(tmp != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
@@ -858,13 +858,13 @@ global::PROTO_SUMMONER.TSM_ROOM_RES_NAME_CHANGE), value.GetType());
             {
                 // The @ prefix lets the C# keyword switch be used as a member name. The prefix is
                 // not part of the name, and only field number 1 reaches the wire.
-                uint val = ((uint)value.@switch);
+                uint val = value.@switch;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
             }
             {
-                uint val = ((uint)value.price);
+                uint val = value.price;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
 global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);

@@ -20,7 +20,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		}
 		// This re-emits unknown fields that Read stored through the default case, so a message
 		// passing through keeps fields this model does not know.
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	/// <summary>
 	/// A non-null obj is merged into rather than replaced. Fields absent from the stream keep their
@@ -43,7 +43,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			// written back out later.
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_SET_NAME_ERR(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -67,7 +67,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			Write(summoner, writer);
 			ProtoWriter.EndSubItem(token_Summoner_1, writer: writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_SUMMONER Read(PROTO_SUMMONER.TSM_ROOM_SUMMONER obj, ProtoReader reader)
 	{
@@ -91,7 +91,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_SUMMONER(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -108,7 +108,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.value,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKCOUNT Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKCOUNT obj, ProtoReader reader)
 	{
@@ -122,7 +122,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKCOUNT(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -137,7 +137,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.value,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKOKCOUNT Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKOKCOUNT obj, ProtoReader reader)
 	{
@@ -149,7 +149,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_ATKOKCOUNT(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -174,7 +174,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.one_max_damage,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_DAMAGE Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_DAMAGE obj, ProtoReader reader)
 	{
@@ -191,7 +191,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_DAMAGE(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -206,7 +206,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.value,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_DIECOUNT Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_DIECOUNT obj, ProtoReader reader)
 	{
@@ -218,7 +218,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_DIECOUNT(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -233,7 +233,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.Exp,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_EXP Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_EXP obj, ProtoReader reader)
 	{
@@ -245,7 +245,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_EXP(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -260,7 +260,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.Fuel,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_FUEL Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_FUEL obj, ProtoReader reader)
 	{
@@ -272,7 +272,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_FUEL(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -295,7 +295,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.one_maxkill,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_KILLCOUNT Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_KILLCOUNT obj, ProtoReader reader)
 	{
@@ -311,7 +311,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_KILLCOUNT(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -330,7 +330,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				instance.LastFightTime,
 				writer: writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_LASTFIGHTTIME Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_LASTFIGHTTIME obj, ProtoReader reader)
 	{
@@ -343,7 +343,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_LASTFIGHTTIME(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -371,7 +371,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				instance.Rank_Name,
 				writer: writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_LEVEL Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_LEVEL obj, ProtoReader reader)
 	{
@@ -393,7 +393,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_LEVEL(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -408,7 +408,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.Medal,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	private static PROTO_SUMMONER.TSM_ROOM_UPDATE_MEDAL Read(PROTO_SUMMONER.TSM_ROOM_UPDATE_MEDAL obj, ProtoReader reader)
 	{
@@ -420,7 +420,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				break;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PROTO_SUMMONER.TSM_ROOM_UPDATE_MEDAL(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -437,7 +437,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		ProtoWriter.WriteUInt32(
 			instance.Meritorious,
 			writer: writer);
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	/// <summary>
 	/// Mirrors the Write: Meritorious is field 1, a varint.

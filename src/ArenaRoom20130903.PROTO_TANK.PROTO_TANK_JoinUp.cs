@@ -22,7 +22,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             // can emit it again unchanged.
             if(fieldNumber != 1)
             {
-                source.AppendExtensionData(((PROTO_TANK.TSM_TANK_SELECT_APPEND) instance));
+                source.AppendExtensionData(instance);
                 continue;
             }
             // The existing tank1 is handed to the nested Read so a repeated field 1 merges into it
@@ -54,9 +54,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     {
         // Only the exact type is accepted, because this writer knows just the base type's fields
         // and would silently drop a subtype's.
-        if(((object) instance).GetType() != typeof(PROTO_TANK.TSM_TANK_SELECT_COUNT))
+        if(instance.GetType() != typeof(PROTO_TANK.TSM_TANK_SELECT_COUNT))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_SELECT_COUNT), (((object) instance).GetType()));
+            TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_SELECT_COUNT), (instance.GetType()));
         }
 
         // Count is written on every call, even when zero, so the reader always gets field 1
@@ -66,7 +66,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         ProtoWriter.WriteUInt32(uInt32, dest);
         // Unknown fields kept from an earlier Read are written back after the known ones,
         // preserving a round trip.
-        ProtoWriter.AppendExtensionData(((PROTO_TANK.TSM_TANK_SELECT_COUNT) instance), dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static PROTO_TANK.TSM_TANK_SELECT_COUNT Read(PROTO_TANK.TSM_TANK_SELECT_COUNT instance, ProtoReader source)
@@ -82,7 +82,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             }
             if(fieldNumber != 1)
             {
-                source.AppendExtensionData(((PROTO_TANK.TSM_TANK_SELECT_COUNT) instance));
+                source.AppendExtensionData(instance);
                 continue;
             }
             instance.Count = source.ReadUInt32();
@@ -105,7 +105,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(str, dest);
         }
-        ProtoWriter.AppendExtensionData(((PROTO_TANK.TSM_TANK_SELECT_REMOVE) instance), dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static PROTO_TANK.TSM_TANK_SELECT_REMOVE Read(PROTO_TANK.TSM_TANK_SELECT_REMOVE instance, ProtoReader source)
@@ -123,7 +123,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             }
             if (fieldNumber != 1)
             {
-                source.AppendExtensionData(((PROTO_TANK.TSM_TANK_SELECT_REMOVE) instance));
+                source.AppendExtensionData(instance);
                 continue;
             }
 

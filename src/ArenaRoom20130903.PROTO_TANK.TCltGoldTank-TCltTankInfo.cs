@@ -7,7 +7,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance would carry members this writer
         // never emits, so it is rejected instead of being silently truncated.
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltGoldTank)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltGoldTank), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltGoldTank)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltGoldTank), obj.GetType());
         // Both numeric fields are always written, even when zero, so a zero price or id is sent
         // explicitly rather than omitted.
         uint num = obj.stdTankID;
@@ -19,7 +19,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         // Unknown fields captured when this object was read are written back after the known ones.
         // This lets a record pass through this client without losing fields it does not
         // understand.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltGoldTank Read(global::PROTO_TANK.TCltGoldTank obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -48,7 +48,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltGoldTank(), reader);
                     // An unrecognised field number is stored on the object rather than dropped,
                     // which is what the matching AppendExtensionData in Write later replays.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -59,7 +59,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltHotSell obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltHotSell)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltHotSell), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltHotSell)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltHotSell), obj.GetType());
         uint num = obj.StdId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
@@ -71,7 +71,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         bool flag = obj.EffectDevelop;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltHotSell Read(global::PROTO_TANK.TCltHotSell obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -97,7 +97,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltHotSell(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -106,7 +106,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltIntensifyCoolDown obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltIntensifyCoolDown)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyCoolDown), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltIntensifyCoolDown)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyCoolDown), obj.GetType());
         uint num = obj.Type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
@@ -123,7 +123,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num4 = obj.Slive;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltIntensifyCoolDown Read(global::PROTO_TANK.TCltIntensifyCoolDown obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -154,7 +154,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyCoolDown(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -163,7 +163,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltIntensifyInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltIntensifyInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltIntensifyInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyInfo), obj.GetType());
         uint num = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
@@ -175,7 +175,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num3 = obj.level2;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltIntensifyInfo Read(global::PROTO_TANK.TCltIntensifyInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -201,7 +201,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyInfo(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -210,7 +210,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltIntensifyStar obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltIntensifyStar)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyStar), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltIntensifyStar)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltIntensifyStar), obj.GetType());
         // A null TankId writes no field 1 at all. On read, a missing field leaves whatever TankId
         // the target object already had.
         string text = obj.TankId;
@@ -222,7 +222,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num = obj.Star;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltIntensifyStar Read(global::PROTO_TANK.TCltIntensifyStar obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -245,7 +245,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyStar(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -254,7 +254,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltOrnamentInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltOrnamentInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltOrnamentInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltOrnamentInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltOrnamentInfo), obj.GetType());
         uint num = obj.Type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
@@ -264,7 +264,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num3 = obj.ExpirationTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltOrnamentInfo Read(global::PROTO_TANK.TCltOrnamentInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -290,7 +290,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltOrnamentInfo(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -299,7 +299,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltPartsInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltPartsInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltPartsInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltPartsInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltPartsInfo), obj.GetType());
         uint num = obj.ID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
@@ -325,7 +325,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num5 = obj.LevelUpFeats;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltPartsInfo Read(global::PROTO_TANK.TCltPartsInfo obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -371,7 +371,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltPartsInfo(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -380,7 +380,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltSlotPrice obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltSlotPrice)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltSlotPrice), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltSlotPrice)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltSlotPrice), obj.GetType());
         // Index comes first as field 1, and each slot price is a separate record. Duplicates of
         // the same index are not detected here.
         uint num = obj.Index;
@@ -392,7 +392,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num3 = obj.Gold;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltSlotPrice Read(global::PROTO_TANK.TCltSlotPrice obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -418,7 +418,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltSlotPrice(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -427,7 +427,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::PROTO_TANK.TCltTankInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::PROTO_TANK.TCltTankInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltTankInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::PROTO_TANK.TCltTankInfo)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCltTankInfo), obj.GetType());
         // Id is the only optional scalar in the tank record. When it is null no header is emitted,
         // and every later field keeps its fixed number regardless.
         string text = obj.Id;
@@ -477,7 +477,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 // StartSubItem reserves the length prefix and EndSubItem patches it once the
                 // nested body is known. The pair must stay balanced around the nested Write, or
                 // every byte after this part is framed wrongly.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 // This resolves to the TCltPartsInfo overload above, so a part carries exactly the
                 // seven fields written there plus any extension data it holds.
                 Write(item, writer);
@@ -491,7 +491,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteUInt32(num9, writer);
         // Extension data for the tank record is appended last, after the nested parts. Each part
         // appends its own extension data inside its sub-message instead.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 #pragma warning restore 1591

@@ -49,7 +49,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     // Unknown field numbers are stored as extension data rather than skipped, so
                     // Write can emit them again through AppendExtensionData and a message passes
                     // through unchanged.
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         // An empty stream, or one holding only an end marker, still yields a new empty message
@@ -75,7 +75,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         }
         // Extension data goes last, after all known fields, so retained unknown fields follow the
         // known ones on the wire.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TSM_TANK_DEL Read(global::PROTO_TANK.TSM_TANK_DEL obj, ProtoReader reader)
     {
@@ -96,7 +96,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DEL(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DEL(); ProtoReader.NoteObject(obj, reader); }
@@ -125,7 +125,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         uint num5 = obj.Expense;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num5, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Fields may arrive in any order and any may be missing. A missing field keeps its value from
@@ -160,7 +160,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DURABLE_UPDATE(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DURABLE_UPDATE(); ProtoReader.NoteObject(obj, reader); }
@@ -182,7 +182,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         uint num3 = obj.EvolutionLv;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num3, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE Read(global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE obj, ProtoReader reader)
     {
@@ -206,7 +206,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE(); ProtoReader.NoteObject(obj, reader); }
@@ -229,14 +229,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 // The sub-item token lets the writer fill in the element's length once the nested
                 // Write finishes; StartSubItem and EndSubItem must stay paired around exactly one
                 // element.
-                SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance2, writer);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
                 // The nested Write throws for a null element, because it calls GetType on its
                 // argument before anything else.
                 Write(instance2, writer);
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TSM_TANK_GOLDTANK_LIST Read(global::PROTO_TANK.TSM_TANK_GOLDTANK_LIST obj, ProtoReader reader)
     {
@@ -264,7 +264,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_GOLDTANK_LIST(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_GOLDTANK_LIST(); ProtoReader.NoteObject(obj, reader); }
@@ -284,12 +284,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             foreach (global::PROTO_TANK.TCltHotSell instance2 in list1)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance2, writer);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
                 Write(instance2, writer);
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads best-seller entries; the list handling matches the gold tank reader, including
@@ -319,7 +319,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_HOTSELL(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_HOTSELL(); ProtoReader.NoteObject(obj, reader); }
@@ -338,12 +338,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             foreach (global::PROTO_TANK.TCltIntensifyInfo instance2 in list1)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance2, writer);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
                 Write(instance2, writer);
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads upgrade info; entries are appended to an existing Intensifys list when one is present.
@@ -372,7 +372,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY(); ProtoReader.NoteObject(obj, reader); }
@@ -391,12 +391,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             foreach (global::PROTO_TANK.TCltIntensifyCoolDown instance2 in list1)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance2, writer);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
                 Write(instance2, writer);
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads cooldown entries; entries are appended to an existing CoolDown list when one is
@@ -426,7 +426,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_COOLDOWN(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_COOLDOWN(); ProtoReader.NoteObject(obj, reader); }
@@ -455,7 +455,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         uint num5 = obj.Gold;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num5, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Each of fields 1 to 5 overwrites its property directly, and any other number is kept as
@@ -494,7 +494,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
@@ -513,12 +513,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             foreach (global::PROTO_TANK.TCltIntensifyStar instance2 in list1)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance2, writer);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
                 Write(instance2, writer);
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads star entries; entries are appended to an existing Stars list when one is present.
@@ -547,7 +547,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_STAR(); ProtoReader.NoteObject(obj, reader); }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_STAR(); ProtoReader.NoteObject(obj, reader); }
@@ -567,11 +567,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // The length of the single nested entry is fixed up when EndSubItem runs, so the
             // nested Write must run between StartSubItem and EndSubItem.
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object) instance1, writer);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(instance1, writer);
             Write(instance1, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// No line names a field of TCltCarportPrice: its whole content passes through extension data.

@@ -33,7 +33,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         if (instance.Tanks != null)        {
             // The cast requires Tanks to hold a List of this element type. Any other list
             // implementation throws here.
-            System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> list2 = (System.Collections.Generic.List<PROTO_TANK.TCltTankInfo>)instance.Tanks;
+            System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> list2 = instance.Tanks;
             foreach (PROTO_TANK.TCltTankInfo _i in list2)
             {
                 // Each element gets its own field 1 header, not a packed block. Three tanks
@@ -85,7 +85,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // the target object already holds.
         if (instance.Ornament != null)
         {
-            PROTO_TANK.TCltOrnamentInfo val2 = (PROTO_TANK.TCltOrnamentInfo)instance.Ornament;
+            PROTO_TANK.TCltOrnamentInfo val2 = instance.Ornament;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
@@ -142,7 +142,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         if (!object.ReferenceEquals(instance.GetType(), typeof(PROTO_TANK.TSM_TANK_ORNAMENT_LIST))) ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_ORNAMENT_LIST), instance.GetType());
         if (instance.Ornament != null)        {
             // Ornament must hold a List of this element type, or the cast throws.
-            System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> list2 = (System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo>)instance.Ornament;
+            System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> list2 = instance.Ornament;
             foreach (PROTO_TANK.TCltOrnamentInfo _i in list2)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -175,7 +175,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // length.
         if (instance.id != null)
         {
-            string val2 = (string)instance.id;
+            string val2 = instance.id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
         }
@@ -212,14 +212,14 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // TankId and Parts are each optional on the wire. A message can carry only one of them.
         if (instance.TankId != null)
         {
-            string val2 = (string)instance.TankId;
+            string val2 = instance.TankId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
         }
         // Parts is written as a length-delimited nested message under field 2.
         if (instance.Parts != null)
         {
-            PROTO_TANK.TCltPartsInfo val3 = (PROTO_TANK.TCltPartsInfo)instance.Parts;
+            PROTO_TANK.TCltPartsInfo val3 = instance.Parts;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(val3, dest);
@@ -251,7 +251,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         if (!object.ReferenceEquals(instance.GetType(), typeof(PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT))) ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT), instance.GetType());
         if (instance.TankId != null)
         {
-            string val2 = (string)instance.TankId;
+            string val2 = instance.TankId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
         }
@@ -283,7 +283,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // the two apart.
         if (instance.Prices != null)        {
             // Prices must hold a List of this element type, or the cast throws.
-            System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> list2 = (System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice>)instance.Prices;
+            System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> list2 = instance.Prices;
             foreach (PROTO_TANK.TCltSlotPrice _i in list2)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -316,7 +316,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // writes nothing.
         if (instance.tanks != null)        {
             // tanks must hold a List of this element type, or the cast throws.
-            System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> list2 = (System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo>)instance.tanks;
+            System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> list2 = instance.tanks;
             foreach (PROTO_TANK.TCltTankSelInfo _i in list2)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -350,7 +350,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // any preserved unknown fields.
         if (instance.tank1 != null)
         {
-            PROTO_TANK.TCltTankSelInfo val2 = (PROTO_TANK.TCltTankSelInfo)instance.tank1;
+            PROTO_TANK.TCltTankSelInfo val2 = instance.tank1;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(val2, dest);

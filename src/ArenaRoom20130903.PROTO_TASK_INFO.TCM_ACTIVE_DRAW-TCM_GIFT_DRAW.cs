@@ -192,9 +192,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would have fields this serializer knows
 		// nothing about, so it is rejected instead of being written partially.
-		if (typeof(ItemInfo) != ((object)obj).GetType())
+		if (typeof(ItemInfo) != obj.GetType())
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ItemInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ItemInfo), obj.GetType());
 		}
 		uint itemid = obj.itemid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -346,9 +346,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	/// </summary>
 	private static void Write(TaskInfo obj, ProtoWriter writer)
 	{
-		if (typeof(TaskInfo) != ((object)obj).GetType())
+		if (typeof(TaskInfo) != obj.GetType())
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TaskInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TaskInfo), obj.GetType());
 		}
 		uint id = obj.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -594,9 +594,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	/// </summary>
 	private static void Write(TaskType obj, ProtoWriter writer)
 	{
-		if (typeof(TaskType) != ((object)obj).GetType())
+		if (typeof(TaskType) != obj.GetType())
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TaskType), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TaskType), obj.GetType());
 		}
 		uint type = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -709,9 +709,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	/// </summary>
 	private static void Write(TCM_ACTIVE_DRAW obj, ProtoWriter writer)
 	{
-		if (typeof(TCM_ACTIVE_DRAW) != ((object)obj).GetType())
+		if (typeof(TCM_ACTIVE_DRAW) != obj.GetType())
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TCM_ACTIVE_DRAW), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TCM_ACTIVE_DRAW), obj.GetType());
 		}
 		uint type = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -777,9 +777,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 	/// </summary>
 	private static void Write(TCM_ASSESS obj, ProtoWriter writer)
 	{
-		if (typeof(TCM_ASSESS) != ((object)obj).GetType())
+		if (typeof(TCM_ASSESS) != obj.GetType())
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TCM_ASSESS), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TCM_ASSESS), obj.GetType());
 		}
 		// When code is null, the message body is empty apart from any extension data.
 		if (obj.code != null)
@@ -835,9 +835,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 
 	private static void Write(TCM_GIFT_DRAW obj, ProtoWriter writer)
 	{
-		if (typeof(TCM_GIFT_DRAW) != ((object)obj).GetType())
+		if (typeof(TCM_GIFT_DRAW) != obj.GetType())
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TCM_GIFT_DRAW), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TCM_GIFT_DRAW), obj.GetType());
 		}
 		if (obj.code != null)
 		{

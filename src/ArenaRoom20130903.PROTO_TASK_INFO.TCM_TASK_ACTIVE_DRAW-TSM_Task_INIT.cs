@@ -52,8 +52,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass is rejected with an exception rather than
         // written as if it were this type.
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TCM_TASK_ACTIVE_DRAW))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TCM_TASK_ACTIVE_DRAW), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TCM_TASK_ACTIVE_DRAW))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TCM_TASK_ACTIVE_DRAW), obj.GetType());
         // type and id are written even when zero, so both fields are always present on the wire.
         // Field numbers 1 and 2 must match the cases in the matching Read.
         uint val0 = obj.type;
@@ -111,8 +111,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TCM_TASK_DRAW obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TCM_TASK_DRAW))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TCM_TASK_DRAW), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TCM_TASK_DRAW))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TCM_TASK_DRAW), obj.GetType());
         uint val0 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
@@ -165,8 +165,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_ACTIVE_DRAW obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_ACTIVE_DRAW))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ACTIVE_DRAW), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_ACTIVE_DRAW))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ACTIVE_DRAW), obj.GetType());
         uint val0 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
@@ -246,8 +246,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_ACTIVE_INIT obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_ACTIVE_INIT))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ACTIVE_INIT), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_ACTIVE_INIT))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ACTIVE_INIT), obj.GetType());
         List<PROTO_TASK_INFO.ActiveType> val0 = obj.vecActive;
         // A null list and an empty list both put no field 1 on the wire.
         if (val0 != null)
@@ -329,8 +329,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_ASSESS obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_ASSESS))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ASSESS), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_ASSESS))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ASSESS), obj.GetType());
         string val0 = obj.Msg;
         // Unlike the error fields elsewhere, an empty Msg is still written. An empty string
         // therefore survives the round trip, while null is omitted.
@@ -405,8 +405,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_GIFT_DRAW obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_GIFT_DRAW))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_GIFT_DRAW), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_GIFT_DRAW))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_GIFT_DRAW), obj.GetType());
         // bsuc is always written, false included, so the reply always carries the outcome.
         bool val0 = obj.bsuc;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -463,8 +463,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_NoticeInit obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_NoticeInit))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_NoticeInit), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_NoticeInit))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_NoticeInit), obj.GetType());
         PROTO_TASK_INFO.ActiveType val0 = obj.Info;
         // A null Info writes nothing, so a reader keeps whatever Info its instance already has.
         if (val0 != null)
@@ -519,8 +519,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_TASK_ACTIVE_DRAW obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_TASK_ACTIVE_DRAW))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_TASK_ACTIVE_DRAW), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_TASK_ACTIVE_DRAW))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_TASK_ACTIVE_DRAW), obj.GetType());
         uint val0 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
@@ -598,8 +598,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_TASK_DRAW obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_TASK_DRAW))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_TASK_DRAW), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_TASK_DRAW))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_TASK_DRAW), obj.GetType());
         uint val0 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
@@ -677,8 +677,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(PROTO_TASK_INFO.TSM_Task_INIT obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(PROTO_TASK_INFO.TSM_Task_INIT))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_Task_INIT), ((object)obj).GetType());
+        if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_Task_INIT))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_Task_INIT), obj.GetType());
         List<PROTO_TASK_INFO.TaskType> val0 = obj.vecTask;
         if (val0 != null)
         {

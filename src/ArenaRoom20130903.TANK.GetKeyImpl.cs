@@ -11,10 +11,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Wire numbers 0-3 must match the mapping in Read; changing or reordering them breaks
             // messages already written.
-            if (value == TANK.ETankType_t.TYPE_25_CALIBER) { ProtoWriter.WriteInt32((int)0, dest); }
-            else if (value == TANK.ETankType_t.TYPE_50_CALIBER) { ProtoWriter.WriteInt32((int)1, dest); }
-            else if (value == TANK.ETankType_t.TYPE_88_MM) { ProtoWriter.WriteInt32((int)2, dest); }
-            else if (value == TANK.ETankType_t.TYPE_ROCKET) { ProtoWriter.WriteInt32((int)3, dest); }
+            if (value == TANK.ETankType_t.TYPE_25_CALIBER) { ProtoWriter.WriteInt32(0, dest); }
+            else if (value == TANK.ETankType_t.TYPE_50_CALIBER) { ProtoWriter.WriteInt32(1, dest); }
+            else if (value == TANK.ETankType_t.TYPE_88_MM) { ProtoWriter.WriteInt32(2, dest); }
+            else if (value == TANK.ETankType_t.TYPE_ROCKET) { ProtoWriter.WriteInt32(3, dest); }
             else ProtoWriter.ThrowEnumException(dest, value);
     }
     private static TANK.ETankType_t Read(TANK.ETankType_t value, ProtoReader source) {
