@@ -191,15 +191,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		List<PROTO_ARENA_FIGHTPROP.TFightFlag> list2;
-		if ((list2 = obj.flags) != null)
+		List<PROTO_ARENA_FIGHTPROP.TFightFlag> flags;
+		if ((flags = obj.flags) != null)
 		{
-			foreach (PROTO_ARENA_FIGHTPROP.TFightFlag current2 in list2)
+			foreach (PROTO_ARENA_FIGHTPROP.TFightFlag current in flags)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				SubItemToken token2 = ProtoWriter.StartSubItem(current2, dest);
-				Write(current2, dest);
-				ProtoWriter.EndSubItem(token2, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -231,11 +231,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				// elements are added to the list.
 				do
 				{
-					List<PROTO_ARENA_FIGHTPROP.TFightProp> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					PROTO_ARENA_FIGHTPROP.TFightProp tFightProp = Read((PROTO_ARENA_FIGHTPROP.TFightProp)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(tFightProp);
+					list.Add(tFightProp);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				// Skips the extension-data handling below the switch, which is reached only for
@@ -250,15 +249,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					ProtoReader.NoteObject(tsm_HERO_PROPCHANGE2, reader);
 					obj = tsm_HERO_PROPCHANGE2;
 				}
-				List<PROTO_ARENA_FIGHTPROP.TFightFlag> list3 = obj.flags ?? new List<PROTO_ARENA_FIGHTPROP.TFightFlag>();
+				List<PROTO_ARENA_FIGHTPROP.TFightFlag> list = obj.flags ?? new List<PROTO_ARENA_FIGHTPROP.TFightFlag>();
 				int fieldNumber2 = reader.FieldNumber;
 				do
 				{
-					List<PROTO_ARENA_FIGHTPROP.TFightFlag> list4 = list3;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					PROTO_ARENA_FIGHTPROP.TFightFlag tFightFlag = Read((PROTO_ARENA_FIGHTPROP.TFightFlag)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
-					list4.Add(tFightFlag);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(tFightFlag);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 				continue;
@@ -302,15 +300,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		List<PROTO_ARENA_FIGHTPROP.TFightFlag> list2;
-		if ((list2 = obj.flags) != null)
+		List<PROTO_ARENA_FIGHTPROP.TFightFlag> flags;
+		if ((flags = obj.flags) != null)
 		{
-			foreach (PROTO_ARENA_FIGHTPROP.TFightFlag current2 in list2)
+			foreach (PROTO_ARENA_FIGHTPROP.TFightFlag current in flags)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				SubItemToken token2 = ProtoWriter.StartSubItem(current2, dest);
-				Write(current2, dest);
-				ProtoWriter.EndSubItem(token2, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -335,11 +333,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PROTO_ARENA_FIGHTPROP.TFightProp> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					PROTO_ARENA_FIGHTPROP.TFightProp tFightProp = Read((PROTO_ARENA_FIGHTPROP.TFightProp)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(tFightProp);
+					list.Add(tFightProp);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -352,15 +349,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					ProtoReader.NoteObject(tsm_HERO_PROPLIST2, reader);
 					obj = tsm_HERO_PROPLIST2;
 				}
-				List<PROTO_ARENA_FIGHTPROP.TFightFlag> list3 = obj.flags ?? new List<PROTO_ARENA_FIGHTPROP.TFightFlag>();
+				List<PROTO_ARENA_FIGHTPROP.TFightFlag> list = obj.flags ?? new List<PROTO_ARENA_FIGHTPROP.TFightFlag>();
 				int fieldNumber2 = reader.FieldNumber;
 				do
 				{
-					List<PROTO_ARENA_FIGHTPROP.TFightFlag> list4 = list3;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					PROTO_ARENA_FIGHTPROP.TFightFlag tFightFlag = Read((PROTO_ARENA_FIGHTPROP.TFightFlag)null, reader);
-					ProtoReader.EndSubItem(token2, reader);
-					list4.Add(tFightFlag);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(tFightFlag);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 				continue;
@@ -407,15 +403,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		List<PROTO_ARENA_FIGHTPROP.TFightFlag> list2;
-		if ((list2 = obj.flags) != null)
+		List<PROTO_ARENA_FIGHTPROP.TFightFlag> flags;
+		if ((flags = obj.flags) != null)
 		{
-			foreach (PROTO_ARENA_FIGHTPROP.TFightFlag current2 in list2)
+			foreach (PROTO_ARENA_FIGHTPROP.TFightFlag current in flags)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				SubItemToken token2 = ProtoWriter.StartSubItem(current2, dest);
-				Write(current2, dest);
-				ProtoWriter.EndSubItem(token2, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -456,11 +452,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							List<PROTO_ARENA_FIGHTPROP.TFightFlag> list2 = list;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							PROTO_ARENA_FIGHTPROP.TFightFlag tFightFlag = Read((PROTO_ARENA_FIGHTPROP.TFightFlag)null, reader);
 							ProtoReader.EndSubItem(token, reader);
-							list2.Add(tFightFlag);
+							list.Add(tFightFlag);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
 					}
@@ -473,15 +468,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						ProtoReader.NoteObject(tsm_VIEW_PROPCHANGE3, reader);
 						obj = tsm_VIEW_PROPCHANGE3;
 					}
-					List<PROTO_ARENA_FIGHTPROP.TFightProp> list3 = obj.props ?? new List<PROTO_ARENA_FIGHTPROP.TFightProp>();
+					List<PROTO_ARENA_FIGHTPROP.TFightProp> list = obj.props ?? new List<PROTO_ARENA_FIGHTPROP.TFightProp>();
 					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
-						List<PROTO_ARENA_FIGHTPROP.TFightProp> list4 = list3;
-						SubItemToken token2 = ProtoReader.StartSubItem(reader);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						PROTO_ARENA_FIGHTPROP.TFightProp tFightProp = Read((PROTO_ARENA_FIGHTPROP.TFightProp)null, reader);
-						ProtoReader.EndSubItem(token2, reader);
-						list4.Add(tFightProp);
+						ProtoReader.EndSubItem(token, reader);
+						list.Add(tFightProp);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 				}

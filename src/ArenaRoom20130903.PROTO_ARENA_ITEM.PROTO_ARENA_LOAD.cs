@@ -22,21 +22,21 @@
                         // them in one pass. TryReadFieldHeader consumes the next header only when
                         // it is field 1 again and otherwise leaves it for the outer while. A run
                         // broken by another field number comes back into this case later.
-                        System.Collections.Generic.List<PROTO_ARENA_ITEM.TItem> list1 = value.items;
-                        if(list1 == null) list1 = new System.Collections.Generic.List<PROTO_ARENA_ITEM.TItem>();
-                        int num1 = source.FieldNumber;
+                        System.Collections.Generic.List<PROTO_ARENA_ITEM.TItem> items = value.items;
+                        if(items == null) items = new System.Collections.Generic.List<PROTO_ARENA_ITEM.TItem>();
+                        int fieldNumber = source.FieldNumber;
                         do {
                             // StartSubItem limits the reader to this entry's length prefix, so the
                             // nested Read sees a zero header at the entry boundary and stops
                             // there. EndSubItem must follow before the next header is read, or
                             // reading resumes at the wrong offset.
-                            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes every element a fresh instance instead of merging
                             // into an existing one.
-                            PROTO_ARENA_ITEM.TItem item1 = Read((PROTO_ARENA_ITEM.TItem)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            list1.Add(item1);
-                        } while(source.TryReadFieldHeader(num1));
+                            PROTO_ARENA_ITEM.TItem item = Read((PROTO_ARENA_ITEM.TItem)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            items.Add(item);
+                        } while(source.TryReadFieldHeader(fieldNumber));
                         break;
                     // Unknown field numbers are kept as extension data rather than dropped. Write
                     // appends them back after the known fields, so fields sent by a peer with a
@@ -67,9 +67,9 @@
             // Scalars are written even when zero, with no default-value skipping. For example, cd
             // = 0 still costs two bytes: header 0x08, which is (1 << 3) | wire type 0, then the
             // value byte 0x00.
-            uint num1 = value.cd;
+            uint cd = value.cd;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(cd, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PROTO_ARENA_ITEM.TSM_ITEM_PUBLIC_CD Read(PROTO_ARENA_ITEM.TSM_ITEM_PUBLIC_CD value, global::ProtoBuf.ProtoReader source)
@@ -83,8 +83,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num1 = source.ReadUInt32();
-                        value.cd = num1;
+                        uint cd = source.ReadUInt32();
+                        value.cd = cd;
                         break;
                     default:
                         if(value == null) {
@@ -107,16 +107,16 @@
             if(value.GetType() != typeof(PROTO_ARENA_ITEM.TSM_ITEM_UPDATE)) ThrowUnexpectedSubtype(typeof(PROTO_ARENA_ITEM.TSM_ITEM_UPDATE), value.GetType());
             // A null ItemID writes no field 1. The reader then leaves ItemID at whatever the
             // instance already holds.
-            string text1 = value.ItemID;
-            if(text1 != null) {
+            string itemID = value.ItemID;
+            if(itemID != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(text1, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(itemID, dest);
             }
             // Count is written unconditionally, so a count of 0 is explicit on the wire rather
             // than implied by absence.
-            uint num1 = value.Count;
+            uint count = value.Count;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PROTO_ARENA_ITEM.TSM_ITEM_UPDATE Read(PROTO_ARENA_ITEM.TSM_ITEM_UPDATE value, global::ProtoBuf.ProtoReader source)
@@ -132,8 +132,8 @@
                         }
                         // The assignment only happens for a non-null read, so an existing ItemID
                         // is never cleared to null by this reader.
-                        string text1 = source.ReadString();
-                        if(text1 != null) value.ItemID = text1;
+                        string itemID = source.ReadString();
+                        if(itemID != null) value.ItemID = itemID;
                         break;
                     case 2:
                         if(value == null) {
@@ -141,8 +141,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num1 = source.ReadUInt32();
-                        value.Count = num1;
+                        uint count = source.ReadUInt32();
+                        value.Count = count;
                         break;
                     default:
                         if(value == null) {
@@ -223,47 +223,47 @@
             // Fields go out in ascending order, 1 to 11. Every header here fits one byte because
             // field numbers up to 15 do. For example, field 10 as a varint is (10 << 3) | 0 =
             // 0x50, and field 11 is 0x58.
-            uint num1 = value.Index;
+            uint index = value.Index;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
-            string text1 = value.id;
-            if(text1 != null) {
+            global::ProtoBuf.ProtoWriter.WriteUInt32(index, dest);
+            string id = value.id;
+            if(id != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(text1, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(id, dest);
             }
-            string text2 = value.Name;
-            if(text2 != null) {
+            string name = value.Name;
+            if(name != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(text2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
             // Booleans go out as varint 0 or 1. Both states are always sent, so false is explicit
             // rather than absent.
-            bool flag1 = value.Online;
+            bool online = value.Online;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(flag1, dest);
-            bool flag2 = value.LoadReady;
+            global::ProtoBuf.ProtoWriter.WriteBoolean(online, dest);
+            bool loadReady = value.LoadReady;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(loadReady, dest);
             // Progress passes through as any uint. No range is enforced here on either write or
             // read.
-            uint num2 = value.Progress;
+            uint progress = value.Progress;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
-            uint num3 = value.TankShapeID;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(progress, dest);
+            uint tankShapeID = value.TankShapeID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
-            uint num4 = value.Camp;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(tankShapeID, dest);
+            uint camp = value.Camp;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
-            uint num5 = value.StdTankID;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(camp, dest);
+            uint stdTankID = value.StdTankID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num5, dest);
-            uint num6 = value.Level;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(stdTankID, dest);
+            uint level = value.Level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num6, dest);
-            uint num7 = value.EvolutionLevel;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
+            uint evolutionLevel = value.EvolutionLevel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num7, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(evolutionLevel, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
@@ -281,8 +281,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num1 = source.ReadUInt32();
-                        value.Index = num1;
+                        uint index = source.ReadUInt32();
+                        value.Index = index;
                         break;
                     case 2:
                         if(value == null) {
@@ -290,8 +290,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        string text1 = source.ReadString();
-                        if(text1 != null) value.id = text1;
+                        string id = source.ReadString();
+                        if(id != null) value.id = id;
                         break;
                     case 3:
                         if(value == null) {
@@ -299,8 +299,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        string text2 = source.ReadString();
-                        if(text2 != null) value.Name = text2;
+                        string name = source.ReadString();
+                        if(name != null) value.Name = name;
                         break;
                     case 4:
                         if(value == null) {
@@ -308,8 +308,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        bool flag1 = source.ReadBoolean();
-                        value.Online = flag1;
+                        bool online = source.ReadBoolean();
+                        value.Online = online;
                         break;
                     case 5:
                         if(value == null) {
@@ -317,8 +317,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        bool flag2 = source.ReadBoolean();
-                        value.LoadReady = flag2;
+                        bool loadReady = source.ReadBoolean();
+                        value.LoadReady = loadReady;
                         break;
                     case 6:
                         if(value == null) {
@@ -326,8 +326,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num2 = source.ReadUInt32();
-                        value.Progress = num2;
+                        uint progress = source.ReadUInt32();
+                        value.Progress = progress;
                         break;
                     case 7:
                         if(value == null) {
@@ -335,8 +335,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num3 = source.ReadUInt32();
-                        value.TankShapeID = num3;
+                        uint tankShapeID = source.ReadUInt32();
+                        value.TankShapeID = tankShapeID;
                         break;
                     case 8:
                         if(value == null) {
@@ -344,8 +344,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num4 = source.ReadUInt32();
-                        value.Camp = num4;
+                        uint camp = source.ReadUInt32();
+                        value.Camp = camp;
                         break;
                     case 9:
                         if(value == null) {
@@ -353,8 +353,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num5 = source.ReadUInt32();
-                        value.StdTankID = num5;
+                        uint stdTankID = source.ReadUInt32();
+                        value.StdTankID = stdTankID;
                         break;
                     case 10:
                         if(value == null) {
@@ -362,8 +362,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num6 = source.ReadUInt32();
-                        value.Level = num6;
+                        uint level = source.ReadUInt32();
+                        value.Level = level;
                         break;
                     case 11:
                         if(value == null) {
@@ -371,8 +371,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num7 = source.ReadUInt32();
-                        value.EvolutionLevel = num7;
+                        uint evolutionLevel = source.ReadUInt32();
+                        value.EvolutionLevel = evolutionLevel;
                         break;
                     default:
                         if(value == null) {
@@ -395,9 +395,9 @@
             if(value.GetType() != typeof(PROTO_ARENA_LOAD.TCM_ARENA_LOAD_PROGRESS)) ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOAD.TCM_ARENA_LOAD_PROGRESS), value.GetType());
             // The client's progress goes out as field 1 even when 0. No range is checked on either
             // side.
-            uint num1 = value.progress;
+            uint progress = value.progress;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(progress, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PROTO_ARENA_LOAD.TCM_ARENA_LOAD_PROGRESS Read(PROTO_ARENA_LOAD.TCM_ARENA_LOAD_PROGRESS value, global::ProtoBuf.ProtoReader source)
@@ -411,8 +411,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num1 = source.ReadUInt32();
-                        value.progress = num1;
+                        uint progress = source.ReadUInt32();
+                        value.progress = progress;
                         break;
                     default:
                         if(value == null) {
@@ -433,9 +433,9 @@
         private static void Write(PROTO_ARENA_LOAD.TSM_ARENA_LOAD_BEGIN value, global::ProtoBuf.ProtoWriter dest)
         {
             if(value.GetType() != typeof(PROTO_ARENA_LOAD.TSM_ARENA_LOAD_BEGIN)) ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOAD.TSM_ARENA_LOAD_BEGIN), value.GetType());
-            uint num1 = value.mapid;
+            uint mapid = value.mapid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(mapid, dest);
             // Each hero is written as its own field 2 entry, wire type 2 with header byte 0x12, in
             // list order. The reader appends in that same order. A null or empty Heros writes
             // nothing, and the reader then leaves Heros as it was.
@@ -444,28 +444,28 @@
                 // EndSubItem completes the length prefix for the bytes written since StartSubItem.
                 // The pair must bracket exactly one hero's Write, or the prefix and content
                 // disagree.
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // A null MapName writes no field 3. An absent field 3 on read leaves MapName
             // unchanged.
-            string text1 = value.MapName;
-            if(text1 != null) {
+            string mapName = value.MapName;
+            if(mapName != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(text1, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(mapName, dest);
             }
             // MapMode, battle_type and sky are always sent, even when 0. Their numbers pass
             // through without any check here.
-            uint num2 = value.MapMode;
+            uint mapMode = value.MapMode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
-            uint num3 = value.battle_type;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(mapMode, dest);
+            uint battle_type = value.battle_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
-            uint num4 = value.sky;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(battle_type, dest);
+            uint sky = value.sky;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(sky, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PROTO_ARENA_LOAD.TSM_ARENA_LOAD_BEGIN Read(PROTO_ARENA_LOAD.TSM_ARENA_LOAD_BEGIN value, global::ProtoBuf.ProtoReader source)
@@ -479,8 +479,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num1 = source.ReadUInt32();
-                        value.mapid = num1;
+                        uint mapid = source.ReadUInt32();
+                        value.mapid = mapid;
                         break;
                     case 2:
                         if(value == null) {
@@ -491,15 +491,15 @@
                         // This is the same repeated-entry pattern as the item list. Consecutive
                         // field 2 entries are read in one do-while, each bounded by its own
                         // sub-item token.
-                        System.Collections.Generic.List<PROTO_ARENA_LOAD.TArenaLoadHero> list1 = value.Heros;
-                        if(list1 == null) list1 = new System.Collections.Generic.List<PROTO_ARENA_LOAD.TArenaLoadHero>();
-                        int num2 = source.FieldNumber;
+                        System.Collections.Generic.List<PROTO_ARENA_LOAD.TArenaLoadHero> heros = value.Heros;
+                        if(heros == null) heros = new System.Collections.Generic.List<PROTO_ARENA_LOAD.TArenaLoadHero>();
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             PROTO_ARENA_LOAD.TArenaLoadHero hero1 = Read((PROTO_ARENA_LOAD.TArenaLoadHero)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            list1.Add(hero1);
-                        } while(source.TryReadFieldHeader(num2));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            heros.Add(hero1);
+                        } while(source.TryReadFieldHeader(fieldNumber));
                         break;
                     case 3:
                         if(value == null) {
@@ -507,8 +507,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        string text1 = source.ReadString();
-                        if(text1 != null) value.MapName = text1;
+                        string mapName = source.ReadString();
+                        if(mapName != null) value.MapName = mapName;
                         break;
                     case 4:
                         if(value == null) {
@@ -516,8 +516,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num3 = source.ReadUInt32();
-                        value.MapMode = num3;
+                        uint mapMode = source.ReadUInt32();
+                        value.MapMode = mapMode;
                         break;
                     case 5:
                         if(value == null) {
@@ -525,8 +525,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num4 = source.ReadUInt32();
-                        value.battle_type = num4;
+                        uint battle_type = source.ReadUInt32();
+                        value.battle_type = battle_type;
                         break;
                     case 6:
                         if(value == null) {
@@ -534,8 +534,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num5 = source.ReadUInt32();
-                        value.sky = num5;
+                        uint sky = source.ReadUInt32();
+                        value.sky = sky;
                         break;
                     default:
                         if(value == null) {
@@ -558,15 +558,15 @@
             if(value.GetType() != typeof(PROTO_ARENA_LOAD.TSM_ARENA_LOAD_MESSAGE)) ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOAD.TSM_ARENA_LOAD_MESSAGE), value.GetType());
             // MsgType is always sent, even when 0, so a receiver cannot tell a zero from a missing
             // value.
-            uint num1 = value.MsgType;
+            uint msgType = value.MsgType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(msgType, dest);
             // A null Message writes no field 2. On read, an absent field 2 leaves Message as the
             // instance already had it.
-            string text1 = value.Message;
-            if(text1 != null) {
+            string message = value.Message;
+            if(message != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(text1, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(message, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -581,8 +581,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        uint num1 = source.ReadUInt32();
-                        value.MsgType = num1;
+                        uint msgType = source.ReadUInt32();
+                        value.MsgType = msgType;
                         break;
                     case 2:
                         if(value == null) {
@@ -590,8 +590,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(newVal, source);
                             value = newVal;
                         }
-                        string text1 = source.ReadString();
-                        if(text1 != null) value.Message = text1;
+                        string message = source.ReadString();
+                        if(message != null) value.Message = message;
                         break;
                     default:
                         if(value == null) {

@@ -36,9 +36,9 @@ PROTO_ARENA_LOGIC.TClt3DPosition destination = message.Destination;
 if(destination != null)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(destination, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(destination, writer);
 Write(destination, writer);
-ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 }
 string ccode = message.ccode;
 if(ccode == null)

@@ -13,14 +13,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TFightProp), obj.GetType());
         // Scalars are written even when zero, so every message carries fields 1 and 2. The header
         // for field 1 as a varint is the single byte (1 << 3) | 0 = 0x08.
-        uint val2 = obj.id;
+        uint id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val2, writer);
+        ProtoWriter.WriteUInt32(id, writer);
         // value is signed and goes through WriteInt32, so a negative number is sign-extended to a
         // 10-byte varint. -1 costs 10 bytes where 1 costs one.
-        int val1 = obj.value;
+        int value = obj.value;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val1, writer);
+        ProtoWriter.WriteInt32(value, writer);
         // Unknown fields captured on read are written back after the known ones. This lets a
         // message from a newer schema survive a round trip.
         ProtoWriter.AppendExtensionData(obj,writer);
@@ -40,8 +40,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp1, reader);
                         obj = objTemp1;
                     }
-                    uint val2 = reader.ReadUInt32();
-                    obj.id = val2;
+                    uint id = reader.ReadUInt32();
+                    obj.id = id;
                     break;
                 }
                 case 2 : {
@@ -50,8 +50,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp2, reader);
                         obj = objTemp2;
                     }
-                    int val1 = reader.ReadInt32();
-                    obj.value = val1;
+                    int value = reader.ReadInt32();
+                    obj.value = value;
                     break;
                 }
                 // Fields this reader does not know are stored on the object instead of being
@@ -80,12 +80,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     private static void Write(PROTO_ARENA_LOGIC.TParts obj, ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO_ARENA_LOGIC.TParts))
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TParts), obj.GetType());
-        uint val2 = obj.id;
+        uint id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val2, writer);
-        uint val1 = obj.lv;
+        ProtoWriter.WriteUInt32(id, writer);
+        uint lv = obj.lv;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val1, writer);
+        ProtoWriter.WriteUInt32(lv, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static PROTO_ARENA_LOGIC.TParts Read(PROTO_ARENA_LOGIC.TParts obj, ProtoReader reader) {
@@ -98,8 +98,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp1, reader);
                         obj = objTemp1;
                     }
-                    uint val2 = reader.ReadUInt32();
-                    obj.id = val2;
+                    uint id = reader.ReadUInt32();
+                    obj.id = id;
                     break;
                 }
                 case 2 : {
@@ -108,8 +108,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp2, reader);
                         obj = objTemp2;
                     }
-                    uint val1 = reader.ReadUInt32();
-                    obj.lv = val1;
+                    uint lv = reader.ReadUInt32();
+                    obj.lv = lv;
                     break;
                 }
                 default : {
@@ -134,12 +134,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     private static void Write(PROTO_ARENA_LOGIC.TRank obj, ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO_ARENA_LOGIC.TRank))
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TRank), obj.GetType());
-        uint val2 = obj.id;
+        uint id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val2, writer);
-        uint val1 = obj.rank;
+        ProtoWriter.WriteUInt32(id, writer);
+        uint rank = obj.rank;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val1, writer);
+        ProtoWriter.WriteUInt32(rank, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static PROTO_ARENA_LOGIC.TRank Read(PROTO_ARENA_LOGIC.TRank obj, ProtoReader reader) {
@@ -152,8 +152,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp1, reader);
                         obj = objTemp1;
                     }
-                    uint val2 = reader.ReadUInt32();
-                    obj.id = val2;
+                    uint id = reader.ReadUInt32();
+                    obj.id = id;
                     break;
                 }
                 case 2 : {
@@ -162,8 +162,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp2, reader);
                         obj = objTemp2;
                     }
-                    uint val1 = reader.ReadUInt32();
-                    obj.rank = val1;
+                    uint rank = reader.ReadUInt32();
+                    obj.rank = rank;
                     break;
                 }
                 default : {
@@ -255,27 +255,27 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
     private static void Write(PROTO_ARENA_LOGIC.TSM_ARENA_AIRRESUPPLY obj, ProtoWriter writer) {
         if (obj.GetType() != typeof(PROTO_ARENA_LOGIC.TSM_ARENA_AIRRESUPPLY))
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TSM_ARENA_AIRRESUPPLY), obj.GetType());
-        uint val4 = obj.camp;
+        uint camp = obj.camp;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val4, writer);
+        ProtoWriter.WriteUInt32(camp, writer);
         // A null position is omitted entirely, and no field-2 header is written for it.
-        PROTO_ARENA_LOGIC.TClt3DPosition val3 = obj.spos;
-        if (val3 != null) {
+        PROTO_ARENA_LOGIC.TClt3DPosition spos = obj.spos;
+        if (spos != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken st3 = ProtoWriter.StartSubItem(val3, writer);
-            Write(val3, writer);
+            SubItemToken st3 = ProtoWriter.StartSubItem(spos, writer);
+            Write(spos, writer);
             ProtoWriter.EndSubItem(st3, writer);
         }
-        PROTO_ARENA_LOGIC.TClt3DPosition val2 = obj.dpos;
-        if (val2 != null) {
+        PROTO_ARENA_LOGIC.TClt3DPosition dpos = obj.dpos;
+        if (dpos != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken st2 = ProtoWriter.StartSubItem(val2, writer);
-            Write(val2, writer);
+            SubItemToken st2 = ProtoWriter.StartSubItem(dpos, writer);
+            Write(dpos, writer);
             ProtoWriter.EndSubItem(st2, writer);
         }
-        uint val1 = obj.flytime;
+        uint flytime = obj.flytime;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val1, writer);
+        ProtoWriter.WriteUInt32(flytime, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static PROTO_ARENA_LOGIC.TSM_ARENA_AIRRESUPPLY Read(PROTO_ARENA_LOGIC.TSM_ARENA_AIRRESUPPLY obj, ProtoReader reader) {
@@ -288,8 +288,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp1, reader);
                         obj = objTemp1;
                     }
-                    uint val7 = reader.ReadUInt32();
-                    obj.camp = val7;
+                    uint camp = reader.ReadUInt32();
+                    obj.camp = camp;
                     break;
                 }
                 case 2 : {
@@ -301,10 +301,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     SubItemToken st6 = ProtoReader.StartSubItem(reader);
                     // The current spos is passed in so incoming fields are merged into it. The
                     // property is replaced only when a value comes back.
-                    PROTO_ARENA_LOGIC.TClt3DPosition val6 = Read((obj.spos), reader);
+                    PROTO_ARENA_LOGIC.TClt3DPosition spos = Read((obj.spos), reader);
                     ProtoReader.EndSubItem(st6, reader);
-                    if (val6 != null)
-                        obj.spos = val6;
+                    if (spos != null)
+                        obj.spos = spos;
                     break;
                 }
                 case 3 : {
@@ -314,10 +314,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         obj = objTemp3;
                     }
                     SubItemToken st5 = ProtoReader.StartSubItem(reader);
-                    PROTO_ARENA_LOGIC.TClt3DPosition val5 = Read((obj.dpos), reader);
+                    PROTO_ARENA_LOGIC.TClt3DPosition dpos = Read((obj.dpos), reader);
                     ProtoReader.EndSubItem(st5, reader);
-                    if (val5 != null)
-                        obj.dpos = val5;
+                    if (dpos != null)
+                        obj.dpos = dpos;
                     break;
                 }
                 case 4 : {
@@ -326,8 +326,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                         ProtoReader.NoteObject(objTemp4, reader);
                         obj = objTemp4;
                     }
-                    uint val4 = reader.ReadUInt32();
-                    obj.flytime = val4;
+                    uint flytime = reader.ReadUInt32();
+                    obj.flytime = flytime;
                     break;
                 }
                 default : {
@@ -354,54 +354,54 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TSM_ARENA_APPEAR), obj.GetType());
         // Field numbers 1 to 19 are the wire contract and are written in ascending order.
         // Renumbering any of them breaks messages from the other side.
-        uint val11 = obj.Index;
+        uint index = obj.Index;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val11, writer);
-        uint val10 = obj.Camp;
+        ProtoWriter.WriteUInt32(index, writer);
+        uint camp = obj.Camp;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val10, writer);
+        ProtoWriter.WriteUInt32(camp, writer);
         // A null Name omits field 3. An empty string is still written as a zero-length value, so
         // the two cases look different on the wire.
-        String val9 = obj.Name;
-        if (val9 != null) {
+        String name = obj.Name;
+        if (name != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(val9, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        uint val8 = obj.Shape_ID;
+        uint shape_ID = obj.Shape_ID;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val8, writer);
-        uint val7 = obj.Coating_ID;
+        ProtoWriter.WriteUInt32(shape_ID, writer);
+        uint coating_ID = obj.Coating_ID;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val7, writer);
-        uint val6 = obj.Decals_ID;
+        ProtoWriter.WriteUInt32(coating_ID, writer);
+        uint decals_ID = obj.Decals_ID;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val6, writer);
-        PROTO_ARENA_LOGIC.TClt3DPosition val5 = obj.Position;
-        if (val5 != null) {
+        ProtoWriter.WriteUInt32(decals_ID, writer);
+        PROTO_ARENA_LOGIC.TClt3DPosition position = obj.Position;
+        if (position != null) {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            SubItemToken st5 = ProtoWriter.StartSubItem(val5, writer);
-            Write(val5, writer);
+            SubItemToken st5 = ProtoWriter.StartSubItem(position, writer);
+            Write(position, writer);
             ProtoWriter.EndSubItem(st5, writer);
         }
         // Orientation is always a fixed 4-byte float, whatever its value.
-        float val4 = obj.Orientation;
+        float orientation = obj.Orientation;
         ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(val4, writer);
-        List<PROTO_ARENA_LOGIC.TFightProp> val3 = obj.props;
-        if (val3 != null) {
-            foreach (PROTO_ARENA_LOGIC.TFightProp val18 in val3) {
+        ProtoWriter.WriteSingle(orientation, writer);
+        List<PROTO_ARENA_LOGIC.TFightProp> props = obj.props;
+        if (props != null) {
+            foreach (PROTO_ARENA_LOGIC.TFightProp val18 in props) {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
                 SubItemToken st3 = ProtoWriter.StartSubItem(val18, writer);
                 Write(val18, writer);
                 ProtoWriter.EndSubItem(st3, writer);
             }
         }
-        uint val2 = obj.Dead;
+        uint dead = obj.Dead;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val2, writer);
-        uint val1 = obj.hp;
+        ProtoWriter.WriteUInt32(dead, writer);
+        uint hp = obj.hp;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val1, writer);
+        ProtoWriter.WriteUInt32(hp, writer);
         // Flags are written unpacked, with one header per value. Flags {3, 7} become two field-12
         // entries: 0x60 0x03 0x60 0x07.
         List<uint> val = obj.flags;
@@ -411,25 +411,25 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 ProtoWriter.WriteUInt32(val17, writer);
             }
         }
-        uint val14 = obj.StdTankID;
+        uint stdTankID = obj.StdTankID;
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val14, writer);
-        uint val13 = obj.IntensifyStar;
+        ProtoWriter.WriteUInt32(stdTankID, writer);
+        uint intensifyStar = obj.IntensifyStar;
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val13, writer);
-        uint val12 = obj.VipLevel;
+        ProtoWriter.WriteUInt32(intensifyStar, writer);
+        uint vipLevel = obj.VipLevel;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val12, writer);
+        ProtoWriter.WriteUInt32(vipLevel, writer);
         // Field numbers from 16 up need a two-byte header. Field 16 as a string is (16 << 3) | 2 =
         // 130, encoded as 0x82 0x01.
-        String val20 = obj.TeamsName;
-        if (val20 != null) {
+        String teamsName = obj.TeamsName;
+        if (teamsName != null) {
             ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-            ProtoWriter.WriteString(val20, writer);
+            ProtoWriter.WriteString(teamsName, writer);
         }
-        List<PROTO_ARENA_LOGIC.TParts> val19 = obj.parts;
-        if (val19 != null) {
-            foreach (PROTO_ARENA_LOGIC.TParts val18 in val19) {
+        List<PROTO_ARENA_LOGIC.TParts> parts = obj.parts;
+        if (parts != null) {
+            foreach (PROTO_ARENA_LOGIC.TParts val18 in parts) {
                 ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
                 SubItemToken st19 = ProtoWriter.StartSubItem(val18, writer);
                 Write(val18, writer);
@@ -437,17 +437,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             }
         }
         // A null rank omits field 18 completely instead of writing an empty sub-item.
-        PROTO_ARENA_LOGIC.TRank val21 = obj.rank;
-        if (val21 != null) {
+        PROTO_ARENA_LOGIC.TRank rank = obj.rank;
+        if (rank != null) {
             ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-            SubItemToken st21 = ProtoWriter.StartSubItem(val21, writer);
-            Write(val21, writer);
+            SubItemToken st21 = ProtoWriter.StartSubItem(rank, writer);
+            Write(rank, writer);
             ProtoWriter.EndSubItem(st21, writer);
         }
         // Varints grow with the value: SlotCount 300 takes two bytes, 0xAC 0x02.
-        uint val22 = obj.SlotCount;
+        uint slotCount = obj.SlotCount;
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val22, writer);
+        ProtoWriter.WriteUInt32(slotCount, writer);
         // Unknown fields go last, after every known field, so they follow field 19 on the wire.
         ProtoWriter.AppendExtensionData(obj,writer);
     }

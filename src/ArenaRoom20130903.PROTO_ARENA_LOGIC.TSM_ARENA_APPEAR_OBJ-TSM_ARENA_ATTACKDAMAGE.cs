@@ -247,9 +247,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     uint num = obj.Index;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-    uint num1 = obj.Camp;
+    uint camp = obj.Camp;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(camp, writer);
     string strVal = obj.Name;
     // A null Name is left out of the output entirely. The reader then keeps whatever Name the
     // instance already had.
@@ -268,15 +268,15 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
       Write(subObj, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    uint num2 = obj.ObjType;
+    uint objType = obj.ObjType;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-    uint num3 = obj.StdID;
+    global::ProtoBuf.ProtoWriter.WriteUInt32(objType, writer);
+    uint stdID = obj.StdID;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-    uint num4 = obj.DelayShow;
+    global::ProtoBuf.ProtoWriter.WriteUInt32(stdID, writer);
+    uint delayShow = obj.DelayShow;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(delayShow, writer);
     // Extension data captured on read goes after the known fields, so unknown fields are
     // preserved.
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -375,9 +375,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     uint num = obj.SourceInex;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-    uint num1 = obj.TargetInex;
+    uint targetInex = obj.TargetInex;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(targetInex, writer);
     global::PROTO_ARENA_LOGIC.TClt3DPosition subObj = obj.Position;
     if (subObj != null) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -385,17 +385,17 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
       Write(subObj, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    float num2 = obj.Angle;
+    float angle = obj.Angle;
     // Angle uses Fixed32, so it always takes 4 bytes after header 0x25 (4 << 3 | 5). That matches
     // ReadSingle on the reading side.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
-    global::ProtoBuf.ProtoWriter.WriteSingle(num2, writer);
-    uint num3 = obj.stdItem;
+    global::ProtoBuf.ProtoWriter.WriteSingle(angle, writer);
+    uint stdItem = obj.stdItem;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-    uint num4 = obj.attackType;
+    global::ProtoBuf.ProtoWriter.WriteUInt32(stdItem, writer);
+    uint attackType = obj.attackType;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(attackType, writer);
     global::System.Collections.Generic.List<global::PROTO_ARENA_LOGIC.TargetIndexs> lst = obj.indexs;
     // A null indexs list writes nothing, the same as an empty one. The reader cannot tell the two
     // apart.
@@ -515,15 +515,15 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     uint num = obj.SourceIndex;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-    uint num1 = obj.TargetIndex;
+    uint targetIndex = obj.TargetIndex;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
-    uint num2 = obj.Damage;
+    global::ProtoBuf.ProtoWriter.WriteUInt32(targetIndex, writer);
+    uint damage = obj.Damage;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-    uint num3 = obj.CriticalStrike;
+    global::ProtoBuf.ProtoWriter.WriteUInt32(damage, writer);
+    uint criticalStrike = obj.CriticalStrike;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
+    global::ProtoBuf.ProtoWriter.WriteUInt32(criticalStrike, writer);
     global::System.Collections.Generic.List<global::PROTO_ARENA_LOGIC.TargetIndexs> lst = obj.indexs;
     if (lst != null) {
       global::System.Collections.Generic.List<global::PROTO_ARENA_LOGIC.TargetIndexs> enumerable = lst;

@@ -49,10 +49,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION)obj;
                     }
-                    uint val2 = source.ReadUInt32();
+                    uint index = source.ReadUInt32();
                     // Index is an unsigned 32-bit varint. The same field number must keep the
                     // Variant wire type on the writing side.
-                    instance.Index = val2;
+                    instance.Index = index;
                     break;
                 case 3:
                     if(instance == null)
@@ -61,8 +61,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION)obj;
                     }
-                    uint val3 = source.ReadUInt32();
-                    instance.Camp = val3;
+                    uint camp = source.ReadUInt32();
+                    instance.Camp = camp;
                     break;
                 case 4:
                     if(instance == null)
@@ -71,8 +71,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION)obj;
                     }
-                    uint val4 = source.ReadUInt32();
-                    instance.Shape_ID = val4;
+                    uint shape_ID = source.ReadUInt32();
+                    instance.Shape_ID = shape_ID;
                     break;
                 case 5:
                     if(instance == null)
@@ -81,8 +81,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION)obj;
                     }
-                    uint val5 = source.ReadUInt32();
-                    instance.StdTankID = val5;
+                    uint stdTankID = source.ReadUInt32();
+                    instance.StdTankID = stdTankID;
                     break;
                 default:
                     if(instance == null)
@@ -246,8 +246,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE)obj;
                     }
-                    float val2 = source.ReadSingle();
-                    instance.Orientation = val2;
+                    float orientation = source.ReadSingle();
+                    instance.Orientation = orientation;
                     break;
                 case 3:
                     if(instance == null)
@@ -388,8 +388,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_STOP(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_STOP)obj;
                     }
-                    float val2 = source.ReadSingle();
-                    instance.Orientation = val2;
+                    float orientation = source.ReadSingle();
+                    instance.Orientation = orientation;
                     break;
                 case 3:
                     if(instance == null)
@@ -507,8 +507,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_SYN(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_SYN)obj;
                     }
-                    float val2 = source.ReadSingle();
-                    instance.param1 = val2;
+                    float param1 = source.ReadSingle();
+                    instance.param1 = param1;
                     break;
                 case 4:
                     if(instance == null)
@@ -517,8 +517,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_SYN(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MOVE_SYN)obj;
                     }
-                    float val3 = source.ReadSingle();
-                    instance.param2 = val3;
+                    float param2 = source.ReadSingle();
+                    instance.param2 = param2;
                     break;
                 default:
                     if(instance == null)
@@ -605,8 +605,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_INCHP(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_INCHP)obj;
                     }
-                    uint val2 = source.ReadUInt32();
-                    instance.Value = val2;
+                    uint value = source.ReadUInt32();
+                    instance.Value = value;
                     break;
                 default:
                     if(instance == null)
@@ -732,8 +732,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE)obj;
                     }
-                    uint val2 = source.ReadUInt32();
-                    instance.CountDown = val2;
+                    uint countDown = source.ReadUInt32();
+                    instance.CountDown = countDown;
                     break;
                 case 3:
                     if(instance == null)
@@ -742,8 +742,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE)obj;
                     }
-                    uint val3 = source.ReadUInt32();
-                    instance.FreeRelive = val3;
+                    uint freeRelive = source.ReadUInt32();
+                    instance.FreeRelive = freeRelive;
                     break;
                 case 4:
                     if(instance == null)
@@ -752,8 +752,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE(), source);
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_GOLDRELIVE)obj;
                     }
-                    uint val4 = source.ReadUInt32();
-                    instance.MaxFreeRelive = val4;
+                    uint maxFreeRelive = source.ReadUInt32();
+                    instance.MaxFreeRelive = maxFreeRelive;
                     break;
                 default:
                     if(instance == null)

@@ -75,25 +75,25 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         // CampID. Header byte for field 1 as varint: (1 << 3) | 0 = 8.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
-        string val2 = obj.SummonerName;
+        string summonerName = obj.SummonerName;
         // A null string is omitted. An empty string is still written as field 2 with length 0.
-        if(val2 != null)
+        if(summonerName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(summonerName, dest);
         }
-        string val3 = obj.SummonerID;
-        if(val3 != null)
+        string summonerID = obj.SummonerID;
+        if(summonerID != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(summonerID, dest);
         }
-        System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> val4 = obj.Fields;
+        System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> fields = obj.Fields;
         // A null list and an empty list both write no field 4, so the reader cannot tell them
         // apart.
-        if (val4 != null)
+        if (fields != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = val4;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = fields;
             foreach(PROTO_ARENA_REPORT.TReportField val4_i in typedval)
             {
                 // Each element gets its own header, not a packed block. Field 4 with the
@@ -107,11 +107,11 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
-        string val5 = obj.TeamsName;
-        if(val5 != null)
+        string teamsName = obj.TeamsName;
+        if(teamsName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(teamsName, dest);
         }
         // Unknown fields captured by Read are emitted last, after all known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -144,8 +144,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 3)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TPlayerReport(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                string val2 = source.ReadString();
-                if (val2 != null) obj.SummonerID = val2;
+                string summonerID = source.ReadString();
+                if (summonerID != null) obj.SummonerID = summonerID;
                 continue;
             }
             if (fieldNumber == 4)
@@ -162,7 +162,6 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 // needs one pass of the outer loop. A same-numbered element that comes after other
                 // fields returns through the outer loop and reaches this branch again.
                 do {
-                    System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj2 = typedobj;
                     // The element is length-prefixed. StartSubItem limits reading to that length,
                     // so the nested ReadFieldHeader returns 0 at the element's end. EndSubItem
                     // must pair with this token before the next header is read.
@@ -171,7 +170,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     // element, even one with no fields on the wire.
                     PROTO_ARENA_REPORT.TReportField tmp2 = Read((PROTO_ARENA_REPORT.TReportField) null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    typedobj2.Add(tmp2);
+                    typedobj.Add(tmp2);
                 }
                 while (source.TryReadFieldHeader(fieldNumber2));
                 continue;
@@ -179,8 +178,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             if (fieldNumber == 5)
             {
                 if(obj == null) { obj = new PROTO_ARENA_REPORT.TPlayerReport(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                string val3 = source.ReadString();
-                if (val3 != null) obj.TeamsName = val3;
+                string teamsName = source.ReadString();
+                if (teamsName != null) obj.TeamsName = teamsName;
                 continue;
             }
             if(obj == null) { obj = new PROTO_ARENA_REPORT.TPlayerReport(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -201,9 +200,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint val = obj.ID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
-        uint val2 = obj.Value;
+        uint value = obj.Value;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -246,10 +245,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint val = obj.CampID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
-        System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> val2 = obj.Fields;
-        if (val2 != null)
+        System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> fields = obj.Fields;
+        if (fields != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = val2;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = fields;
             foreach(PROTO_ARENA_REPORT.TReportField val2_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -279,11 +278,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
-                    System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj2 = typedobj;
                     global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     PROTO_ARENA_REPORT.TReportField tmp2 = Read((PROTO_ARENA_REPORT.TReportField) null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    typedobj2.Add(tmp2);
+                    typedobj.Add(tmp2);
                 }
                 while (source.TryReadFieldHeader(fieldNumber2));
                 continue;
@@ -313,10 +311,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
-        System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> val2 = obj.PlayerReport;
-        if (val2 != null)
+        System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> playerReport = obj.PlayerReport;
+        if (playerReport != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> typedval = val2;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> typedval = playerReport;
             foreach(PROTO_ARENA_REPORT.TPlayerReport val2_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -343,11 +341,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
-                    System.Collections.Generic.List<PROTO_ARENA_REPORT.TCampReport> typedobj2 = typedobj;
                     global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     PROTO_ARENA_REPORT.TCampReport tmp = Read((PROTO_ARENA_REPORT.TCampReport) null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    typedobj2.Add(tmp);
+                    typedobj.Add(tmp);
                 }
                 while (source.TryReadFieldHeader(fieldNumber2));
                 continue;
@@ -359,11 +356,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
-                    System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerReport> typedobj2 = typedobj;
                     global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     PROTO_ARENA_REPORT.TPlayerReport tmp = Read((PROTO_ARENA_REPORT.TPlayerReport) null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    typedobj2.Add(tmp);
+                    typedobj.Add(tmp);
                 }
                 while (source.TryReadFieldHeader(fieldNumber2));
                 continue;
@@ -387,9 +383,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
-        uint val2 = obj.SceneIndex;
+        uint sceneIndex = obj.SceneIndex;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(sceneIndex, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_ARENA_REPORT.TSM_REPORT_KILLER Read(PROTO_ARENA_REPORT.TSM_REPORT_KILLER obj, global::ProtoBuf.ProtoReader source)
@@ -430,10 +426,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
-        System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> val2 = obj.Fields;
-        if (val2 != null)
+        System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> fields = obj.Fields;
+        if (fields != null)
         {
-            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = val2;
+            System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedval = fields;
             foreach(PROTO_ARENA_REPORT.TReportField val2_i in typedval)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -463,11 +459,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
-                    System.Collections.Generic.List<PROTO_ARENA_REPORT.TReportField> typedobj2 = typedobj;
                     global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     PROTO_ARENA_REPORT.TReportField tmp = Read((PROTO_ARENA_REPORT.TReportField) null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    typedobj2.Add(tmp);
+                    typedobj.Add(tmp);
                 }
                 while (source.TryReadFieldHeader(fieldNumber2));
                 continue;
@@ -514,11 +509,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 if (typedobj == null) typedobj = new System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit>();
                 int fieldNumber2 = source.FieldNumber;
                 do {
-                    System.Collections.Generic.List<PROTO_ARENA_REPORT.TPlayerCampInfoUnit> typedobj2 = typedobj;
                     global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     PROTO_ARENA_REPORT.TPlayerCampInfoUnit tmp = Read((PROTO_ARENA_REPORT.TPlayerCampInfoUnit) null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    typedobj2.Add(tmp);
+                    typedobj.Add(tmp);
                 }
                 while (source.TryReadFieldHeader(fieldNumber2));
                 continue;

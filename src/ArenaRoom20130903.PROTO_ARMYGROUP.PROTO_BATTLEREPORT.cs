@@ -570,9 +570,9 @@ using System.Diagnostics.CodeAnalysis;
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
                     }
-                List<string> list1 = instance.TeamsName;
-                if (list1 != null) {
-                foreach (var item in list1) {
+                List<string> teamsName = instance.TeamsName;
+                if (teamsName != null) {
+                foreach (var item in teamsName) {
                     // Each team name is a separate field-5 record. Two names give two records, not
                     // one joined string.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);

@@ -49,16 +49,16 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_APPLY), obj.GetType());
             }
-            string val2 = obj.armyid;
+            string armyid = obj.armyid;
             // A null string writes no field at all. On read, the property then keeps whatever the
             // new instance was constructed with, so null and "field absent" travel as the same
             // thing.
-            if (val2 != null)
+            if (armyid != null)
             {
                 // Tag byte = (field << 3) | wire type. Field 1 with the length-delimited String
                 // type gives (1 << 3) | 2 = 0x0A.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(armyid, writer);
             }
             // Unknown fields captured by Read are written back after the known ones. This lets a
             // message pass through this code without losing fields that a newer peer added.
@@ -92,12 +92,12 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_APPLY();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
+                    string armyid = reader.ReadString();
                     // A null result leaves the existing value in place. If field 1 appears more
                     // than once, the last non-null string wins.
-                    if (text2 != null)
+                    if (armyid != null)
                     {
-                        obj.armyid = text2;
+                        obj.armyid = armyid;
                     }
                 }
             }
@@ -116,11 +116,11 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_CHAT), obj.GetType());
             }
-            string val2 = obj.msg;
-            if (val2 != null)
+            string msg = obj.msg;
+            if (msg != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(msg, writer);
             }
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
@@ -146,10 +146,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_CHAT();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string msg = reader.ReadString();
+                    if (msg != null)
                     {
-                        obj.msg = text2;
+                        obj.msg = msg;
                     }
                 }
             }
@@ -166,18 +166,18 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_CREATE), obj.GetType());
             }
-            string val2 = obj.name;
-            if (val2 != null)
+            string name = obj.name;
+            if (name != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
             // The icon is written even when it is 0, so every encoded message carries field 2.
-            uint val3 = obj.icon;
+            uint icon = obj.icon;
             // Field 2 as a varint gives the tag (2 << 3) | 0 = 0x10. For example, an icon of 300
             // is encoded as 0x10 0xAC 0x02.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt32(val3, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(icon, writer);
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
         }
@@ -206,8 +206,8 @@ using System.Collections.Generic;
                         }
                         // A repeated field 2 overwrites the earlier value, so only the last icon
                         // read is kept.
-                        uint num3 = reader.ReadUInt32();
-                        obj.icon = num3;
+                        uint icon = reader.ReadUInt32();
+                        obj.icon = icon;
                     }
                 }
                 else
@@ -217,10 +217,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_CREATE();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string name = reader.ReadString();
+                    if (name != null)
                     {
-                        obj.name = text2;
+                        obj.name = name;
                     }
                 }
             }
@@ -237,20 +237,20 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_DECLARATION), obj.GetType());
             }
-            string val2 = obj.declarstr;
-            if (val2 != null)
+            string declarstr = obj.declarstr;
+            if (declarstr != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(declarstr, writer);
             }
-            uint val3 = obj.needlevel;
+            uint needlevel = obj.needlevel;
             // needlevel and needrank are always written, zero included. Field 2 uses tag 0x10 and
             // field 3 uses tag 0x18.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt32(val3, writer);
-            uint val4 = obj.needrank;
+            ProtoBuf.ProtoWriter.WriteUInt32(needlevel, writer);
+            uint needrank = obj.needrank;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt32(val4, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(needrank, writer);
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
         }
@@ -282,8 +282,8 @@ using System.Collections.Generic;
                                 obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_DECLARATION();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            uint num5 = reader.ReadUInt32();
-                            obj.needrank = num5;
+                            uint needrank = reader.ReadUInt32();
+                            obj.needrank = needrank;
                         }
                     }
                     else
@@ -293,8 +293,8 @@ using System.Collections.Generic;
                             obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_DECLARATION();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        uint num3 = reader.ReadUInt32();
-                        obj.needlevel = num3;
+                        uint needlevel = reader.ReadUInt32();
+                        obj.needlevel = needlevel;
                     }
                 }
                 else
@@ -304,10 +304,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_DECLARATION();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string declarstr = reader.ReadString();
+                    if (declarstr != null)
                     {
-                        obj.declarstr = text2;
+                        obj.declarstr = declarstr;
                     }
                 }
             }
@@ -324,11 +324,11 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_EXPEL), obj.GetType());
             }
-            string val2 = obj.playid;
-            if (val2 != null)
+            string playid = obj.playid;
+            if (playid != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(playid, writer);
             }
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
@@ -354,10 +354,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_EXPEL();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string playid = reader.ReadString();
+                    if (playid != null)
                     {
-                        obj.playid = text2;
+                        obj.playid = playid;
                     }
                 }
             }
@@ -421,10 +421,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_INVITE();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    List<string> list3 = obj.vec_playid;
-                    if (list3 == null)
+                    List<string> vec_playid = obj.vec_playid;
+                    if (vec_playid == null)
                     {
-                        list3 = new List<string>();
+                        vec_playid = new List<string>();
                     }
                     // Captures the field number just read, so the loop below keeps consuming
                     // entries only while the next header repeats it.
@@ -434,7 +434,7 @@ using System.Collections.Generic;
                     // it matches fieldNumber, so a different field is left for the outer loop.
                     do
                     {
-                        list3.Add(reader.ReadString());
+                        vec_playid.Add(reader.ReadString());
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                 }
@@ -452,17 +452,17 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_INVITE_CONFIRM_AGREE), obj.GetType());
             }
-            string val2 = obj.inviteid;
-            if (val2 != null)
+            string inviteid = obj.inviteid;
+            if (inviteid != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(inviteid, writer);
             }
             // bagree is always written, so false is encoded explicitly as 0x10 0x00 and not left
             // out.
-            bool val3 = obj.bagree;
+            bool bagree = obj.bagree;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(val3, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(bagree, writer);
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
         }
@@ -491,8 +491,8 @@ using System.Collections.Generic;
                         }
                         // Any nonzero varint reads as true. A repeated field 2 overwrites the
                         // earlier flag.
-                        bool flag2 = reader.ReadBoolean();
-                        obj.bagree = flag2;
+                        bool bagree = reader.ReadBoolean();
+                        obj.bagree = bagree;
                     }
                 }
                 else
@@ -502,10 +502,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_INVITE_CONFIRM_AGREE();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string inviteid = reader.ReadString();
+                    if (inviteid != null)
                     {
-                        obj.inviteid = text2;
+                        obj.inviteid = inviteid;
                     }
                 }
             }
@@ -522,11 +522,11 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_NOTICE), obj.GetType());
             }
-            string val2 = obj.notice;
-            if (val2 != null)
+            string notice = obj.notice;
+            if (notice != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(notice, writer);
             }
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
@@ -552,10 +552,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_NOTICE();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string notice = reader.ReadString();
+                    if (notice != null)
                     {
-                        obj.notice = text2;
+                        obj.notice = notice;
                     }
                 }
             }
@@ -572,11 +572,11 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_ONLIE_NAME), obj.GetType());
             }
-            string val2 = obj.searchname;
-            if (val2 != null)
+            string searchname = obj.searchname;
+            if (searchname != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(searchname, writer);
             }
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
@@ -602,10 +602,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_ONLIE_NAME();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string searchname = reader.ReadString();
+                    if (searchname != null)
                     {
-                        obj.searchname = text2;
+                        obj.searchname = searchname;
                     }
                 }
             }
@@ -625,14 +625,14 @@ using System.Collections.Generic;
             // In this message the flag is field 1 and the player id is field 2, the reverse of the
             // order in the other messages. The tags are 0x08 for the flag and 0x12 for the player
             // id.
-            bool val2 = obj.bagree;
+            bool bagree = obj.bagree;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
-            string val3 = obj.playid;
-            if (val3 != null)
+            ProtoBuf.ProtoWriter.WriteBoolean(bagree, writer);
+            string playid = obj.playid;
+            if (playid != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val3, writer);
+                ProtoBuf.ProtoWriter.WriteString(playid, writer);
             }
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
@@ -662,10 +662,10 @@ using System.Collections.Generic;
                             obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_REVIEW();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string text2 = reader.ReadString();
-                        if (text2 != null)
+                        string playid = reader.ReadString();
+                        if (playid != null)
                         {
-                            obj.playid = text2;
+                            obj.playid = playid;
                         }
                     }
                 }
@@ -677,8 +677,8 @@ using System.Collections.Generic;
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // The boolean is read as a varint, where any nonzero value means true.
-                    bool flag2 = reader.ReadBoolean();
-                    obj.bagree = flag2;
+                    bool bagree = reader.ReadBoolean();
+                    obj.bagree = bagree;
                 }
             }
             if (obj == null)
@@ -694,17 +694,17 @@ using System.Collections.Generic;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARMYGROUP.TCM_ARMYGROUP_UPORDOWN), obj.GetType());
             }
-            string val2 = obj.playid;
-            if (val2 != null)
+            string playid = obj.playid;
+            if (playid != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(playid, writer);
             }
             // level is always written, 0 included, as field 2 with tag 0x10. For example, a level
             // of 5 is encoded as 0x10 0x05.
-            uint val3 = obj.level;
+            uint level = obj.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt32(val3, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);
         }
@@ -732,8 +732,8 @@ using System.Collections.Generic;
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // A repeated field 2 overwrites the earlier level.
-                        uint num3 = reader.ReadUInt32();
-                        obj.level = num3;
+                        uint level = reader.ReadUInt32();
+                        obj.level = level;
                     }
                 }
                 else
@@ -743,10 +743,10 @@ using System.Collections.Generic;
                         obj = new PROTO_ARMYGROUP.TCM_ARMYGROUP_UPORDOWN();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    string text2 = reader.ReadString();
-                    if (text2 != null)
+                    string playid = reader.ReadString();
+                    if (playid != null)
                     {
-                        obj.playid = text2;
+                        obj.playid = playid;
                     }
                 }
             }
@@ -769,11 +769,11 @@ using System.Collections.Generic;
             }
             // A null message writes only the unknown fields kept on the instance, so the result
             // may be zero bytes long.
-            string val2 = obj.msg;
-            if (val2 != null)
+            string msg = obj.msg;
+            if (msg != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                ProtoBuf.ProtoWriter.WriteString(msg, writer);
             }
             ProtoBuf.IExtensible extn = obj;
             ProtoBuf.ProtoWriter.AppendExtensionData(extn, writer);

@@ -10,21 +10,21 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         // subclass's extra members would be silently lost, so a subclass throws instead.
         if (obj.GetType() != typeof(PROTO_BLACK_MARKET.TSM_BLACK_MARKET_BUY_ITEM_RESULT)) ThrowUnexpectedSubtype(typeof(PROTO_BLACK_MARKET.TSM_BLACK_MARKET_BUY_ITEM_RESULT), obj.GetType());
         bool field;
-        uint field2;
-        uint field3;
+        uint szGID;
+        uint szSize;
         field = obj.szResult;
         // Scalars are written even when false or zero, so every field is always on the wire. A
         // false result still costs two bytes: 0x08 then 0x00.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(field, writer);
-        field2 = obj.szGID;
+        szGID = obj.szGID;
         // Example: szGID = 300 gives header byte 0x10 ((2 << 3) | varint), then the varint bytes
         // 0xAC 0x02.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(field2, writer);
-        field3 = obj.szSize;
+        ProtoWriter.WriteUInt32(szGID, writer);
+        szSize = obj.szSize;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(field3, writer);
+        ProtoWriter.WriteUInt32(szSize, writer);
         // This must stay last. Unknown fields kept from an earlier read are re-emitted after the
         // known ones, so a read-then-write round trip doesn't drop them.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -82,8 +82,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         List<PROTO_BLACK_MARKET.BlackMarketItemInfo> list;
         SubItemToken token;
         uint field;
-        uint field2;
-        uint field3;
+        uint szZuanshi;
+        uint szConsumeType;
         if ((list = obj.ItemInfo) != null) foreach (PROTO_BLACK_MARKET.BlackMarketItemInfo subObj in list)
             {
                 // Header byte 0x0A is field 1 with wire type 2 (length-delimited).
@@ -97,12 +97,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         field = obj.szTime;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
-        field2 = obj.szZuanshi;
+        szZuanshi = obj.szZuanshi;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(field2, writer);
-        field3 = obj.szConsumeType;
+        ProtoWriter.WriteUInt32(szZuanshi, writer);
+        szConsumeType = obj.szConsumeType;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(field3, writer);
+        ProtoWriter.WriteUInt32(szConsumeType, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PROTO_BLACK_MARKET.TSM_BLACK_MARKET_LIST Read(PROTO_BLACK_MARKET.TSM_BLACK_MARKET_LIST obj, ProtoReader reader)
@@ -233,17 +233,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         // written, even when zero.
         if (obj.GetType() != typeof(PROTO_BUFF.TBuff1)) ThrowUnexpectedSubtype(typeof(PROTO_BUFF.TBuff1), obj.GetType());
         uint field;
-        uint field2;
-        uint field3;
+        uint multiple;
+        uint times;
         field = obj.Type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
-        field2 = obj.Multiple;
+        multiple = obj.Multiple;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(field2, writer);
-        field3 = obj.Times;
+        ProtoWriter.WriteUInt32(multiple, writer);
+        times = obj.Times;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(field3, writer);
+        ProtoWriter.WriteUInt32(times, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static PROTO_BUFF.TBuff1 Read(PROTO_BUFF.TBuff1 obj, ProtoReader reader)
@@ -284,26 +284,26 @@ public sealed partial class ArenaRoom20130903 : TypeModel
     {
         if (obj.GetType() != typeof(PROTO_BUFF.TBuff2)) ThrowUnexpectedSubtype(typeof(PROTO_BUFF.TBuff2), obj.GetType());
         uint field;
-        uint field2;
-        string field3;
-        string field4;
+        uint multiple;
+        string beginTime;
+        string endTime;
         field = obj.Type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(field, writer);
-        field2 = obj.Multiple;
+        multiple = obj.Multiple;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(field2, writer);
+        ProtoWriter.WriteUInt32(multiple, writer);
         // A null BeginTime or EndTime omits its field entirely. An empty string is still written,
         // as header plus a zero length byte.
-        if ((field3 = obj.BeginTime) != null)
+        if ((beginTime = obj.BeginTime) != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(field3, writer);
+            ProtoWriter.WriteString(beginTime, writer);
         }
-        if ((field4 = obj.EndTime) != null)
+        if ((endTime = obj.EndTime) != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(field4, writer);
+            ProtoWriter.WriteString(endTime, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }

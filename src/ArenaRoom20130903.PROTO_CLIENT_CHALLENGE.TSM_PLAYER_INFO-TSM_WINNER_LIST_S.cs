@@ -175,17 +175,17 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 // header, so one element is always read. Further headers are swallowed only while
                 // they repeat field 1. A later, non-adjacent run of the same field re-enters this
                 // case.
-                var field1 = reader.FieldNumber;
+                var fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Null is passed, so every element is read into a fresh instance. Elements are
                     // added in wire order, which keeps the order Write iterated them in.
                     global::PROTO_CLIENT_CHALLENGE.TChallengePlayer subItem = Read((global::PROTO_CLIENT_CHALLENGE.TChallengePlayer)null, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     players.Add(subItem);
                 }
-                while (reader.TryReadFieldHeader(field1));
+                while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             case 2:
                 if(obj == null) 
@@ -300,15 +300,15 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 }
                 // This follows the same repeated-element pattern as the player list, with
                 // consecutive field-1 headers read in one pass.
-                var field1 = reader.FieldNumber;
+                var fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::PROTO_CLIENT_CHALLENGE.TChallengePlayer subItem = Read((global::PROTO_CLIENT_CHALLENGE.TChallengePlayer)null, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     players.Add(subItem);
                 }
-                while (reader.TryReadFieldHeader(field1));
+                while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
                 if(obj == null) 
@@ -367,15 +367,15 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 {
                     players = new global::System.Collections.Generic.List<global::PROTO_CLIENT_CHALLENGE.TChallengePlayer>();
                 }
-                var field1 = reader.FieldNumber;
+                var fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::PROTO_CLIENT_CHALLENGE.TChallengePlayer subItem = Read((global::PROTO_CLIENT_CHALLENGE.TChallengePlayer)null, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     players.Add(subItem);
                 }
-                while (reader.TryReadFieldHeader(field1));
+                while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             case 2:
                 if(obj == null) 
@@ -462,12 +462,12 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                         // read before asking for more. TryReadFieldHeader only consumes the next
                         // header when it repeats this field number, and leaves any other header
                         // for the outer loop.
-                        var field1 = reader.FieldNumber;
+                        var fieldNumber = reader.FieldNumber;
                         do
                         {
                             tanks.Add(reader.ReadUInt32());
                         }
-                        while (reader.TryReadFieldHeader(field1));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     }
                 break;
             case 2:
@@ -574,15 +574,15 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                 }
                 // Consecutive field-4 headers are read in one pass here, each into a fresh
                 // TTankParts.
-                var field1 = reader.FieldNumber;
+                var fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::PROTO_CLIENT_CHALLENGE.TTankParts subItem = Read((global::PROTO_CLIENT_CHALLENGE.TTankParts)null, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     parts.Add(subItem);
                 }
-                while (reader.TryReadFieldHeader(field1));
+                while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             case 5:
                 if(obj == null) 

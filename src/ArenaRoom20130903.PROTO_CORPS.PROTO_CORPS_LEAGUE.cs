@@ -28,9 +28,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				// this check, so no path can touch a null obj.
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				string id = source.ReadString();
 				// A null string leaves any id already on obj unchanged instead of clearing it.
@@ -44,9 +44,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				uint league_state = source.ReadUInt32();
 				obj.league_state = league_state;
@@ -57,9 +57,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			// extension data so that a later Write can send them on.
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
-				ProtoReader.NoteObject(obj4, source);
-				obj = obj4;
+				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
@@ -67,9 +67,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		// so callers never get null back.
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE obj5 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
-			ProtoReader.NoteObject(obj5, source);
-			obj = obj5;
+			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEAGUE_STATE();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -114,9 +114,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -129,9 +129,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				uint level = source.ReadUInt32();
 				obj.level = level;
@@ -140,17 +140,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
-				ProtoReader.NoteObject(obj4, source);
-				obj = obj4;
+				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL obj5 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
-			ProtoReader.NoteObject(obj5, source);
-			obj = obj5;
+			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_LEVEL();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -186,9 +186,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -201,9 +201,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				// This must stay ReadInt32 to match WriteInt32. Reading the field as unsigned
 				// would turn a negative point into a huge positive value.
@@ -214,17 +214,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
-				ProtoReader.NoteObject(obj4, source);
-				obj = obj4;
+				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT obj5 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
-			ProtoReader.NoteObject(obj5, source);
-			obj = obj5;
+			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_POINT();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -258,9 +258,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -273,9 +273,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				uint rd_level = source.ReadUInt32();
 				obj.rd_level = rd_level;
@@ -284,17 +284,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
-				ProtoReader.NoteObject(obj4, source);
-				obj = obj4;
+				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL obj5 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
-			ProtoReader.NoteObject(obj5, source);
-			obj = obj5;
+			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_RD_LEVEL();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -328,9 +328,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -343,9 +343,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				uint vip_state = source.ReadUInt32();
 				obj.vip_state = vip_state;
@@ -354,17 +354,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
-				ProtoReader.NoteObject(obj4, source);
-				obj = obj4;
+				PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE obj5 = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
-			ProtoReader.NoteObject(obj5, source);
-			obj = obj5;
+			PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MEMBER_VIP_STATE();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -401,9 +401,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -416,9 +416,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				int league_state = source.ReadInt32();
 				obj.league_state = league_state;
@@ -427,17 +427,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
-				ProtoReader.NoteObject(obj4, source);
-				obj = obj4;
+				PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE obj5 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
-			ProtoReader.NoteObject(obj5, source);
-			obj = obj5;
+			PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_LEAGUE_STATE();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -471,9 +471,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				string id = source.ReadString();
 				if (id != null)
@@ -486,9 +486,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				int point = source.ReadInt32();
 				obj.point = point;
@@ -497,17 +497,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
-				ProtoReader.NoteObject(obj4, source);
-				obj = obj4;
+				PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT obj5 = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
-			ProtoReader.NoteObject(obj5, source);
-			obj = obj5;
+			PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_MY_POINT();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -537,18 +537,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER created = new PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				source.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER();
-				ProtoReader.NoteObject(obj3, source);
-				obj = obj3;
+				PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER created = new PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			// If field 1 repeats, each read overwrites the last, so the final value on the wire
 			// wins.
@@ -557,9 +557,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER();
-			ProtoReader.NoteObject(obj4, source);
-			obj = obj4;
+			PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER created = new PROTO_CORPS.TSM_CORPS_UPDATE_NUMBER();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -585,27 +585,27 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_POINT obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_POINT();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_POINT();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				source.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_POINT obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_POINT();
-				ProtoReader.NoteObject(obj3, source);
-				obj = obj3;
+				PROTO_CORPS.TSM_CORPS_UPDATE_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_POINT();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			int point = source.ReadInt32();
 			obj.point = point;
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_POINT obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_POINT();
-			ProtoReader.NoteObject(obj4, source);
-			obj = obj4;
+			PROTO_CORPS.TSM_CORPS_UPDATE_POINT created = new PROTO_CORPS.TSM_CORPS_UPDATE_POINT();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -631,27 +631,27 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			{
 				if (obj == null)
 				{
-					PROTO_CORPS.TSM_CORPS_UPDATE_RANK obj2 = new PROTO_CORPS.TSM_CORPS_UPDATE_RANK();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					PROTO_CORPS.TSM_CORPS_UPDATE_RANK created = new PROTO_CORPS.TSM_CORPS_UPDATE_RANK();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				source.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				PROTO_CORPS.TSM_CORPS_UPDATE_RANK obj3 = new PROTO_CORPS.TSM_CORPS_UPDATE_RANK();
-				ProtoReader.NoteObject(obj3, source);
-				obj = obj3;
+				PROTO_CORPS.TSM_CORPS_UPDATE_RANK created = new PROTO_CORPS.TSM_CORPS_UPDATE_RANK();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			uint rank = source.ReadUInt32();
 			obj.rank = rank;
 		}
 		if (obj == null)
 		{
-			PROTO_CORPS.TSM_CORPS_UPDATE_RANK obj4 = new PROTO_CORPS.TSM_CORPS_UPDATE_RANK();
-			ProtoReader.NoteObject(obj4, source);
-			obj = obj4;
+			PROTO_CORPS.TSM_CORPS_UPDATE_RANK created = new PROTO_CORPS.TSM_CORPS_UPDATE_RANK();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}

@@ -52,8 +52,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                     }
                     // Param is a varint. Each occurrence overwrites the previous one, so if field
                     // 2 appears twice the last value wins.
-                    uint num2 = reader.ReadUInt32();
-                    instance.param = num2;
+                    uint param = reader.ReadUInt32();
+                    instance.param = param;
                     continue;
             }
             // Unknown field numbers are stored as extension data instead of being skipped, so a
@@ -89,11 +89,11 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         if (instance.GetType() != typeof (PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PROTO_CORPS.TCM_CORPS_COMMOND_APPLY_LIST),
                 instance.GetType());
-        uint num1 = instance.page;
+        uint page = instance.page;
         // A header is (field << 3) | wire type, so field 1 as a varint is 0x08. A page of 300 then
         // follows as 0xAC 0x02.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
+        ProtoBuf.ProtoWriter.WriteUInt32(page, writer);
         // Extension data kept by Read is written after the known fields, so unknown fields survive
         // a read and write round trip.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -152,9 +152,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
         if (instance.GetType() != typeof (PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PROTO_CORPS.TCM_CORPS_COMMOND_CHANGE_TYPE),
                 instance.GetType());
-        uint num1 = instance.type;
+        uint type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
+        ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -290,9 +290,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
     {
         if (instance.GetType() != typeof (PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PROTO_CORPS.TCM_CORPS_COMMOND_CORPS_LIST_CANJOIN), instance.GetType());
-        uint num1 = instance.page;
+        uint page = instance.page;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
+        ProtoBuf.ProtoWriter.WriteUInt32(page, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -355,13 +355,13 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        uint num1 = instance.type;
+        uint type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
+        ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
         // Silver is a uint, so values above 127 take more than one byte. 1000 becomes 0xE8 0x07.
-        uint num2 = instance.Silver;
+        uint silver = instance.Silver;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
+        ProtoBuf.ProtoWriter.WriteUInt32(silver, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -400,8 +400,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
-                    uint num1 = reader.ReadUInt32();
-                    instance.type = num1;
+                    uint type = reader.ReadUInt32();
+                    instance.type = type;
                     continue;
                 case 3:
                     if (instance == null)
@@ -410,8 +410,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(newItem, reader);
                         instance = newItem;
                     }
-                    uint num2 = reader.ReadUInt32();
-                    instance.Silver = num2;
+                    uint silver = reader.ReadUInt32();
+                    instance.Silver = silver;
                     continue;
             }
             if (instance == null)

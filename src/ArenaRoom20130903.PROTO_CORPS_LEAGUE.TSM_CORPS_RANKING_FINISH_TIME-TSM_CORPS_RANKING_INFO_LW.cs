@@ -72,12 +72,12 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		// The type must match exactly. A subclass would have its extra members dropped without
 		// notice, so this throws instead.
 		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_FINISH_TIME)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_FINISH_TIME), value.GetType());
-		uint val1 = value.time_second;
+		uint time_second = value.time_second;
 		// The field is written even when it is zero, so defaults always appear on the wire. For
 		// example, time_second 300 becomes header 0x08 followed by the varint 0xAC 0x02, three
 		// bytes in all.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(time_second, dest);
 		// Extension data captured by Read goes after the known fields. Readers accept fields in
 		// any order, so this placement is harmless.
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -120,9 +120,9 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 	}private static void Write(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT value, ProtoBuf.ProtoWriter dest) {
 		// The same exact-type rule applies as for the other messages.
 		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT), value.GetType());
-		uint val1 = value.state;
+		uint state = value.state;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(state, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 
@@ -163,19 +163,19 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ID)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ID), value.GetType());
 		// A null list writes nothing for field 1, and so does an empty one.
 		if(value.item!=null) {
-		foreach(var item1 in value.item) {
+		foreach(var item in value.item) {
 			// This is a repeated field that is not packed. Every item gets its own field-1 header
 			// with the length-delimited wire type, which matches the do/while loop in Read.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 			// StartSubItem reserves space for the length prefix, and EndSubItem fills it in once
 			// the nested item has been written.
-			ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(item1, dest);
-			Write(item1, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		}		int val2 = value.order;
+		}		int order = value.order;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(order, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 
@@ -240,15 +240,15 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		// a signed int on field 2, here named rank.
 		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_BY_ORDER), value.GetType());
 		if(value.item!=null) {
-		foreach(var item1 in value.item) {
+		foreach(var item in value.item) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(item1, dest);
-			Write(item1, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		}		int val2 = value.rank;
+		}		int rank = value.rank;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 
@@ -308,35 +308,35 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		// All nine scalars are always written, in ascending field order from 1 to 9. Read accepts
 		// them in any order.
 		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_CAN_GET)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_GIFT_CAN_GET), value.GetType());
-		uint val1 = value.rank_corps;
+		uint rank_corps = value.rank_corps;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
-		uint val2 = value.member_point;
+		ProtoBuf.ProtoWriter.WriteUInt32(rank_corps, dest);
+		uint member_point = value.member_point;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(member_point, dest);
 		// corps_point is the only signed field in this message, so a negative value costs ten
 		// bytes on the wire. The other fields are unsigned.
-		int val3 = value.corps_point;
+		int corps_point = value.corps_point;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-		uint val4 = value.corps_gift_state;
+		ProtoBuf.ProtoWriter.WriteInt32(corps_point, dest);
+		uint corps_gift_state = value.corps_gift_state;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
-		uint val5 = value.count;
+		ProtoBuf.ProtoWriter.WriteUInt32(corps_gift_state, dest);
+		uint count = value.count;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
-		uint val6 = value.corps_state;
+		ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
+		uint corps_state = value.corps_state;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
-		uint val7 = value.rank_player;
+		ProtoBuf.ProtoWriter.WriteUInt32(corps_state, dest);
+		uint rank_player = value.rank_player;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val7, dest);
-		uint val8 = value.stage;
+		ProtoBuf.ProtoWriter.WriteUInt32(rank_player, dest);
+		uint stage = value.stage;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val8, dest);
-		uint val9 = value.player_gift_state;
+		ProtoBuf.ProtoWriter.WriteUInt32(stage, dest);
+		uint player_gift_state = value.player_gift_state;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val9, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(player_gift_state, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 
@@ -453,11 +453,11 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		// Each CorpsRankingInfo is written as a length-delimited field-1 entry. A null list emits
 		// no entries.
 		if(value.corps!=null) {
-		foreach(var item1 in value.corps) {
+		foreach(var item in value.corps) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(item1, dest);
-			Write(item1, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		}		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -511,25 +511,25 @@ private static PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_CORPS_GIFT_LIST Read(PROTO_C
 		// TSM_CORPS_RANKING_GIFT_CAN_GET, so the bytes for those fields are the same. Only the
 		// member names differ (rank and gift_state).
 		if(value.GetType() != typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO_LW)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_CORPS_LEAGUE.TSM_CORPS_RANKING_INFO_LW), value.GetType());
-		uint val1 = value.rank;
+		uint rank = value.rank;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
-		uint val2 = value.member_point;
+		ProtoBuf.ProtoWriter.WriteUInt32(rank, dest);
+		uint member_point = value.member_point;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(member_point, dest);
 		// corps_point is signed here as well, so negative values are written as ten-byte varints.
-		int val3 = value.corps_point;
+		int corps_point = value.corps_point;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-		uint val4 = value.gift_state;
+		ProtoBuf.ProtoWriter.WriteInt32(corps_point, dest);
+		uint gift_state = value.gift_state;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
-		uint val5 = value.count;
+		ProtoBuf.ProtoWriter.WriteUInt32(gift_state, dest);
+		uint count = value.count;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
-		uint val6 = value.corps_state;
+		ProtoBuf.ProtoWriter.WriteUInt32(count, dest);
+		uint corps_state = value.corps_state;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteUInt32(val6, dest);
+		ProtoBuf.ProtoWriter.WriteUInt32(corps_state, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 

@@ -52,9 +52,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 		uint num = obj.mode;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-		uint num2 = obj.map;
+		uint map = obj.map;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt32(map, writer);
 		string text = obj.name;
 		// A null name leaves field 3 out entirely. The reader then keeps whatever value a new
 		// instance starts with.
@@ -62,23 +62,23 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
-		string text2 = obj.pWord;
-		if(text2!=null) {
+		string pWord = obj.pWord;
+		if(pWord!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(pWord, writer);
 		}
-		uint num3 = obj.CashDepositCountA;
+		uint cashDepositCountA = obj.CashDepositCountA;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-		uint num4 = obj.CashDepositCountB;
+		global::ProtoBuf.ProtoWriter.WriteUInt32(cashDepositCountA, writer);
+		uint cashDepositCountB = obj.CashDepositCountB;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
-		uint num5 = obj.myCashDeposit;
+		global::ProtoBuf.ProtoWriter.WriteUInt32(cashDepositCountB, writer);
+		uint myCashDeposit = obj.myCashDeposit;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
-		uint num6 = obj.myEarnings;
+		global::ProtoBuf.ProtoWriter.WriteUInt32(myCashDeposit, writer);
+		uint myEarnings = obj.myEarnings;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num6, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt32(myEarnings, writer);
 		// Unknown fields kept by Read are written back last, after the known ones. A message
 		// passed through this model therefore keeps fields it does not list.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -307,27 +307,27 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
-		string text2 = obj.name;
-		if(text2!=null) {
+		string name = obj.name;
+		if(name!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(name, writer);
 		}
 		// vip is written even when zero, unlike the three strings around it, which are skipped
 		// when null.
 		uint num = obj.vip;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-		string text3 = obj.chatText;
-		if(text3!=null) {
+		string chatText = obj.chatText;
+		if(chatText!=null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(text3, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(chatText, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_SEND_CHAT Read(global::PROTO_CUSTOMROOM.TSM_SEND_CHAT obj, global::ProtoBuf.ProtoReader reader)
 		{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0) { string text;uint num2;
+		while ((num = reader.ReadFieldHeader()) > 0) { string text;uint vip;
 			switch(num) {
 				default:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_SEND_CHAT(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -344,8 +344,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 					break;
 				case 3:
 					if(obj==null) { obj = new global::PROTO_CUSTOMROOM.TSM_SEND_CHAT(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					num2 = reader.ReadUInt32();
-					obj.vip = num2;
+					vip = reader.ReadUInt32();
+					obj.vip = vip;
 				
 					break;
 				case 4:
@@ -373,15 +373,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
 		uint num = obj.Tank;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-		uint num2 = obj.Ready;
+		uint ready = obj.Ready;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-		uint num3 = obj.Team;
+		global::ProtoBuf.ProtoWriter.WriteUInt32(ready, writer);
+		uint team = obj.Team;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-		uint num4 = obj.Owner;
+		global::ProtoBuf.ProtoWriter.WriteUInt32(team, writer);
+		uint owner = obj.Owner;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
+		global::ProtoBuf.ProtoWriter.WriteUInt32(owner, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 		private static global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER Read(global::PROTO_CUSTOMROOM.TSM_UPDATE_MENBER obj, global::ProtoBuf.ProtoReader reader)

@@ -21,11 +21,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 // through NoteObject before any member is set. Every case repeats this guard
                 // because any field may come first.
                 if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT tmp73 = new PROTO_CUSTOMROOM.TCM_CHANGE_CASHDEPOSIT (); ProtoReader.NoteObject(tmp73, reader); obj = tmp73; }
-                uint val29 = default(uint);
+                uint cashDeposit = default(uint);
                 // A variant value of 300 arrives as the bytes AC 02 after the header byte 08,
                 // which is field 1 with wire type 0.
-                val29 = reader.ReadUInt32();
-                obj.CashDeposit = val29;
+                cashDeposit = reader.ReadUInt32();
+                obj.CashDeposit = cashDeposit;
                 continue;
             }
             default: {
@@ -124,10 +124,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             switch (reader.FieldNumber) {
             case 1: {
                 if (obj == null) { PROTO_CUSTOMROOM.TCM_CHANGE_TEAM tmp48 = new PROTO_CUSTOMROOM.TCM_CHANGE_TEAM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
-                uint val29 = default(uint);
+                uint team = default(uint);
 
-                val29 = reader.ReadUInt32();
-                obj.Team = val29;
+                team = reader.ReadUInt32();
+                obj.Team = team;
                 continue;
             }
             default: {
@@ -215,18 +215,18 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             switch (reader.FieldNumber) {
             case 1: {
                 if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp48 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
-                uint val43 = default(uint);
+                uint mode = default(uint);
 
-                val43 = reader.ReadUInt32();
-                obj.mode = val43;
+                mode = reader.ReadUInt32();
+                obj.mode = mode;
                 continue;
             }
             case 2: {
                 if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp50 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp50, reader); obj = tmp50; }
-                uint val45 = default(uint);
+                uint mapID = default(uint);
 
-                val45 = reader.ReadUInt32();
-                obj.mapID = val45;
+                mapID = reader.ReadUInt32();
+                obj.mapID = mapID;
                 continue;
             }
             case 3: {
@@ -255,10 +255,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             }
             case 6: {
                 if (obj == null) { PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM tmp58 = new PROTO_CUSTOMROOM.TCM_CREATE_CUSTOMROOM (); ProtoReader.NoteObject(tmp58, reader); obj = tmp58; }
-                uint val45 = default(uint);
+                uint maxNum = default(uint);
 
-                val45 = reader.ReadUInt32();
-                obj.maxNum = val45;
+                maxNum = reader.ReadUInt32();
+                obj.maxNum = maxNum;
                 continue;
             }
             case 7: {
@@ -416,14 +416,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                 if (obj == null) { PROTO_CUSTOMROOM.TCM_INVITE_FRIEND tmp48 = new PROTO_CUSTOMROOM.TCM_INVITE_FRIEND (); ProtoReader.NoteObject(tmp48, reader); obj = tmp48; }
                 // Entries are appended to whatever obj.friendID already holds; the list is not
                 // cleared first.
-                List<string> val41 = obj.friendID;
-                if (val41 == null) { val41 = new List<string> (); }
+                List<string> friendID = obj.friendID;
+                if (friendID == null) { friendID = new List<string> (); }
                 // TryReadFieldHeader consumes the next header only when it is field 1 again, so
                 // adjacent entries are read in one pass. A later, non-adjacent field 1 re-enters
                 // this case and keeps appending.
                 int bkt37 = reader.FieldNumber;
                 do {
-                    val41.Add(reader.ReadString());
+                    friendID.Add(reader.ReadString());
                 } while (reader.TryReadFieldHeader(bkt37));
                 continue;
             }

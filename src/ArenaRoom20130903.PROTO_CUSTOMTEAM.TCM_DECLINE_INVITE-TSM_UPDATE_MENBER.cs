@@ -481,13 +481,12 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PROTO_CUSTOMTEAM.MENBER> list2 = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Null is passed here, so each entry becomes a new member, unlike
 					// TSM_ADD_MENBER, which merges into its existing member.
 					PROTO_CUSTOMTEAM.MENBER menber = ArenaRoom20130903.Read((PROTO_CUSTOMTEAM.MENBER)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(menber);
+					list.Add(menber);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}

@@ -18,22 +18,22 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						// through NoteObject before any field is assigned.
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.SHOPPAGE obj2 = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GIFTPACKAGESHOP.SHOPPAGE created = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// If field 1 appears more than once, the last value wins.
-						uint num2 = source.ReadUInt32();
-						instance.pageID = num2;
+						uint pageID = source.ReadUInt32();
+						instance.pageID = pageID;
 					}
 					break;
 				case 2:
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.SHOPPAGE obj3 = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
-							ProtoBuf.ProtoReader.NoteObject(obj3, source);
-							instance = obj3;
+							PROTO_GIFTPACKAGESHOP.SHOPPAGE created = new PROTO_GIFTPACKAGESHOP.SHOPPAGE();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						List<uint> items = instance.items;
 						if (items == null)
@@ -45,14 +45,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						// for a repeated scalar, so both must be accepted.
 						if (source.WireType == ProtoBuf.WireType.String)
 						{
-							SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+							SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							// HasSubValue stops once the packed block's declared length is used
 							// up, so an empty block adds no items.
 							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 							{
 								items.Add(source.ReadUInt32());
 							}
-							ProtoBuf.ProtoReader.EndSubItem(token2, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
 						}
 						else
 						{
@@ -107,9 +107,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         // single 0 varint) instead of being left out.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
-        uint num2 = instance.Silver;
+        uint silver = instance.Silver;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(silver, dest);
         // Unknown fields kept by Read are written back after the known ones, so a message passes
         // through without losing fields this model does not list.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -123,24 +123,24 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY obj3 = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
-							ProtoBuf.ProtoReader.NoteObject(obj3, source);
-							instance = obj3;
+							PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY created = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
-						uint num3 = source.ReadUInt32();
-						instance.giftpackageID = num3;
+						uint giftpackageID = source.ReadUInt32();
+						instance.giftpackageID = giftpackageID;
 					}
 					break;
 				case 2:
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY obj2 = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY created = new PROTO_GIFTPACKAGESHOP.TCM_GIFTPACKAGESHOP_BUY();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
-						uint num2 = source.ReadUInt32();
-						instance.Silver = num2;
+						uint silver = source.ReadUInt32();
+						instance.Silver = silver;
 					}
 					break;
 				default:
@@ -178,9 +178,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 				// sub-message, and StartSubItem and EndSubItem supply that length. A null list and
 				// an empty list both write nothing, so a reader cannot tell them apart.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 				Write(current, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -194,9 +194,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST created = new PROTO_GIFTPACKAGESHOP.TSM_GETITEM_LIST();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						List<PROTO_GIFTPACKAGESHOP.GETITEMLIST> getItemList = instance.GetItemList;
 						if (getItemList == null)
@@ -208,16 +208,16 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						int fieldNumber2 = source.FieldNumber;
 						do
 						{
-							List<PROTO_GIFTPACKAGESHOP.GETITEMLIST> list2 = getItemList;
+							List<PROTO_GIFTPACKAGESHOP.GETITEMLIST> list = getItemList;
 							// StartSubItem limits reading to this element's length prefix, so the
 							// nested Read sees end-of-message there. EndSubItem then restores the
 							// outer message's limit.
-							SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+							SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							// Passing null makes the nested Read build a fresh element for every
 							// entry, so consecutive entries never merge into one object.
 							PROTO_GIFTPACKAGESHOP.GETITEMLIST job = Read((PROTO_GIFTPACKAGESHOP.GETITEMLIST)null, source);
-							ProtoBuf.ProtoReader.EndSubItem(token2, source);
-							list2.Add(job);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							list.Add(job);
 						}
 						while (source.TryReadFieldHeader(fieldNumber2));
 					}
@@ -254,9 +254,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			foreach (PROTO_GIFTPACKAGESHOP.GIFTPACKAGE current in giftPackageList)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 				Write(current, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -270,9 +270,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO created = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						List<PROTO_GIFTPACKAGESHOP.GIFTPACKAGE> giftPackageList = instance.GiftPackageList;
 						if (giftPackageList == null)
@@ -282,11 +282,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						int fieldNumber2 = source.FieldNumber;
 						do
 						{
-							List<PROTO_GIFTPACKAGESHOP.GIFTPACKAGE> list2 = giftPackageList;
-							SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+							List<PROTO_GIFTPACKAGESHOP.GIFTPACKAGE> list = giftPackageList;
+							SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							PROTO_GIFTPACKAGESHOP.GIFTPACKAGE job = Read((PROTO_GIFTPACKAGESHOP.GIFTPACKAGE)null, source);
-							ProtoBuf.ProtoReader.EndSubItem(token2, source);
-							list2.Add(job);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							list.Add(job);
 						}
 						while (source.TryReadFieldHeader(fieldNumber2));
 					}
@@ -323,9 +323,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			foreach (PROTO_GIFTPACKAGESHOP.GIFTPACKAGE_NEW current in giftPackageList)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 				Write(current, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -339,9 +339,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW created = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_INFO_NEW();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						List<PROTO_GIFTPACKAGESHOP.GIFTPACKAGE_NEW> giftPackageList = instance.GiftPackageList;
 						if (giftPackageList == null)
@@ -351,11 +351,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						int fieldNumber2 = source.FieldNumber;
 						do
 						{
-							List<PROTO_GIFTPACKAGESHOP.GIFTPACKAGE_NEW> list2 = giftPackageList;
-							SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+							List<PROTO_GIFTPACKAGESHOP.GIFTPACKAGE_NEW> list = giftPackageList;
+							SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							PROTO_GIFTPACKAGESHOP.GIFTPACKAGE_NEW job = Read((PROTO_GIFTPACKAGESHOP.GIFTPACKAGE_NEW)null, source);
-							ProtoBuf.ProtoReader.EndSubItem(token2, source);
-							list2.Add(job);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							list.Add(job);
 						}
 						while (source.TryReadFieldHeader(fieldNumber2));
 					}
@@ -392,9 +392,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 			foreach (PROTO_GIFTPACKAGESHOP.SHOPPAGE current in pageList)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+				SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 				Write(current, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -408,9 +408,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE created = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_PAGE();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						List<PROTO_GIFTPACKAGESHOP.SHOPPAGE> pageList = instance.PageList;
 						if (pageList == null)
@@ -420,11 +420,11 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 						int fieldNumber2 = source.FieldNumber;
 						do
 						{
-							List<PROTO_GIFTPACKAGESHOP.SHOPPAGE> list2 = pageList;
-							SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+							List<PROTO_GIFTPACKAGESHOP.SHOPPAGE> list = pageList;
+							SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							PROTO_GIFTPACKAGESHOP.SHOPPAGE job = Read((PROTO_GIFTPACKAGESHOP.SHOPPAGE)null, source);
-							ProtoBuf.ProtoReader.EndSubItem(token2, source);
-							list2.Add(job);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							list.Add(job);
 						}
 						while (source.TryReadFieldHeader(fieldNumber2));
 					}
@@ -460,9 +460,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         // BuyedTime is an unsigned 32-bit varint covering 0 to 4294967295 in one to five bytes;
         // for example, 300 encodes as the two bytes 0xAC 0x02.
-        uint num2 = instance.BuyedTime;
+        uint buyedTime = instance.BuyedTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(buyedTime, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH Read(PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH instance, ProtoBuf.ProtoReader source) {
@@ -474,24 +474,24 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH obj3 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
-							ProtoBuf.ProtoReader.NoteObject(obj3, source);
-							instance = obj3;
+							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH created = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
-						uint num3 = source.ReadUInt32();
-						instance.giftpackageID = num3;
+						uint giftpackageID = source.ReadUInt32();
+						instance.giftpackageID = giftpackageID;
 					}
 					break;
 				case 2:
 					{
 						if (instance == null)
 						{
-							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH obj2 = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH created = new PROTO_GIFTPACKAGESHOP.TSM_GIFTPACKAGESHOP_REFRESH();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
-						uint num2 = source.ReadUInt32();
-						instance.BuyedTime = num2;
+						uint buyedTime = source.ReadUInt32();
+						instance.BuyedTime = buyedTime;
 					}
 					break;
 				default:
@@ -574,12 +574,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
 					{
 						if (instance == null)
 						{
-							PROTO_GOLD.TSM_GOLD_UPDATE obj2 = new PROTO_GOLD.TSM_GOLD_UPDATE();
-							ProtoBuf.ProtoReader.NoteObject(obj2, source);
-							instance = obj2;
+							PROTO_GOLD.TSM_GOLD_UPDATE created = new PROTO_GOLD.TSM_GOLD_UPDATE();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
-						uint num2 = source.ReadUInt32();
-						instance.Gold = num2;
+						uint gold = source.ReadUInt32();
+						instance.Gold = gold;
 					}
 					break;
 				default:

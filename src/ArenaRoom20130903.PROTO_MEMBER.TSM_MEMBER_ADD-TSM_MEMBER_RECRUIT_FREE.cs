@@ -160,7 +160,6 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 				int num = protoReader.FieldNumber;
 				do
 				{
-					List<PROTO_MEMBER.TCltMemberInfo> list2 = list;
 					// Each member is read inside its own length-delimited block. StartSubItem and
 					// EndSubItem must stay paired around the nested Read.
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
@@ -168,7 +167,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 					// two entries never share one instance.
 					PROTO_MEMBER.TCltMemberInfo item = ArenaRoom20130903.Read((PROTO_MEMBER.TCltMemberInfo)null, protoReader);
 					ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (protoReader.TryReadFieldHeader(num));
 				break;
@@ -614,11 +613,10 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 				int num = protoReader.FieldNumber;
 				do
 				{
-					List<PROTO_MEMBER.TCltMemberInfo> list2 = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
 					PROTO_MEMBER.TCltMemberInfo item = ArenaRoom20130903.Read((PROTO_MEMBER.TCltMemberInfo)null, protoReader);
 					ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (protoReader.TryReadFieldHeader(num));
 				break;
@@ -631,8 +629,8 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(tSM_MEMBER_LIST3, protoReader);
 					tSM_MEMBER_LIST = tSM_MEMBER_LIST3;
 				}
-				uint num2 = protoReader.ReadUInt32();
-				tSM_MEMBER_LIST.MaxCount = num2;
+				uint maxCount = protoReader.ReadUInt32();
+				tSM_MEMBER_LIST.MaxCount = maxCount;
 				break;
 			}
 			default:

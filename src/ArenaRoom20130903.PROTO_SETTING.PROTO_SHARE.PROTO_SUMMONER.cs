@@ -209,9 +209,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.ProtoWriter.WriteString(text, dest);
     }
-    int num2 = instance.port;
+    int port = instance.port;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+    global::ProtoBuf.ProtoWriter.WriteInt32(port, dest);
     // Unknown fields captured on read are appended after the known ones. This keeps data from
     // newer senders intact.
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

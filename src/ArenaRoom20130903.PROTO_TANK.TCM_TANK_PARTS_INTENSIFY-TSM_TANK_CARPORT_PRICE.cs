@@ -25,13 +25,12 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_BUY obj1 = value;
-                    string val1 = source.ReadString();
+                    string tankId = source.ReadString();
             
                     // A null string leaves any existing TankId untouched instead of clearing it,
                     // which matters when merging into a passed-in value.
-                    if (val1 != null) {
-                        obj1.TankId = val1;
+                    if (tankId != null) {
+                        value.TankId = tankId;
                     }
 
                     continue;
@@ -42,12 +41,11 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_BUY obj2 = value;
                     // The unsigned varint is taken as is; any value from 0 to uint.MaxValue is
                     // accepted, and 0 is stored like any other value.
-                    uint val2 = source.ReadUInt32();
+                    uint partsID = source.ReadUInt32();
             
-                    obj2.PartsID = val2;
+                    value.PartsID = partsID;
                     continue;
                 }
                 case 3: {
@@ -56,10 +54,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_BUY obj1 = value;
-                    uint val1 = source.ReadUInt32();
+                    uint silver = source.ReadUInt32();
             
-                    obj1.Silver = val1;
+                    value.Silver = silver;
                     continue;
                 }
 
@@ -97,23 +94,23 @@ using ProtoBuf;
         // know, so it throws instead of silently dropping them.
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_PARTS_INTENSIFY)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_PARTS_INTENSIFY), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.TankId;
+        string tankId = obj.TankId;
         // A null TankId writes no field 1 at all, and the reader then leaves its TankId at the
         // default. An empty string is still written, as a zero-length field.
-        if (val1 != null) {
+        if (tankId != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(tankId, dest);
         }
 
-        uint val2 = obj.PartsID;
+        uint partsID = obj.PartsID;
         // Numeric fields are always written, even when 0, so zero goes on the wire explicitly. A
         // varint takes 1 to 5 bytes, for example 300 encodes as 0xAC 0x02.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(partsID, dest);
 
-        uint val3 = obj.Silver;
+        uint silver = obj.Silver;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(silver, dest);
         // Extension data goes last, after the known fields in ascending order, so fields kept from
         // an earlier read are re-emitted unchanged.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -133,11 +130,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_INTENSIFY obj1 = value;
-                    string val1 = source.ReadString();
+                    string tankId = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.TankId = val1;
+                    if (tankId != null) {
+                        value.TankId = tankId;
                     }
 
                     continue;
@@ -148,10 +144,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_INTENSIFY obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint partsID = source.ReadUInt32();
             
-                    obj2.PartsID = val2;
+                    value.PartsID = partsID;
                     continue;
                 }
                 case 3: {
@@ -160,10 +155,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_INTENSIFY obj1 = value;
-                    uint val1 = source.ReadUInt32();
+                    uint silver = source.ReadUInt32();
             
-                    obj1.Silver = val1;
+                    value.Silver = silver;
                     continue;
                 }
 
@@ -192,15 +186,15 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_PARTS_PUTOFF obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_PARTS_PUTOFF)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_PARTS_PUTOFF), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.TankId;
-        if (val1 != null) {
+        string tankId = obj.TankId;
+        if (tankId != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(tankId, dest);
         }
 
-        uint val2 = obj.PartsID;
+        uint partsID = obj.PartsID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(partsID, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -218,11 +212,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_PUTOFF obj1 = value;
-                    string val1 = source.ReadString();
+                    string tankId = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.TankId = val1;
+                    if (tankId != null) {
+                        value.TankId = tankId;
                     }
 
                     continue;
@@ -233,10 +226,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_PUTOFF obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint partsID = source.ReadUInt32();
             
-                    obj2.PartsID = val2;
+                    value.PartsID = partsID;
                     continue;
                 }
 
@@ -266,15 +258,15 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_PARTS_PUTON obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_PARTS_PUTON)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_PARTS_PUTON), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.TankId;
-        if (val1 != null) {
+        string tankId = obj.TankId;
+        if (tankId != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(tankId, dest);
         }
 
-        uint val2 = obj.PartsID;
+        uint partsID = obj.PartsID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(partsID, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -292,11 +284,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_PUTON obj1 = value;
-                    string val1 = source.ReadString();
+                    string tankId = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.TankId = val1;
+                    if (tankId != null) {
+                        value.TankId = tankId;
                     }
 
                     continue;
@@ -307,10 +298,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_PUTON obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint partsID = source.ReadUInt32();
             
-                    obj2.PartsID = val2;
+                    value.PartsID = partsID;
                     continue;
                 }
 
@@ -340,15 +330,15 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_PARTS_SLOT_BUY obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_PARTS_SLOT_BUY)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_PARTS_SLOT_BUY), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.TankId;
-        if (val1 != null) {
+        string tankId = obj.TankId;
+        if (tankId != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(tankId, dest);
         }
 
-        uint val2 = obj.Silver;
+        uint silver = obj.Silver;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(silver, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -365,11 +355,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_SLOT_BUY obj1 = value;
-                    string val1 = source.ReadString();
+                    string tankId = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.TankId = val1;
+                    if (tankId != null) {
+                        value.TankId = tankId;
                     }
 
                     continue;
@@ -380,10 +369,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_PARTS_SLOT_BUY obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint silver = source.ReadUInt32();
             
-                    obj2.Silver = val2;
+                    value.Silver = silver;
                     continue;
                 }
 
@@ -413,15 +401,15 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_REPAIR obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_REPAIR)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_REPAIR), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.id;
-        if (val1 != null) {
+        string id = obj.id;
+        if (id != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(id, dest);
         }
 
-        uint val2 = obj.Silver;
+        uint silver = obj.Silver;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(silver, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -438,11 +426,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_REPAIR obj1 = value;
-                    string val1 = source.ReadString();
+                    string id = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.id = val1;
+                    if (id != null) {
+                        value.id = id;
                     }
 
                     continue;
@@ -453,10 +440,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_REPAIR obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint silver = source.ReadUInt32();
             
-                    obj2.Silver = val2;
+                    value.Silver = silver;
                     continue;
                 }
 
@@ -486,15 +472,15 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_SELECT obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_SELECT)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_SELECT), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.id;
-        if (val1 != null) {
+        string id = obj.id;
+        if (id != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(id, dest);
         }
 
-        uint val2 = obj.Position;
+        uint position = obj.Position;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(position, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -511,11 +497,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_SELECT obj1 = value;
-                    string val1 = source.ReadString();
+                    string id = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.id = val1;
+                    if (id != null) {
+                        value.id = id;
                     }
 
                     continue;
@@ -526,10 +511,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_SELECT obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint position = source.ReadUInt32();
             
-                    obj2.Position = val2;
+                    value.Position = position;
                     continue;
                 }
 
@@ -559,9 +543,9 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_SELECT_COUNT obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_SELECT_COUNT)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_SELECT_COUNT), obj.GetType());
         #pragma warning disable 612,618
-        uint val2 = obj.Silver;
+        uint silver = obj.Silver;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(silver, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -578,10 +562,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_SELECT_COUNT obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint silver = source.ReadUInt32();
             
-                    obj2.Silver = val2;
+                    value.Silver = silver;
                     continue;
                 }
 
@@ -611,19 +594,19 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.id;
-        if (val1 != null) {
+        string id = obj.id;
+        if (id != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(id, dest);
         }
 
-        uint val2 = obj.Type;
+        uint type = obj.Type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
 
-        uint val3 = obj.OrnamentId;
+        uint ornamentId = obj.OrnamentId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(ornamentId, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -641,11 +624,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT obj1 = value;
-                    string val1 = source.ReadString();
+                    string id = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.id = val1;
+                    if (id != null) {
+                        value.id = id;
                     }
 
                     continue;
@@ -656,10 +638,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint type = source.ReadUInt32();
             
-                    obj2.Type = val2;
+                    value.Type = type;
                     continue;
                 }
                 case 3: {
@@ -668,10 +649,9 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT obj2 = value;
-                    uint val2 = source.ReadUInt32();
+                    uint ornamentId = source.ReadUInt32();
             
-                    obj2.OrnamentId = val2;
+                    value.OrnamentId = ornamentId;
                     continue;
                 }
 
@@ -701,10 +681,10 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TCM_TANK_SELL obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_SELL)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_SELL), obj.GetType());
         #pragma warning disable 612,618
-        string val1 = obj.TankId;
-        if (val1 != null) {
+        string tankId = obj.TankId;
+        if (tankId != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(tankId, dest);
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -723,11 +703,10 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TCM_TANK_SELL obj1 = value;
-                    string val1 = source.ReadString();
+                    string tankId = source.ReadString();
             
-                    if (val1 != null) {
-                        obj1.TankId = val1;
+                    if (tankId != null) {
+                        value.TankId = tankId;
                     }
 
                     continue;
@@ -794,14 +773,14 @@ using ProtoBuf;
     private static void Write(global::PROTO_TANK.TSM_TANK_ADD obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TSM_TANK_ADD)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TSM_TANK_ADD), obj.GetType());
         #pragma warning disable 612,618
-        global::PROTO_TANK.TCltTankInfo val1 = obj.Tank;
-       if (val1 != null) {
+        global::PROTO_TANK.TCltTankInfo tank = obj.Tank;
+       if (tank != null) {
             // Nested messages use the length-delimited wire type (String), as protobuf encodes
             // sub-messages, so the header byte is 0x0A ((1 << 3) | 2).
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     // write sub-message  
-                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val1, dest);
-            { Write(val1, dest); }
+                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tank, dest);
+            { Write(tank, dest); }
 
             // EndSubItem must be paired with the token from StartSubItem. It closes the length
             // prefix, and skipping it would corrupt everything written after it.
@@ -827,14 +806,13 @@ using ProtoBuf;
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
 
-                    global::PROTO_TANK.TSM_TANK_ADD obj1 = value;
                     // The current Tank is passed to the nested Read, so a repeated field 1 merges
                     // into the same tank info instead of replacing it.
-                    global::PROTO_TANK.TCltTankInfo val1 = obj1.Tank;
+                    global::PROTO_TANK.TCltTankInfo tank = value.Tank;
                     global::PROTO_TANK.TCltTankInfo val2;
                             // read message
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    val2 = Read(val1, source);
+                    val2 = Read(tank, source);
 
                     // The token must be ended before the outer loop reads its next header;
                     // otherwise the outer reader stays positioned inside the sub-item.
@@ -844,7 +822,7 @@ using ProtoBuf;
                     // Tank is assigned only when the nested read returns a value, which keeps any
                     // existing Tank when nothing was produced.
                     if (nvalue1 != null) {
-                        obj1.Tank = nvalue1;
+                        value.Tank = nvalue1;
                     }
 
                     continue;

@@ -13,9 +13,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num = obj.stdTankID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        uint num2 = obj.Price;
+        uint price = obj.Price;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(price, writer);
         // Unknown fields captured when this object was read are written back after the known ones.
         // This lets a record pass through this client without losing fields it does not
         // understand.
@@ -41,8 +41,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltGoldTank(), reader);
-                    uint num2 = reader.ReadUInt32();
-                    obj.Price = num2;
+                    uint price = reader.ReadUInt32();
+                    obj.Price = price;
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltGoldTank(), reader);
@@ -63,9 +63,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num = obj.StdId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        uint num2 = obj.Status;
+        uint status = obj.Status;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(status, writer);
         // The flag is written as a varint under field 3. False is sent as 0 and not skipped, so
         // readers always see the field.
         bool flag = obj.EffectDevelop;
@@ -87,8 +87,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltHotSell(), reader);
-                    uint num2 = reader.ReadUInt32();
-                    obj.Status = num2;
+                    uint status = reader.ReadUInt32();
+                    obj.Status = status;
                     break;
                 case 3:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltHotSell(), reader);
@@ -112,17 +112,17 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         // ExpirationTime is an unsigned 32-bit varint. Values above 2^31 take five bytes on the
         // wire, while a value of 0 takes one.
-        uint num2 = obj.ExpirationTime;
+        uint expirationTime = obj.ExpirationTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-        uint num3 = obj.Gold;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(expirationTime, writer);
+        uint gold = obj.Gold;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(gold, writer);
         // Field 4 follows Gold in numbering here, whereas TCltSlotPrice numbers Slive before Gold.
         // The field numbers, not the member names, decide which value lands where.
-        uint num4 = obj.Slive;
+        uint slive = obj.Slive;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(slive, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltIntensifyCoolDown Read(global::PROTO_TANK.TCltIntensifyCoolDown obj, global::ProtoBuf.ProtoReader reader)
@@ -139,18 +139,18 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyCoolDown(), reader);
-                    uint num2 = reader.ReadUInt32();
-                    obj.ExpirationTime = num2;
+                    uint expirationTime = reader.ReadUInt32();
+                    obj.ExpirationTime = expirationTime;
                     break;
                 case 3:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyCoolDown(), reader);
-                    uint num3 = reader.ReadUInt32();
-                    obj.Gold = num3;
+                    uint gold = reader.ReadUInt32();
+                    obj.Gold = gold;
                     break;
                 case 4:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyCoolDown(), reader);
-                    uint num4 = reader.ReadUInt32();
-                    obj.Slive = num4;
+                    uint slive = reader.ReadUInt32();
+                    obj.Slive = slive;
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyCoolDown(), reader);
@@ -169,12 +169,12 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
         // level1 and level2 go to fields 2 and 3 in that order. Swapping them here without
         // swapping them in Read would exchange the two levels on every round trip.
-        uint num2 = obj.level1;
+        uint level1 = obj.level1;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-        uint num3 = obj.level2;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(level1, writer);
+        uint level2 = obj.level2;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(level2, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltIntensifyInfo Read(global::PROTO_TANK.TCltIntensifyInfo obj, global::ProtoBuf.ProtoReader reader)
@@ -191,13 +191,13 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyInfo(), reader);
-                    uint num2 = reader.ReadUInt32();
-                    obj.level1 = num2;
+                    uint level1 = reader.ReadUInt32();
+                    obj.level1 = level1;
                     break;
                 case 3:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyInfo(), reader);
-                    uint num3 = reader.ReadUInt32();
-                    obj.level2 = num3;
+                    uint level2 = reader.ReadUInt32();
+                    obj.level2 = level2;
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltIntensifyInfo(), reader);
@@ -258,12 +258,12 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num = obj.Type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        uint num2 = obj.ID;
+        uint id = obj.ID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-        uint num3 = obj.ExpirationTime;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
+        uint expirationTime = obj.ExpirationTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(expirationTime, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltOrnamentInfo Read(global::PROTO_TANK.TCltOrnamentInfo obj, global::ProtoBuf.ProtoReader reader)
@@ -280,13 +280,13 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltOrnamentInfo(), reader);
-                    uint num2 = reader.ReadUInt32();
-                    obj.ID = num2;
+                    uint id = reader.ReadUInt32();
+                    obj.ID = id;
                     break;
                 case 3:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltOrnamentInfo(), reader);
-                    uint num3 = reader.ReadUInt32();
-                    obj.ExpirationTime = num3;
+                    uint expirationTime = reader.ReadUInt32();
+                    obj.ExpirationTime = expirationTime;
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltOrnamentInfo(), reader);
@@ -308,23 +308,23 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         bool flag = obj.Open;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
-        bool flag2 = obj.PutOn;
+        bool putOn = obj.PutOn;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(putOn, writer);
         // Fields 4 to 7 are all plain uint varints. A level of 0 or a rate of 0 is written as a
         // single zero byte, not left out.
-        uint num2 = obj.Level;
+        uint level = obj.Level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-        uint num3 = obj.LevelUpPrice;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
+        uint levelUpPrice = obj.LevelUpPrice;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-        uint num4 = obj.LevelUpRate;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(levelUpPrice, writer);
+        uint levelUpRate = obj.LevelUpRate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
-        uint num5 = obj.LevelUpFeats;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(levelUpRate, writer);
+        uint levelUpFeats = obj.LevelUpFeats;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(levelUpFeats, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltPartsInfo Read(global::PROTO_TANK.TCltPartsInfo obj, global::ProtoBuf.ProtoReader reader)
@@ -346,28 +346,28 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltPartsInfo(), reader);
-                    bool flag2 = reader.ReadBoolean();
-                    obj.PutOn = flag2;
+                    bool putOn = reader.ReadBoolean();
+                    obj.PutOn = putOn;
                     break;
                 case 4:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltPartsInfo(), reader);
-                    uint num2 = reader.ReadUInt32();
-                    obj.Level = num2;
+                    uint level = reader.ReadUInt32();
+                    obj.Level = level;
                     break;
                 case 5:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltPartsInfo(), reader);
-                    uint num3 = reader.ReadUInt32();
-                    obj.LevelUpPrice = num3;
+                    uint levelUpPrice = reader.ReadUInt32();
+                    obj.LevelUpPrice = levelUpPrice;
                     break;
                 case 6:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltPartsInfo(), reader);
-                    uint num4 = reader.ReadUInt32();
-                    obj.LevelUpRate = num4;
+                    uint levelUpRate = reader.ReadUInt32();
+                    obj.LevelUpRate = levelUpRate;
                     break;
                 case 7:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltPartsInfo(), reader);
-                    uint num5 = reader.ReadUInt32();
-                    obj.LevelUpFeats = num5;
+                    uint levelUpFeats = reader.ReadUInt32();
+                    obj.LevelUpFeats = levelUpFeats;
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltPartsInfo(), reader);
@@ -386,12 +386,12 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num = obj.Index;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        uint num2 = obj.Slive;
+        uint slive = obj.Slive;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-        uint num3 = obj.Gold;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(slive, writer);
+        uint gold = obj.Gold;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(gold, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TCltSlotPrice Read(global::PROTO_TANK.TCltSlotPrice obj, global::ProtoBuf.ProtoReader reader)
@@ -408,13 +408,13 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltSlotPrice(), reader);
-                    uint num2 = reader.ReadUInt32();
-                    obj.Slive = num2;
+                    uint slive = reader.ReadUInt32();
+                    obj.Slive = slive;
                     break;
                 case 3:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltSlotPrice(), reader);
-                    uint num3 = reader.ReadUInt32();
-                    obj.Gold = num3;
+                    uint gold = reader.ReadUInt32();
+                    obj.Gold = gold;
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::PROTO_TANK.TCltSlotPrice(), reader);
@@ -442,36 +442,35 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         uint num = obj.StdID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
-        uint num2 = obj.Durable;
+        uint durable = obj.Durable;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
-        uint num3 = obj.DurableExpense;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(durable, writer);
+        uint durableExpense = obj.DurableExpense;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
-        uint num4 = obj.ExpirationTime;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(durableExpense, writer);
+        uint expirationTime = obj.ExpirationTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
-        uint num5 = obj.Coating;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(expirationTime, writer);
+        uint coating = obj.Coating;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num5, writer);
-        uint num6 = obj.Decals;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(coating, writer);
+        uint decals = obj.Decals;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num6, writer);
-        uint num7 = obj.IntensifyStar;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(decals, writer);
+        uint intensifyStar = obj.IntensifyStar;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num7, writer);
-        uint num8 = obj.PartsSlot;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(intensifyStar, writer);
+        uint partsSlot = obj.PartsSlot;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num8, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(partsSlot, writer);
         // Parts is the only nested field in these records.
         System.Collections.Generic.List<global::PROTO_TANK.TCltPartsInfo> list = obj.Parts;
         if (list != null)
         {
-            global::System.Collections.Generic.List<global::PROTO_TANK.TCltPartsInfo> list2 = list;
             // Each part is written as its own length-prefixed sub-message under field 10, one
             // header per element, which is the non-packed repeated encoding. A null list writes
             // nothing; an empty list also writes nothing, so readers cannot tell the two apart.
-            foreach (global::PROTO_TANK.TCltPartsInfo item in list2)
+            foreach (global::PROTO_TANK.TCltPartsInfo item in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem reserves the length prefix and EndSubItem patches it once the
@@ -486,9 +485,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel
         }
         // EvolutionLevel is field 11, written after the parts list so the field numbers stay in
         // ascending order on the wire.
-        uint num9 = obj.EvolutionLevel;
+        uint evolutionLevel = obj.EvolutionLevel;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(num9, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(evolutionLevel, writer);
         // Extension data for the tank record is appended last, after the nested parts. Each part
         // appends its own extension data inside its sub-message instead.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -85,12 +85,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             {
                 case 1:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DEL(); ProtoReader.NoteObject(obj, reader); }
-                    string str2;
+                    string id;
                     // A null string from the reader leaves obj.id unchanged; both branches
                     // continue to the next field.
-                    if ((str2 = reader.ReadString()) != null)
+                    if ((id = reader.ReadString()) != null)
                     {
-                        obj.id = str2;
+                        obj.id = id;
                         continue;
                     }
                     continue;
@@ -117,14 +117,14 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(name1, writer);
         }
-        uint num3 = obj.Durable;
+        uint durable = obj.Durable;
         // Variant wire type means a uint is varint-encoded: 0 to 127 take one byte, and 128 takes
         // two (0x80 0x01).
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num3, writer);
-        uint num5 = obj.Expense;
+        ProtoWriter.WriteUInt32(durable, writer);
+        uint expense = obj.Expense;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num5, writer);
+        ProtoWriter.WriteUInt32(expense, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -139,10 +139,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             {
                 case 1:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DURABLE_UPDATE(); ProtoReader.NoteObject(obj, reader); }
-                    string str2;
-                    if ((str2 = reader.ReadString()) != null)
+                    string id;
+                    if ((id = reader.ReadString()) != null)
                     {
-                        obj.id = str2;
+                        obj.id = id;
                         continue;
                     }
                     continue;
@@ -150,13 +150,13 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DURABLE_UPDATE(); ProtoReader.NoteObject(obj, reader); }
                     // A repeated scalar field overwrites the value, so the last occurrence on the
                     // wire wins.
-                    uint num4 = reader.ReadUInt32();
-                    obj.Durable = num4;
+                    uint durable = reader.ReadUInt32();
+                    obj.Durable = durable;
                     continue;
                 case 3:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DURABLE_UPDATE(); ProtoReader.NoteObject(obj, reader); }
-                    uint num5 = reader.ReadUInt32();
-                    obj.Expense = num5;
+                    uint expense = reader.ReadUInt32();
+                    obj.Expense = expense;
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_DURABLE_UPDATE(); ProtoReader.NoteObject(obj, reader); }
@@ -179,9 +179,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(name1, writer);
         }
-        uint num3 = obj.EvolutionLv;
+        uint evolutionLv = obj.EvolutionLv;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num3, writer);
+        ProtoWriter.WriteUInt32(evolutionLv, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE Read(global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE obj, ProtoReader reader)
@@ -192,17 +192,17 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             {
                 case 1:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE(); ProtoReader.NoteObject(obj, reader); }
-                    string str2;
-                    if ((str2 = reader.ReadString()) != null)
+                    string tankId;
+                    if ((tankId = reader.ReadString()) != null)
                     {
-                        obj.TankId = str2;
+                        obj.TankId = tankId;
                         continue;
                     }
                     continue;
                 case 2:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE(); ProtoReader.NoteObject(obj, reader); }
-                    uint num4 = reader.ReadUInt32();
-                    obj.EvolutionLv = num4;
+                    uint evolutionLv = reader.ReadUInt32();
+                    obj.EvolutionLv = evolutionLv;
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_EVOLUTION_UPDATE(); ProtoReader.NoteObject(obj, reader); }
@@ -220,10 +220,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         Type type = obj.GetType();
         if (!object.ReferenceEquals(type, typeof(global::PROTO_TANK.TSM_TANK_GOLDTANK_LIST)))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TSM_TANK_GOLDTANK_LIST), type);
-        List<global::PROTO_TANK.TCltGoldTank> list1 = obj.Tanks;
-        if (list1 != null)
+        List<global::PROTO_TANK.TCltGoldTank> tanks = obj.Tanks;
+        if (tanks != null)
         {
-            foreach (global::PROTO_TANK.TCltGoldTank instance2 in list1)
+            foreach (global::PROTO_TANK.TCltGoldTank instance2 in tanks)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 // The sub-item token lets the writer fill in the element's length once the nested
@@ -278,10 +278,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         Type type = obj.GetType();
         if (!object.ReferenceEquals(type, typeof(global::PROTO_TANK.TSM_TANK_HOTSELL)))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TSM_TANK_HOTSELL), type);
-        List<global::PROTO_TANK.TCltHotSell> list1 = obj.HotSell;
-        if (list1 != null)
+        List<global::PROTO_TANK.TCltHotSell> hotSell = obj.HotSell;
+        if (hotSell != null)
         {
-            foreach (global::PROTO_TANK.TCltHotSell instance2 in list1)
+            foreach (global::PROTO_TANK.TCltHotSell instance2 in hotSell)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
@@ -332,10 +332,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         Type type = obj.GetType();
         if (!object.ReferenceEquals(type, typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY)))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY), type);
-        List<global::PROTO_TANK.TCltIntensifyInfo> list1 = obj.Intensifys;
-        if (list1 != null)
+        List<global::PROTO_TANK.TCltIntensifyInfo> intensifys = obj.Intensifys;
+        if (intensifys != null)
         {
-            foreach (global::PROTO_TANK.TCltIntensifyInfo instance2 in list1)
+            foreach (global::PROTO_TANK.TCltIntensifyInfo instance2 in intensifys)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
@@ -385,10 +385,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         Type type = obj.GetType();
         if (!object.ReferenceEquals(type, typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY_COOLDOWN)))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY_COOLDOWN), type);
-        List<global::PROTO_TANK.TCltIntensifyCoolDown> list1 = obj.CoolDown;
-        if (list1 != null)
+        List<global::PROTO_TANK.TCltIntensifyCoolDown> coolDown = obj.CoolDown;
+        if (coolDown != null)
         {
-            foreach (global::PROTO_TANK.TCltIntensifyCoolDown instance2 in list1)
+            foreach (global::PROTO_TANK.TCltIntensifyCoolDown instance2 in coolDown)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);
@@ -440,21 +440,21 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         Type type = obj.GetType();
         if (!object.ReferenceEquals(type, typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE)))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE), type);
-        uint num1 = obj.id;
+        uint id = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num1, writer);
+        ProtoWriter.WriteUInt32(id, writer);
         uint num2 = obj.type;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num2, writer);
-        uint num3 = obj.Level;
+        uint level = obj.Level;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num3, writer);
-        uint num4 = obj.Slive;
+        ProtoWriter.WriteUInt32(level, writer);
+        uint slive = obj.Slive;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num4, writer);
-        uint num5 = obj.Gold;
+        ProtoWriter.WriteUInt32(slive, writer);
+        uint gold = obj.Gold;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num5, writer);
+        ProtoWriter.WriteUInt32(gold, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -469,28 +469,28 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
             {
                 case 1:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
-                    uint num4 = reader.ReadUInt32();
-                    obj.id = num4;
+                    uint id = reader.ReadUInt32();
+                    obj.id = id;
                     continue;
                 case 2:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
-                    uint num5 = reader.ReadUInt32();
-                    obj.type = num5;
+                    uint type = reader.ReadUInt32();
+                    obj.type = type;
                     continue;
                 case 3:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
-                    uint num6 = reader.ReadUInt32();
-                    obj.Level = num6;
+                    uint level = reader.ReadUInt32();
+                    obj.Level = level;
                     continue;
                 case 4:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
-                    uint num7 = reader.ReadUInt32();
-                    obj.Slive = num7;
+                    uint slive = reader.ReadUInt32();
+                    obj.Slive = slive;
                     continue;
                 case 5:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
-                    uint num8 = reader.ReadUInt32();
-                    obj.Gold = num8;
+                    uint gold = reader.ReadUInt32();
+                    obj.Gold = gold;
                     continue;
                 default:
                     if (obj == null) { obj = new global::PROTO_TANK.TSM_TANK_INTENSIFY_EXPENSE(); ProtoReader.NoteObject(obj, reader); }
@@ -507,10 +507,10 @@ public sealed partial class ArenaRoom20130903 : TypeModel {
         Type type = obj.GetType();
         if (!object.ReferenceEquals(type, typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY_STAR)))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TSM_TANK_INTENSIFY_STAR), type);
-        List<global::PROTO_TANK.TCltIntensifyStar> list1 = obj.Stars;
-        if (list1 != null)
+        List<global::PROTO_TANK.TCltIntensifyStar> stars = obj.Stars;
+        if (stars != null)
         {
-            foreach (global::PROTO_TANK.TCltIntensifyStar instance2 in list1)
+            foreach (global::PROTO_TANK.TCltIntensifyStar instance2 in stars)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken subItemToken = ProtoWriter.StartSubItem(instance2, writer);

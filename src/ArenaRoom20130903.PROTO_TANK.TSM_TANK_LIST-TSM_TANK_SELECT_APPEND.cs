@@ -33,8 +33,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         if (instance.Tanks != null)        {
             // The cast requires Tanks to hold a List of this element type. Any other list
             // implementation throws here.
-            System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> list2 = instance.Tanks;
-            foreach (PROTO_TANK.TCltTankInfo _i in list2)
+            System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> tanks = instance.Tanks;
+            foreach (PROTO_TANK.TCltTankInfo _i in tanks)
             {
                 // Each element gets its own field 1 header, not a packed block. Three tanks
                 // produce three field 1 entries, and the reader collects them in order.
@@ -48,12 +48,12 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         }
         // SelectCount is written even when it is zero. As a varint, 0 takes one byte and 300 takes
         // two bytes.
-        uint val2 = instance.SelectCount;
+        uint selectCount = instance.SelectCount;
             // The header byte is the field number shifted left by three, combined with the wire
             // type. Field 2 as a varint gives 0x10, and field 1 as a length-delimited value gives
             // 0x0A.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(selectCount, dest);
         // Preserved unknown fields go after all known fields. Readers match fields by number, so
         // their position does not change the result.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -67,9 +67,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
             // field 1 that appears later, after other fields, enters this case again and appends
             // to the same list. Each element starts from null, so elements are never merged with
             // each other.
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_LIST(), source); System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> list2 = instance.Tanks; if(list2 == null) list2 = new System.Collections.Generic.List<PROTO_TANK.TCltTankInfo>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> list3 = list2; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltTankInfo info = Read((PROTO_TANK.TCltTankInfo)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list3.Add(info); } while (source.TryReadFieldHeader(num)); break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_LIST(), source); System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> tanks = instance.Tanks; if(tanks == null) tanks = new System.Collections.Generic.List<PROTO_TANK.TCltTankInfo>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> list = tanks; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltTankInfo info = Read((PROTO_TANK.TCltTankInfo)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(info); } while (source.TryReadFieldHeader(num)); break;
             // A repeated field 2 overwrites the earlier value, so the last one wins.
-            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_LIST(), source); uint val2 = source.ReadUInt32(); instance.SelectCount = val2; break;
+            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_LIST(), source); uint selectCount = source.ReadUInt32(); instance.SelectCount = selectCount; break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_LIST(), source);
                 source.AppendExtensionData(instance);
@@ -85,11 +85,11 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // the target object already holds.
         if (instance.Ornament != null)
         {
-            PROTO_TANK.TCltOrnamentInfo val2 = instance.Ornament;
+            PROTO_TANK.TCltOrnamentInfo ornament = instance.Ornament;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
-                Write(val2, dest);
+                global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(ornament, dest);
+                Write(ornament, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, dest);
             }
         }
@@ -115,12 +115,12 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         if (!object.ReferenceEquals(instance.GetType(), typeof(PROTO_TANK.TSM_TANK_ORNAMENT_DEL))) ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_ORNAMENT_DEL), instance.GetType());
         // Type and ID are always written, including zeros. A reader therefore sees both fields
         // even when their values are the default.
-        uint val2 = instance.Type;
+        uint type = instance.Type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
-        uint val3 = instance.ID;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
+        uint id = instance.ID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static PROTO_TANK.TSM_TANK_ORNAMENT_DEL Read(PROTO_TANK.TSM_TANK_ORNAMENT_DEL instance, global::ProtoBuf.ProtoReader source)
@@ -128,8 +128,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_DEL(), source); uint val2 = source.ReadUInt32(); instance.Type = val2; break;
-            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_DEL(), source); uint val3 = source.ReadUInt32(); instance.ID = val3; break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_DEL(), source); uint type = source.ReadUInt32(); instance.Type = type; break;
+            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_DEL(), source); uint id = source.ReadUInt32(); instance.ID = id; break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_DEL(), source);
                 source.AppendExtensionData(instance);
@@ -142,8 +142,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         if (!object.ReferenceEquals(instance.GetType(), typeof(PROTO_TANK.TSM_TANK_ORNAMENT_LIST))) ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_ORNAMENT_LIST), instance.GetType());
         if (instance.Ornament != null)        {
             // Ornament must hold a List of this element type, or the cast throws.
-            System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> list2 = instance.Ornament;
-            foreach (PROTO_TANK.TCltOrnamentInfo _i in list2)
+            System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> ornament = instance.Ornament;
+            foreach (PROTO_TANK.TCltOrnamentInfo _i in ornament)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(_i, dest);
@@ -160,7 +160,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         {
             // The run of consecutive field 1 entries is read as one batch. Each entry adds one
             // element, and nothing is removed.
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_LIST(), source); System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> list2 = instance.Ornament; if(list2 == null) list2 = new System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> list3 = list2; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltOrnamentInfo info = Read((PROTO_TANK.TCltOrnamentInfo)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list3.Add(info); } while (source.TryReadFieldHeader(num)); break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_LIST(), source); System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> ornament = instance.Ornament; if(ornament == null) ornament = new System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> list = ornament; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltOrnamentInfo info = Read((PROTO_TANK.TCltOrnamentInfo)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(info); } while (source.TryReadFieldHeader(num)); break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_LIST(), source);
                 source.AppendExtensionData(instance);
@@ -175,17 +175,17 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // length.
         if (instance.id != null)
         {
-            string val2 = instance.id;
+            string id = instance.id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(id, dest);
         }
         // Type and Ornament are unconditional varints, written after the optional string field.
-        uint val3 = instance.Type;
+        uint type = instance.Type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
-        uint val4 = instance.Ornament;
+            global::ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
+        uint ornament = instance.Ornament;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(ornament, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE Read(PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE instance, global::ProtoBuf.ProtoReader source)
@@ -195,10 +195,10 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         {
             // A null string leaves the existing id untouched. A received empty string does replace
             // it.
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE(), source); string val2 = source.ReadString(); if(val2 != null) instance.id = val2; break;
-            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE(), source); uint val3 = source.ReadUInt32(); instance.Type = val3; break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE(), source); string id = source.ReadString(); if(id != null) instance.id = id; break;
+            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE(), source); uint type = source.ReadUInt32(); instance.Type = type; break;
             // Field 3 overwrites on each occurrence, so the last value wins.
-            case 3: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE(), source); uint val4 = source.ReadUInt32(); instance.Ornament = val4; break;
+            case 3: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE(), source); uint ornament = source.ReadUInt32(); instance.Ornament = ornament; break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_ORNAMENT_UPDATE(), source);
                 source.AppendExtensionData(instance);
@@ -212,18 +212,18 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // TankId and Parts are each optional on the wire. A message can carry only one of them.
         if (instance.TankId != null)
         {
-            string val2 = instance.TankId;
+            string tankId = instance.TankId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(tankId, dest);
         }
         // Parts is written as a length-delimited nested message under field 2.
         if (instance.Parts != null)
         {
-            PROTO_TANK.TCltPartsInfo val3 = instance.Parts;
+            PROTO_TANK.TCltPartsInfo parts = instance.Parts;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(val3, dest);
-                Write(val3, dest);
+                global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(parts, dest);
+                Write(parts, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, dest);
             }
         }
@@ -235,7 +235,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
             // A null result leaves the current TankId in place.
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_CHG(), source); string val2 = source.ReadString(); if(val2 != null) instance.TankId = val2; break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_CHG(), source); string tankId = source.ReadString(); if(tankId != null) instance.TankId = tankId; break;
             // The existing Parts is passed in, so a repeated field 2 merges into the existing
             // parts. A null result keeps the old value.
             case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_CHG(), source); PROTO_TANK.TCltPartsInfo oldParts = instance.Parts; global::ProtoBuf.SubItemToken parts = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltPartsInfo newParts = Read(oldParts, source); global::ProtoBuf.ProtoReader.EndSubItem(parts, source); PROTO_TANK.TCltPartsInfo tan = newParts; if(tan != null) instance.Parts = tan; break;
@@ -251,14 +251,14 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         if (!object.ReferenceEquals(instance.GetType(), typeof(PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT))) ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT), instance.GetType());
         if (instance.TankId != null)
         {
-            string val2 = instance.TankId;
+            string tankId = instance.TankId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(tankId, dest);
         }
         // SlotCount is always written, so zero slots is sent explicitly as one varint byte.
-        uint val3 = instance.SlotCount;
+        uint slotCount = instance.SlotCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(slotCount, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT Read(PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT instance, global::ProtoBuf.ProtoReader source)
@@ -266,9 +266,9 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         int fieldNumber;
         while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT(), source); string val2 = source.ReadString(); if(val2 != null) instance.TankId = val2; break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT(), source); string tankId = source.ReadString(); if(tankId != null) instance.TankId = tankId; break;
             // A SlotCount larger than uint range cannot be stored in this uint field.
-            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT(), source); uint val3 = source.ReadUInt32(); instance.SlotCount = val3; break;
+            case 2: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT(), source); uint slotCount = source.ReadUInt32(); instance.SlotCount = slotCount; break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_COUNT(), source);
                 source.AppendExtensionData(instance);
@@ -283,8 +283,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // the two apart.
         if (instance.Prices != null)        {
             // Prices must hold a List of this element type, or the cast throws.
-            System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> list2 = instance.Prices;
-            foreach (PROTO_TANK.TCltSlotPrice _i in list2)
+            System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> prices = instance.Prices;
+            foreach (PROTO_TANK.TCltSlotPrice _i in prices)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(_i, dest);
@@ -301,7 +301,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         {
             // Each slot price is read into a fresh object and appended, in the same order as on
             // the wire.
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_PRICE(), source); System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> list2 = instance.Prices; if(list2 == null) list2 = new System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> list3 = list2; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltSlotPrice info = Read((PROTO_TANK.TCltSlotPrice)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list3.Add(info); } while (source.TryReadFieldHeader(num)); break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_PRICE(), source); System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> prices = instance.Prices; if(prices == null) prices = new System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> list = prices; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltSlotPrice info = Read((PROTO_TANK.TCltSlotPrice)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(info); } while (source.TryReadFieldHeader(num)); break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_PARTS_SLOT_PRICE(), source);
                 source.AppendExtensionData(instance);
@@ -316,8 +316,8 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // writes nothing.
         if (instance.tanks != null)        {
             // tanks must hold a List of this element type, or the cast throws.
-            System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> list2 = instance.tanks;
-            foreach (PROTO_TANK.TCltTankSelInfo _i in list2)
+            System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> tanks = instance.tanks;
+            foreach (PROTO_TANK.TCltTankSelInfo _i in tanks)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(_i, dest);
@@ -334,7 +334,7 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         {
             // Consecutive field 1 entries are gathered in one loop, with one TCltTankSelInfo read
             // from null per entry.
-            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_SELECT(), source); System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> list2 = instance.tanks; if(list2 == null) list2 = new System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> list3 = list2; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltTankSelInfo info = Read((PROTO_TANK.TCltTankSelInfo)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list3.Add(info); } while (source.TryReadFieldHeader(num)); break;
+            case 1: if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_SELECT(), source); System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> tanks = instance.tanks; if(tanks == null) tanks = new System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo>(); int num = source.FieldNumber; do { System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> list = tanks; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source); PROTO_TANK.TCltTankSelInfo info = Read((PROTO_TANK.TCltTankSelInfo)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); list.Add(info); } while (source.TryReadFieldHeader(num)); break;
             default:
                 if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new PROTO_TANK.TSM_TANK_SELECT(), source);
                 source.AppendExtensionData(instance);
@@ -350,11 +350,11 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // any preserved unknown fields.
         if (instance.tank1 != null)
         {
-            PROTO_TANK.TCltTankSelInfo val2 = instance.tank1;
+            PROTO_TANK.TCltTankSelInfo tank1 = instance.tank1;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
-                Write(val2, dest);
+                global::ProtoBuf.SubItemToken _token = global::ProtoBuf.ProtoWriter.StartSubItem(tank1, dest);
+                Write(tank1, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token, dest);
             }
         }

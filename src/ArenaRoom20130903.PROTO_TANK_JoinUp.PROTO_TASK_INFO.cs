@@ -107,8 +107,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj2 = value = new TSM_JOIN_BuyItem();
-                        ProtoReader.NoteObject(obj2, source);
+                        object created = value = new TSM_JOIN_BuyItem();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.num = source.ReadUInt32();
                     continue;
@@ -117,8 +117,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj3 = value = new TSM_JOIN_BuyItem();
-                        ProtoReader.NoteObject(obj3, source);
+                        object created = value = new TSM_JOIN_BuyItem();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.unitprice = source.ReadUInt32();
                     continue;
@@ -128,8 +128,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             // as extension data instead of being discarded.
             if (value == null)
             {
-                object obj4 = value = new TSM_JOIN_BuyItem();
-                ProtoReader.NoteObject(obj4, source);
+                object created = value = new TSM_JOIN_BuyItem();
+                ProtoReader.NoteObject(created, source);
             }
             source.AppendExtensionData(value);
         }
@@ -137,8 +137,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
         // null.
         if (value == null)
         {
-            object obj5 = value = new TSM_JOIN_BuyItem();
-            ProtoReader.NoteObject(obj5, source);
+            object created = value = new TSM_JOIN_BuyItem();
+            ProtoReader.NoteObject(created, source);
         }
         return value;
     }
@@ -196,8 +196,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj2 = value = new TSM_JOIN_ConsumptionStatistics();
-                        ProtoReader.NoteObject(obj2, source);
+                        object created = value = new TSM_JOIN_ConsumptionStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.num = source.ReadUInt32();
                     continue;
@@ -206,8 +206,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj3 = value = new TSM_JOIN_ConsumptionStatistics();
-                        ProtoReader.NoteObject(obj3, source);
+                        object created = value = new TSM_JOIN_ConsumptionStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.diamond = source.ReadUInt32();
                     continue;
@@ -215,15 +215,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             }
             if (value == null)
             {
-                object obj4 = value = new TSM_JOIN_ConsumptionStatistics();
-                ProtoReader.NoteObject(obj4, source);
+                object created = value = new TSM_JOIN_ConsumptionStatistics();
+                ProtoReader.NoteObject(created, source);
             }
             source.AppendExtensionData(value);
         }
         if (value == null)
         {
-            object obj5 = value = new TSM_JOIN_ConsumptionStatistics();
-            ProtoReader.NoteObject(obj5, source);
+            object created = value = new TSM_JOIN_ConsumptionStatistics();
+            ProtoReader.NoteObject(created, source);
         }
         return value;
     }
@@ -271,8 +271,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj2 = value = new TSM_JOIN_GiveStatistics();
-                        ProtoReader.NoteObject(obj2, source);
+                        object created = value = new TSM_JOIN_GiveStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.giveNum = source.ReadUInt32();
                     continue;
@@ -280,15 +280,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             }
             if (value == null)
             {
-                object obj3 = value = new TSM_JOIN_GiveStatistics();
-                ProtoReader.NoteObject(obj3, source);
+                object created = value = new TSM_JOIN_GiveStatistics();
+                ProtoReader.NoteObject(created, source);
             }
             source.AppendExtensionData(value);
         }
         if (value == null)
         {
-            object obj4 = value = new TSM_JOIN_GiveStatistics();
-            ProtoReader.NoteObject(obj4, source);
+            object created = value = new TSM_JOIN_GiveStatistics();
+            ProtoReader.NoteObject(created, source);
         }
         return value;
     }
@@ -363,8 +363,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj2 = value = new TSM_JOIN_RechargeStatistics();
-                        ProtoReader.NoteObject(obj2, source);
+                        object created = value = new TSM_JOIN_RechargeStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -378,8 +378,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj3 = value = new TSM_JOIN_RechargeStatistics();
-                        ProtoReader.NoteObject(obj3, source);
+                        object created = value = new TSM_JOIN_RechargeStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.price = source.ReadUInt32();
                     continue;
@@ -388,8 +388,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj4 = value = new TSM_JOIN_RechargeStatistics();
-                        ProtoReader.NoteObject(obj4, source);
+                        object created = value = new TSM_JOIN_RechargeStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -403,8 +403,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj5 = value = new TSM_JOIN_RechargeStatistics();
-                        ProtoReader.NoteObject(obj5, source);
+                        object created = value = new TSM_JOIN_RechargeStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.diamond = source.ReadUInt32();
                     continue;
@@ -413,8 +413,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj6 = value = new TSM_JOIN_RechargeStatistics();
-                        ProtoReader.NoteObject(obj6, source);
+                        object created = value = new TSM_JOIN_RechargeStatistics();
+                        ProtoReader.NoteObject(created, source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -427,15 +427,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             }
             if (value == null)
             {
-                object obj7 = value = new TSM_JOIN_RechargeStatistics();
-                ProtoReader.NoteObject(obj7, source);
+                object created = value = new TSM_JOIN_RechargeStatistics();
+                ProtoReader.NoteObject(created, source);
             }
             source.AppendExtensionData(value);
         }
         if (value == null)
         {
-            object obj8 = value = new TSM_JOIN_RechargeStatistics();
-            ProtoReader.NoteObject(obj8, source);
+            object created = value = new TSM_JOIN_RechargeStatistics();
+            ProtoReader.NoteObject(created, source);
         }
         return value;
     }
@@ -483,8 +483,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj2 = value = new TSM_JOIN_UseItem();
-                        ProtoReader.NoteObject(obj2, source);
+                        object created = value = new TSM_JOIN_UseItem();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.num = source.ReadUInt32();
                     continue;
@@ -492,15 +492,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             }
             if (value == null)
             {
-                object obj3 = value = new TSM_JOIN_UseItem();
-                ProtoReader.NoteObject(obj3, source);
+                object created = value = new TSM_JOIN_UseItem();
+                ProtoReader.NoteObject(created, source);
             }
             source.AppendExtensionData(value);
         }
         if (value == null)
         {
-            object obj4 = value = new TSM_JOIN_UseItem();
-            ProtoReader.NoteObject(obj4, source);
+            object created = value = new TSM_JOIN_UseItem();
+            ProtoReader.NoteObject(created, source);
         }
         return value;
     }
@@ -605,8 +605,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj2 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj2, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.sort = source.ReadUInt32();
                     continue;
@@ -615,8 +615,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj3 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj3, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -630,8 +630,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj4 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj4, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -645,8 +645,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj5 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj5, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.imgid = source.ReadUInt32();
                     continue;
@@ -655,8 +655,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj6 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj6, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.havetime = source.ReadUInt32();
                     continue;
@@ -665,8 +665,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj7 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj7, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.bremove = source.ReadBoolean();
                     continue;
@@ -675,8 +675,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj8 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj8, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.drawstatus = source.ReadUInt32();
                     continue;
@@ -685,8 +685,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj9 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj9, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     // Reuses a list already on the instance, so entries read into an existing
                     // object are appended after the ones it holds rather than replacing them.
@@ -695,14 +695,12 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                     {
                         list = new List<ItemInfo>();
                     }
-                    List<ItemInfo> list3 = list;
                     // The field number is captured before the loop because TryReadFieldHeader only
                     // consumes the next header when it carries this same number; a different
                     // number is left for the outer loop.
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<ItemInfo> list4 = list3;
                         // Each list element is its own length-prefixed sub-message; StartSubItem
                         // and EndSubItem must bracket the nested Read so the reader stops at that
                         // element's end and resumes the outer message afterwards.
@@ -711,7 +709,7 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         // in; an element with no fields still yields a non-null item.
                         ItemInfo item = Read((ItemInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list4.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -720,8 +718,8 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                 {
                     if (value == null)
                     {
-                        object obj10 = value = new ActiveInfo();
-                        ProtoReader.NoteObject(obj10, source);
+                        object created = value = new ActiveInfo();
+                        ProtoReader.NoteObject(created, source);
                     }
                     value.needtanklv = source.ReadUInt32();
                     continue;
@@ -729,15 +727,15 @@ public sealed partial class ArenaRoom20130903 : TypeModel
             }
             if (value == null)
             {
-                object obj11 = value = new ActiveInfo();
-                ProtoReader.NoteObject(obj11, source);
+                object created = value = new ActiveInfo();
+                ProtoReader.NoteObject(created, source);
             }
             source.AppendExtensionData(value);
         }
         if (value == null)
         {
-            object obj12 = value = new ActiveInfo();
-            ProtoReader.NoteObject(obj12, source);
+            object created = value = new ActiveInfo();
+            ProtoReader.NoteObject(created, source);
         }
         return value;
     }

@@ -56,12 +56,12 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TCM_TASK_ACTIVE_DRAW), obj.GetType());
         // type and id are written even when zero, so both fields are always present on the wire.
         // Field numbers 1 and 2 must match the cases in the matching Read.
-        uint val0 = obj.type;
+        uint type = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
-        uint val1 = obj.id;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
+        uint id = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
         // Extension data kept by Read is appended after the known fields. On the wire it follows
         // fields 1 and 2, whatever order it arrived in.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -113,12 +113,12 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TCM_TASK_DRAW))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TCM_TASK_DRAW), obj.GetType());
-        uint val0 = obj.type;
+        uint type = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
-        uint val1 = obj.id;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
+        uint id = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -167,22 +167,22 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_ACTIVE_DRAW))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ACTIVE_DRAW), obj.GetType());
-        uint val0 = obj.type;
+        uint type = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
-        uint val1 = obj.id;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
+        uint id = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
-        uint val2 = obj.drawstatus;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
+        uint drawstatus = obj.drawstatus;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
-        string val3 = obj.error;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(drawstatus, writer);
+        string error = obj.error;
         // error is skipped when it is null or empty, so a reader cannot tell those two apart. On
         // reading, error stays at whatever the instance already held.
-        if (val3 != null && val3 != "")
+        if (error != null && error != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(error, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -248,20 +248,20 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_ACTIVE_INIT))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ACTIVE_INIT), obj.GetType());
-        List<PROTO_TASK_INFO.ActiveType> val0 = obj.vecActive;
+        List<PROTO_TASK_INFO.ActiveType> vecActive = obj.vecActive;
         // A null list and an empty list both put no field 1 on the wire.
-        if (val0 != null)
+        if (vecActive != null)
         {
-            List<PROTO_TASK_INFO.ActiveType>.Enumerator en = val0.GetEnumerator();
+            List<PROTO_TASK_INFO.ActiveType>.Enumerator en = vecActive.GetEnumerator();
             while(en.MoveNext())
             {
                 // Each element gets its own field-1 header and length prefix. The list is not
                 // packed, so the reader sees one header per element.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
                 // Overload resolution picks the ActiveType writer for each element.
                 Write(en.Current, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -281,14 +281,14 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
                     {
                         if(_ == null) { _ = new PROTO_TASK_INFO.TSM_ACTIVE_INIT(); global::ProtoBuf.ProtoReader.NoteObject(_, reader); }
                         PROTO_TASK_INFO.ActiveType val;
-                        List<PROTO_TASK_INFO.ActiveType> list0 = _.vecActive;
-                        List<PROTO_TASK_INFO.ActiveType> list1;
+                        List<PROTO_TASK_INFO.ActiveType> vecActive = _.vecActive;
+                        List<PROTO_TASK_INFO.ActiveType> list;
                         // If the instance already holds a list, elements read here are appended to
                         // it. Reading into a populated instance therefore adds to its entries
                         // rather than replacing them.
-                        if (list0 == null)
+                        if (vecActive == null)
                         {
-                            list0 = new List<PROTO_TASK_INFO.ActiveType>();
+                            vecActive = new List<PROTO_TASK_INFO.ActiveType>();
                         }
                         // The field number is kept so the do/while below consumes back-to-back
                         // field-1 headers in one pass. A later, non-adjacent field 1 re-enters
@@ -299,14 +299,14 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
                             // This is reset for each element so Read builds a fresh ActiveType
                             // every time instead of filling the one from the previous pass.
                             val = null;
-                            list1 = list0;
+                            list = vecActive;
                             // Each element is a length-prefixed sub-message. StartSubItem bounds
                             // the nested Read to that length, and EndSubItem returns to the
                             // enclosing message.
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             val = Read(val, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list1.Add(val);
+                            list.Add(val);
                         }
                         while (reader.TryReadFieldHeader(num));
                         break;
@@ -331,25 +331,25 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_ASSESS))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_ASSESS), obj.GetType());
-        string val0 = obj.Msg;
+        string msg = obj.Msg;
         // Unlike the error fields elsewhere, an empty Msg is still written. An empty string
         // therefore survives the round trip, while null is omitted.
-        if (val0 != null)
+        if (msg != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val0, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(msg, writer);
         }
-        string val1 = obj.Url;
-        if (val1 != null)
+        string url = obj.Url;
+        if (url != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(url, writer);
         }
-        string val2 = obj.code;
-        if (val2 != null)
+        string code = obj.code;
+        if (code != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -408,15 +408,15 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_GIFT_DRAW))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_GIFT_DRAW), obj.GetType());
         // bsuc is always written, false included, so the reply always carries the outcome.
-        bool val0 = obj.bsuc;
+        bool bsuc = obj.bsuc;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(val0, writer);
-        string val1 = obj.error;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(bsuc, writer);
+        string error = obj.error;
         // As with the draw results, an empty error is treated the same as a missing one.
-        if (val1 != null && val1 != "")
+        if (error != null && error != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(error, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -465,14 +465,14 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_NoticeInit))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_NoticeInit), obj.GetType());
-        PROTO_TASK_INFO.ActiveType val0 = obj.Info;
+        PROTO_TASK_INFO.ActiveType info = obj.Info;
         // A null Info writes nothing, so a reader keeps whatever Info its instance already has.
-        if (val0 != null)
+        if (info != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val0, writer);
-            Write(val0, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(info, writer);
+            Write(info, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -493,9 +493,9 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
                         // The current Info is passed in, so a second field-1 occurrence hands the
                         // existing instance to the nested Read instead of starting from nothing.
                         PROTO_TASK_INFO.ActiveType variable0 = _.Info;
-                        var token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var obj0 = Read(variable0, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(token0, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         val = obj0;
                         // A null result leaves any Info already on the instance in place.
                         if (val != null)_.Info = val;
@@ -521,20 +521,20 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_TASK_ACTIVE_DRAW))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_TASK_ACTIVE_DRAW), obj.GetType());
-        uint val0 = obj.type;
+        uint type = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
-        uint val1 = obj.id;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
+        uint id = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
-        uint val2 = obj.drawstatus;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
+        uint drawstatus = obj.drawstatus;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
-        string val3 = obj.error;
-        if (val3 != null && val3 != "")
+        global::ProtoBuf.ProtoWriter.WriteUInt32(drawstatus, writer);
+        string error = obj.error;
+        if (error != null && error != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(error, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -600,20 +600,20 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_TASK_DRAW))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_TASK_DRAW), obj.GetType());
-        uint val0 = obj.type;
+        uint type = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val0, writer);
-        uint val1 = obj.id;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
+        uint id = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
-        uint val2 = obj.drawstatus;
+        global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
+        uint drawstatus = obj.drawstatus;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
-        string val3 = obj.error;
-        if (val3 != null && val3 != "")
+        global::ProtoBuf.ProtoWriter.WriteUInt32(drawstatus, writer);
+        string error = obj.error;
+        if (error != null && error != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(error, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -679,18 +679,18 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(PROTO_TASK_INFO.TSM_Task_INIT))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_TASK_INFO.TSM_Task_INIT), obj.GetType());
-        List<PROTO_TASK_INFO.TaskType> val0 = obj.vecTask;
-        if (val0 != null)
+        List<PROTO_TASK_INFO.TaskType> vecTask = obj.vecTask;
+        if (vecTask != null)
         {
-            List<PROTO_TASK_INFO.TaskType>.Enumerator en = val0.GetEnumerator();
+            List<PROTO_TASK_INFO.TaskType>.Enumerator en = vecTask.GetEnumerator();
             while(en.MoveNext())
             {
                 // This uses the same layout as vecActive: one length-prefixed field-1 entry per
                 // TaskType, in list order.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
                 Write(en.Current, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
