@@ -92,9 +92,9 @@ public sealed partial class ArenaRoom20130903 : TypeModel
                         instance = (global::PROTO_ARENA_LOGIC.TSM_ARENA_MUTATION)obj;
                     }
                     // Field numbers this reader does not know are kept as extension data on the
-                    // instance instead of being dropped, so Write can send them out again. The
-                    // cast throws if the message type does not implement IExtensible. Removing
-                    // this would silently lose any field a sender adds beyond those handled here.
+                    // instance instead of being dropped, so Write can send them out again.
+                    // Removing this would silently lose any field a sender adds beyond those
+                    // handled here.
                     source.AppendExtensionData(instance);
                     break;
             }

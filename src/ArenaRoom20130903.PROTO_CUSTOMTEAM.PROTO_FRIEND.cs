@@ -59,8 +59,7 @@ public sealed partial class ArenaRoom20130903 : ProtoBuf.Meta.TypeModel {
                 obj.Captain = source.ReadUInt32();
             } else {
                 // A field number not listed above is not dropped. Its raw bytes go into the
-                // object's extension data, and the cast requires the type to implement
-                // IExtensible.
+                // object's extension data.
                 if(obj == default(PROTO_CUSTOMTEAM.TSM_UPDATE_MENBER)) {
                     global::PROTO_CUSTOMTEAM.TSM_UPDATE_MENBER __6;
                     ProtoBuf.ProtoReader.NoteObject(__6 = new global::PROTO_CUSTOMTEAM.TSM_UPDATE_MENBER(), source);

@@ -537,8 +537,7 @@ using ProtoBuf;
 
 
     /// <summary>
-    /// This message has a single field, Silver, on field number 1. The local is named val2, but the
-    /// number on the wire is 1.
+    /// This message has a single field, Silver, on field number 1.
     /// </summary>
     private static void Write(global::PROTO_TANK.TCM_TANK_SELECT_COUNT obj, global::ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(global::PROTO_TANK.TCM_TANK_SELECT_COUNT)) ThrowUnexpectedSubtype(typeof(global::PROTO_TANK.TCM_TANK_SELECT_COUNT), obj.GetType());
@@ -611,10 +610,6 @@ using ProtoBuf;
     }
 
 
-    /// <summary>
-    /// Cases 2 and 3 both use locals named obj2 and val2. Each case has its own block scope, so the
-    /// names do not clash.
-    /// </summary>
     private static global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT Read(global::PROTO_TANK.TCM_TANK_SELECT_ORNAMENT value, global::ProtoBuf.ProtoReader source) {
         int field;
             while ((field = source.ReadFieldHeader()) > 0) switch(field) {

@@ -31,8 +31,6 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // would be lost on the wire.
         if (!object.ReferenceEquals(instance.GetType(), typeof(PROTO_TANK.TSM_TANK_LIST))) ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_LIST), instance.GetType());
         if (instance.Tanks != null)        {
-            // The cast requires Tanks to hold a List of this element type. Any other list
-            // implementation throws here.
             System.Collections.Generic.List<PROTO_TANK.TCltTankInfo> tanks = instance.Tanks;
             foreach (PROTO_TANK.TCltTankInfo _i in tanks)
             {
@@ -141,7 +139,6 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
     private static void Write(PROTO_TANK.TSM_TANK_ORNAMENT_LIST instance, global::ProtoBuf.ProtoWriter dest) {
         if (!object.ReferenceEquals(instance.GetType(), typeof(PROTO_TANK.TSM_TANK_ORNAMENT_LIST))) ThrowUnexpectedSubtype(typeof(PROTO_TANK.TSM_TANK_ORNAMENT_LIST), instance.GetType());
         if (instance.Ornament != null)        {
-            // Ornament must hold a List of this element type, or the cast throws.
             System.Collections.Generic.List<PROTO_TANK.TCltOrnamentInfo> ornament = instance.Ornament;
             foreach (PROTO_TANK.TCltOrnamentInfo _i in ornament)
             {
@@ -282,7 +279,6 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // A null Prices writes nothing. An empty list also writes nothing, so a reader cannot tell
         // the two apart.
         if (instance.Prices != null)        {
-            // Prices must hold a List of this element type, or the cast throws.
             System.Collections.Generic.List<PROTO_TANK.TCltSlotPrice> prices = instance.Prices;
             foreach (PROTO_TANK.TCltSlotPrice _i in prices)
             {
@@ -315,7 +311,6 @@ public sealed partial class ArenaRoom20130903 : global::ProtoBuf.Meta.TypeModel 
         // Each selection entry is written as a separate field 1 sub-message. A null tanks list
         // writes nothing.
         if (instance.tanks != null)        {
-            // tanks must hold a List of this element type, or the cast throws.
             System.Collections.Generic.List<PROTO_TANK.TCltTankSelInfo> tanks = instance.tanks;
             foreach (PROTO_TANK.TCltTankSelInfo _i in tanks)
             {
